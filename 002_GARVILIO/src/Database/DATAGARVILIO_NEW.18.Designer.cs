@@ -1,0 +1,495 @@
+#pragma warning disable 1591
+
+namespace GARVILIO.Database {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class DATAGARVILIO_NEW : global::System.Data.DataSet {
+        public partial class view_emp_gpf_epf_detailsDataTable : global::System.Data.TypedTableBase<view_emp_gpf_epf_detailsRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DELETE_DATEColumn {
+                get {
+                    return this.columnDELETE_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SALARY_YNColumn {
+                get {
+                    return this.columnSALARY_YN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WEBUNIQUE_IDColumn {
+                get {
+                    return this.columnWEBUNIQUE_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADVANCE_DECColumn {
+                get {
+                    return this.columnADVANCE_DEC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RD_AMOUNTColumn {
+                get {
+                    return this.columnRD_AMOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Lock_payrollColumn {
+                get {
+                    return this.columnLock_payroll;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STOP_SAL_FLAGColumn {
+                get {
+                    return this.columnSTOP_SAL_FLAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RESUME_SAL_FLAGColumn {
+                get {
+                    return this.columnRESUME_SAL_FLAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHEQ_BANK_IDColumn {
+                get {
+                    return this.columnCHEQ_BANK_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHEQ_NOColumn {
+                get {
+                    return this.columnCHEQ_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GROSS_AMTColumn {
+                get {
+                    return this.columnGROSS_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHEQ_AMTColumn {
+                get {
+                    return this.columnCHEQ_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCHOOL_BANK_NAMEColumn {
+                get {
+                    return this.columnSCHOOL_BANK_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Expr1Column {
+                get {
+                    return this.columnExpr1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMP_GPF_CONTColumn {
+                get {
+                    return this.columnEMP_GPF_CONT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMP_GPF_EXTColumn {
+                get {
+                    return this.columnEMP_GPF_EXT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GOVT_CONTRUColumn {
+                get {
+                    return this.columnGOVT_CONTRU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SALARY_MONTHColumn {
+                get {
+                    return this.columnSALARY_MONTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SAL_YEARColumn {
+                get {
+                    return this.columnSAL_YEAR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FINANC_YEARColumn {
+                get {
+                    return this.columnFINANC_YEAR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPF_GPF_NOColumn {
+                get {
+                    return this.columnEPF_GPF_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn lone_returnColumn {
+                get {
+                    return this.columnlone_return;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn lone_givenColumn {
+                get {
+                    return this.columnlone_given;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMP_ADV_RETGIVColumn {
+                get {
+                    return this.columnEMP_ADV_RETGIV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BAL_INSTALLMENTColumn {
+                get {
+                    return this.columnBAL_INSTALLMENT;
+                }
+            }
+            
+            [global::System.ComponentModel.Browsable(false)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public view_emp_gpf_epf_detailsRow this[int index] {
+                get {
+                    return ((view_emp_gpf_epf_detailsRow)(this.Rows[index]));
+                }
+            }
+            
+            public event view_emp_gpf_epf_detailsRowChangeEventHandler view_emp_gpf_epf_detailsRowChanging;
+            
+            public event view_emp_gpf_epf_detailsRowChangeEventHandler view_emp_gpf_epf_detailsRowChanged;
+            
+            public event view_emp_gpf_epf_detailsRowChangeEventHandler view_emp_gpf_epf_detailsRowDeleting;
+            
+            public event view_emp_gpf_epf_detailsRowChangeEventHandler view_emp_gpf_epf_detailsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addview_emp_gpf_epf_detailsRow(view_emp_gpf_epf_detailsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public view_emp_gpf_epf_detailsRow Addview_emp_gpf_epf_detailsRow(string EMP_ID, string EMP_NAME, string EMP_SEX, string EMP_CASTE, int EMP_CLASS_ID, string EMP_CLASS_NAME, System.DateTime DOB, System.DateTime DOJ, System.DateTime DOR, string P_ADDRESS, string P_CITY, string P_STATE, string P_PINCODE, string C_ADDRESS, string C_CITY, string C_STATE, string C_PINCODE, string PHONE_NO, string MOBILE_NO, string PANNO, string EMAILID, int PAY_REVESION, decimal MGLIS, System.DateTime GLIS_DATE_EFE, int MSTATUS, int DEPT_ID, string DEPT_NAME, int DEGI_ID, string DESIGNATION, int BANK_CODE, string BANK_NAME, int BRANCH_ID, string BRANCH_NAME, string BANK_ACC_NO, string SERVICE_STATUS, System.DateTime STATUS_DATE_CHANGE, string OLD_PAY_SCALE, string NEW_PAY_SCALE, int PAY_MODE, string CASTE_NAME, string EMP_FTNAME, string EMP_MOTNAME, int ZONE_ID, int DISTRICT_ID, string SCHOOL_ID, string GPF_ACCNO, string REF_LETER_NO, string EMP_QUALIFICATION, decimal BASIC, decimal GRAD_BAND, string PER_PAY_YN, decimal PERSONAL_PAY, decimal SPECIAL_PAY, decimal DEPUTATION_PAY, decimal D_A, decimal ADA, decimal ADA_50_PER, string HRA_YN, decimal HRA, decimal CCA, decimal MED_ALLOW, string CONV_Y_N, decimal CONV_ALLOW, decimal WASH_ALLOW, decimal MAINT_ALLOW, decimal SEPC_ALLOW, decimal NEWS_ALLOW, decimal OVER_TIME, decimal MISS, decimal ARIER, string AREAR_TYPE, decimal INCOMETAX, decimal LIC, decimal GPF, decimal GPF_EXTRA, decimal GPF_TOTAL, decimal TRANSPORT, decimal GLIS, decimal UNION_FUND, decimal HRR, decimal BENOVALENT, decimal SALARY_CUT, decimal INSTALLMENT, decimal RECOVERY, string RECOVERY_TYPE, decimal MIS_DED, string MIS_TYPE, string POLICY_NO, int TOTAL_WORKING_DAYS, int LEAVES_TAKEN, decimal GROSE_TOTAL, decimal TOTAL_DED, decimal NET_AMOUNT, System.DateTime SALARY_DATE, string MONTH_SAL, string YEAR_SAL, string FINANCE_YEAR, int STATUS, string USER_ID, System.DateTime ENTRY_DATE, System.DateTime UPDATE_DATE, System.DateTime DELETE_DATE, string SALARY_YN, string WEBUNIQUE_ID, string ADVANCE_DEC, decimal RD_AMOUNT, string Lock_payroll, int STOP_SAL_FLAG, int RESUME_SAL_FLAG, int CHEQ_BANK_ID, int CHEQ_NO, decimal GROSS_AMT, decimal CHEQ_AMT, string SCHOOL_BANK_NAME, string Expr1, decimal EMP_GPF_CONT, decimal EMP_GPF_EXT, decimal GOVT_CONTRU, string SALARY_MONTH, string SAL_YEAR, string FINANC_YEAR, int EPF_GPF_NO, int lone_return, int lone_given, decimal EMP_ADV_RETGIV, string BAL_INSTALLMENT) {
+                view_emp_gpf_epf_detailsRow rowview_emp_gpf_epf_detailsRow = ((view_emp_gpf_epf_detailsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        EMP_ID,
+                        EMP_NAME,
+                        EMP_SEX,
+                        EMP_CASTE,
+                        EMP_CLASS_ID,
+                        EMP_CLASS_NAME,
+                        DOB,
+                        DOJ,
+                        DOR,
+                        P_ADDRESS,
+                        P_CITY,
+                        P_STATE,
+                        P_PINCODE,
+                        C_ADDRESS,
+                        C_CITY,
+                        C_STATE,
+                        C_PINCODE,
+                        PHONE_NO,
+                        MOBILE_NO,
+                        PANNO,
+                        EMAILID,
+                        PAY_REVESION,
+                        MGLIS,
+                        GLIS_DATE_EFE,
+                        MSTATUS,
+                        DEPT_ID,
+                        DEPT_NAME,
+                        DEGI_ID,
+                        DESIGNATION,
+                        BANK_CODE,
+                        BANK_NAME,
+                        BRANCH_ID,
+                        BRANCH_NAME,
+                        BANK_ACC_NO,
+                        SERVICE_STATUS,
+                        STATUS_DATE_CHANGE,
+                        OLD_PAY_SCALE,
+                        NEW_PAY_SCALE,
+                        PAY_MODE,
+                        CASTE_NAME,
+                        EMP_FTNAME,
+                        EMP_MOTNAME,
+                        ZONE_ID,
+                        DISTRICT_ID,
+                        SCHOOL_ID,
+                        GPF_ACCNO,
+                        REF_LETER_NO,
+                        EMP_QUALIFICATION,
+                        BASIC,
+                        GRAD_BAND,
+                        PER_PAY_YN,
+                        PERSONAL_PAY,
+                        SPECIAL_PAY,
+                        DEPUTATION_PAY,
+                        D_A,
+                        ADA,
+                        ADA_50_PER,
+                        HRA_YN,
+                        HRA,
+                        CCA,
+                        MED_ALLOW,
+                        CONV_Y_N,
+                        CONV_ALLOW,
+                        WASH_ALLOW,
+                        MAINT_ALLOW,
+                        SEPC_ALLOW,
+                        NEWS_ALLOW,
+                        OVER_TIME,
+                        MISS,
+                        ARIER,
+                        AREAR_TYPE,
+                        INCOMETAX,
+                        LIC,
+                        GPF,
+                        GPF_EXTRA,
+                        GPF_TOTAL,
+                        TRANSPORT,
+                        GLIS,
+                        UNION_FUND,
+                        HRR,
+                        BENOVALENT,
+                        SALARY_CUT,
+                        INSTALLMENT,
+                        RECOVERY,
+                        RECOVERY_TYPE,
+                        MIS_DED,
+                        MIS_TYPE,
+                        POLICY_NO,
+                        TOTAL_WORKING_DAYS,
+                        LEAVES_TAKEN,
+                        GROSE_TOTAL,
+                        TOTAL_DED,
+                        NET_AMOUNT,
+                        SALARY_DATE,
+                        MONTH_SAL,
+                        YEAR_SAL,
+                        FINANCE_YEAR,
+                        STATUS,
+                        USER_ID,
+                        ENTRY_DATE,
+                        UPDATE_DATE,
+                        DELETE_DATE,
+                        SALARY_YN,
+                        WEBUNIQUE_ID,
+                        ADVANCE_DEC,
+                        RD_AMOUNT,
+                        Lock_payroll,
+                        STOP_SAL_FLAG,
+                        RESUME_SAL_FLAG,
+                        CHEQ_BANK_ID,
+                        CHEQ_NO,
+                        GROSS_AMT,
+                        CHEQ_AMT,
+                        SCHOOL_BANK_NAME,
+                        Expr1,
+                        EMP_GPF_CONT,
+                        EMP_GPF_EXT,
+                        GOVT_CONTRU,
+                        SALARY_MONTH,
+                        SAL_YEAR,
+                        FINANC_YEAR,
+                        EPF_GPF_NO,
+                        lone_return,
+                        lone_given,
+                        EMP_ADV_RETGIV,
+                        BAL_INSTALLMENT};
+                rowview_emp_gpf_epf_detailsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowview_emp_gpf_epf_detailsRow);
+                return rowview_emp_gpf_epf_detailsRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                view_emp_gpf_epf_detailsDataTable cln = ((view_emp_gpf_epf_detailsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new view_emp_gpf_epf_detailsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEMP_ID = base.Columns["EMP_ID"];
+                this.columnEMP_NAME = base.Columns["EMP_NAME"];
+                this.columnEMP_SEX = base.Columns["EMP_SEX"];
+                this.columnEMP_CASTE = base.Columns["EMP_CASTE"];
+                this.columnEMP_CLASS_ID = base.Columns["EMP_CLASS_ID"];
+                this.columnEMP_CLASS_NAME = base.Columns["EMP_CLASS_NAME"];
+                this.columnDOB = base.Columns["DOB"];
+                this.columnDOJ = base.Columns["DOJ"];
+                this.columnDOR = base.Columns["DOR"];
+                this.columnP_ADDRESS = base.Columns["P_ADDRESS"];
+                this.columnP_CITY = base.Columns["P_CITY"];
+                this.columnP_STATE = base.Columns["P_STATE"];
+                this.columnP_PINCODE = base.Columns["P_PINCODE"];
+                this.columnC_ADDRESS = base.Columns["C_ADDRESS"];
+                this.columnC_CITY = base.Columns["C_CITY"];
+                this.columnC_STATE = base.Columns["C_STATE"];
+                this.columnC_PINCODE = base.Columns["C_PINCODE"];
+                this.columnPHONE_NO = base.Columns["PHONE_NO"];
+                this.columnMOBILE_NO = base.Columns["MOBILE_NO"];
+                this.columnPANNO = base.Columns["PANNO"];
+                this.columnEMAILID = base.Columns["EMAILID"];
+                this.columnPAY_REVESION = base.Columns["PAY_REVESION"];
+                this.columnMGLIS = base.Columns["MGLIS"];
+                this.columnGLIS_DATE_EFE = base.Columns["GLIS_DATE_EFE"];
+                this.columnMSTATUS = base.Columns["MSTATUS"];
+                this.columnDEPT_ID = base.Columns["DEPT_ID"];
+                this.columnDEPT_NAME = base.Columns["DEPT_NAME"];
+                this.columnDEGI_ID = base.Columns["DEGI_ID"];
+                this.columnDESIGNATION = base.Columns["DESIGNATION"];
+                this.columnBANK_CODE = base.Columns["BANK_CODE"];
+                this.columnBANK_NAME = base.Columns["BANK_NAME"];
+                this.columnBRANCH_ID = base.Columns["BRANCH_ID"];
+                this.columnBRANCH_NAME = base.Columns["BRANCH_NAME"];
+                this.columnBANK_ACC_NO = base.Columns["BANK_ACC_NO"];
+                this.columnSERVICE_STATUS = base.Columns["SERVICE_STATUS"];
+                this.columnSTATUS_DATE_CHANGE = base.Columns["STATUS_DATE_CHANGE"];
+                this.columnOLD_PAY_SCALE = base.Columns["OLD_PAY_SCALE"];
+                this.columnNEW_PAY_SCALE = base.Columns["NEW_PAY_SCALE"];
+                this.columnPAY_MODE = base.Columns["PAY_MODE"];
+                this.columnCASTE_NAME = base.Columns["CASTE_NAME"];
+                this.columnEMP_FTNAME = base.Columns["EMP_FTNAME"];
+                this.columnEMP_MOTNAME = base.Columns["EMP_MOTNAME"];
+                this.columnZONE_ID = base.Columns["ZONE_ID"];
+                this.columnDISTRICT_ID = base.Columns["DISTRICT_ID"];
+                this.columnSCHOOL_ID = base.Columns["SCHOOL_ID"];
+                this.columnGPF_ACCNO = base.Columns["GPF_ACCNO"];
+                this.columnREF_LETER_NO = base.Columns["REF_LETER_NO"];
+                this.columnEMP_QUALIFICATION = base.Columns["EMP_QUALIFICATION"];
+                this.columnBASIC = base.Columns["BASIC"];
+                this.columnGRAD_BAND = base.Columns["GRAD_BAND"];
+                this.columnPER_PAY_YN = base.Columns["PER_PAY_YN"];
+                this.columnPERSONAL_PAY = base.Columns["PERSONAL_PAY"];
+                this.columnSPECIAL_PAY = base.Columns["SPECIAL_PAY"];
+                this.columnDEPUTATION_PAY = base.Columns["DEPUTATION_PAY"];
+                this.columnD_A = base.Columns["D_A"];
+                this.columnADA = base.Columns["ADA"];
+                this.columnADA_50_PER = base.Columns["ADA_50_PER"];
+                this.columnHRA_YN = base.Columns["HRA_YN"];
+                this.columnHRA = base.Columns["HRA"];
+                this.columnCCA = base.Columns["CCA"];
+                this.columnMED_ALLOW = base.Columns["MED_ALLOW"];
+                this.columnCONV_Y_N = base.Columns["CONV_Y_N"];
+                this.columnCONV_ALLOW = base.Columns["CONV_ALLOW"];
+                this.columnWASH_ALLOW = base.Columns["WASH_ALLOW"];
+                this.columnMAINT_ALLOW = base.Columns["MAINT_ALLOW"];
+                this.columnSEPC_ALLOW = base.Columns["SEPC_ALLOW"];
+                this.columnNEWS_ALLOW = base.Columns["NEWS_ALLOW"];
+                this.columnOVER_TIME = base.Columns["OVER_TIME"];
+                this.columnMISS = base.Columns["MISS"];
+                this.columnARIER = base.Columns["ARIER"];
+                this.columnAREAR_TYPE = base.Columns["AREAR_TYPE"];
+                this.columnINCOMETAX = base.Columns["INCOMETAX"];
+                this.columnLIC = base.Columns["LIC"];
+                this.columnGPF = base.Columns["GPF"];
+                this.columnGPF_EXTRA = base.Columns["GPF_EXTRA"];
+                this.columnGPF_TOTAL = base.Columns["GPF_TOTAL"];
+                this.columnTRANSPORT = base.Columns["TRANSPORT"];
+                this.columnGLIS = base.Columns["GLIS"];
+                this.columnUNION_FUND = base.Columns["UNION_FUND"];
+                this.columnHRR = base.Columns["HRR"];
+                this.columnBENOVALENT = base.Columns["BENOVALENT"];
+                this.columnSALARY_CUT = base.Columns["SALARY_CUT"];
+                this.columnINSTALLMENT = base.Columns["INSTALLMENT"];
+                this.columnRECOVERY = base.Columns["RECOVERY"];
+                this.columnRECOVERY_TYPE = base.Columns["RECOVERY_TYPE"];
+                this.columnMIS_DED = base.Columns["MIS_DED"];
+                this.columnMIS_TYPE = base.Columns["MIS_TYPE"];
+                this.columnPOLICY_NO = base.Columns["POLICY_NO"];
+                this.columnTOTAL_WORKING_DAYS = base.Columns["TOTAL_WORKING_DAYS"];
+                this.columnLEAVES_TAKEN = base.Columns["LEAVES_TAKEN"];
+                this.columnGROSE_TOTAL = base.Columns["GROSE_TOTAL"];
+                this.columnTOTAL_DED = base.Columns["TOTAL_DED"];
+                this.columnNET_AMOUNT = base.Columns["NET_AMOUNT"];
+                this.columnSALARY_DATE = base.Columns["SALARY_DATE"];
+                this.columnMONTH_SAL = base.Columns["MONTH_SAL"];
+                this.columnYEAR_SAL = base.Columns["YEAR_SAL"];
+                this.columnFINANCE_YEAR = base.Columns["FINANCE_YEAR"];
+                this.columnSTATUS = base.Columns["STATUS"];
+                this.columnUSER_ID = base.Columns["USER_ID"];
+                this.columnENTRY_DATE = base.Columns["ENTRY_DATE"];
+                this.columnUPDATE_DATE = base.Columns["UPDATE_DATE"];
+                this.columnDELETE_DATE = base.Columns["DELETE_DATE"];
+                this.columnSALARY_YN = base.Columns["SALARY_YN"];
+                this.columnWEBUNIQUE_ID = base.Columns["WEBUNIQUE_ID"];
+                this.columnADVANCE_DEC = base.Columns["ADVANCE_DEC"];
+                this.columnRD_AMOUNT = base.Columns["RD_AMOUNT"];
+                this.columnLock_payroll = base.Columns["Lock_payroll"];
+                this.columnSTOP_SAL_FLAG = base.Columns["STOP_SAL_FLAG"];
+                this.columnRESUME_SAL_FLAG = base.Columns["RESUME_SAL_FLAG"];
+                this.columnCHEQ_BANK_ID = base.Columns["CHEQ_BANK_ID"];
+                this.columnCHEQ_NO = base.Columns["CHEQ_NO"];
+                this.columnGROSS_AMT = base.Columns["GROSS_AMT"];
+                this.columnCHEQ_AMT = base.Columns["CHEQ_AMT"];
+                this.columnSCHOOL_BANK_NAME = base.Columns["SCHOOL_BANK_NAME"];
+                this.columnExpr1 = base.Columns["Expr1"];
+                this.columnEMP_GPF_CONT = base.Columns["EMP_GPF_CONT"];
+                this.columnEMP_GPF_EXT = base.Columns["EMP_GPF_EXT"];
+                this.columnGOVT_CONTRU = base.Columns["GOVT_CONTRU"];
+                this.columnSALARY_MONTH = base.Columns["SALARY_MONTH"];
+                this.columnSAL_YEAR = base.Columns["SAL_YEAR"];
+                this.columnFINANC_YEAR = base.Columns["FINANC_YEAR"];
+                this.columnEPF_GPF_NO = base.Columns["EPF_GPF_NO"];
+                this.columnlone_return = base.Columns["lone_return"];
+                this.columnlone_given = base.Columns["lone_given"];
+                this.columnEMP_ADV_RETGIV = base.Columns["EMP_ADV_RETGIV"];
+                this.columnBAL_INSTALLMENT = base.Columns["BAL_INSTALLMENT"];
+            }
+        }
+
+    }
+}
+#pragma warning restore 1591

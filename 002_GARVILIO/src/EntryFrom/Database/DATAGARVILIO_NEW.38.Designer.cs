@@ -1,0 +1,673 @@
+namespace GARVILIO.EntryFrom.Database {
+    
+    
+    public partial class DATAGARVILIO_NEW : global::System.Data.DataSet {
+        public partial class EMP_MASTER_SALARY_DETAIL_BACK_1Row : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMOBILE_NONull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MOBILE_NOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMOBILE_NONull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MOBILE_NOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPANNONull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PANNOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPANNONull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PANNOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMAILIDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMAILIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMAILIDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMAILIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPAY_REVESIONNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PAY_REVESIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPAY_REVESIONNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PAY_REVESIONColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMGLISNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MGLISColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMGLISNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MGLISColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGLIS_DATE_EFENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GLIS_DATE_EFEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGLIS_DATE_EFENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GLIS_DATE_EFEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMSTATUSNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MSTATUSColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMSTATUSNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MSTATUSColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEPT_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPT_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEPT_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPT_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEPT_NAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPT_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEPT_NAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPT_NAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEGI_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEGI_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEGI_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEGI_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDESIGNATIONNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DESIGNATIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDESIGNATIONNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DESIGNATIONColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANK_CODENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_CODEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANK_CODENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_CODEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANK_NAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANK_NAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_NAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBRANCH_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BRANCH_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBRANCH_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BRANCH_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBRANCH_NAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BRANCH_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBRANCH_NAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BRANCH_NAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBANK_ACC_NONull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_ACC_NOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBANK_ACC_NONull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BANK_ACC_NOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSERVICE_STATUSNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SERVICE_STATUSColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSERVICE_STATUSNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SERVICE_STATUSColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSTATUS_DATE_CHANGENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.STATUS_DATE_CHANGEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSTATUS_DATE_CHANGENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.STATUS_DATE_CHANGEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOLD_PAY_SCALENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.OLD_PAY_SCALEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOLD_PAY_SCALENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.OLD_PAY_SCALEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNEW_PAY_SCALENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.NEW_PAY_SCALEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNEW_PAY_SCALENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.NEW_PAY_SCALEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPAY_MODENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PAY_MODEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPAY_MODENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PAY_MODEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCASTE_NAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CASTE_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCASTE_NAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CASTE_NAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMP_FTNAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_FTNAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMP_FTNAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_FTNAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMP_MOTNAMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_MOTNAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMP_MOTNAMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_MOTNAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZONE_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ZONE_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZONE_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ZONE_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDISTRICT_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DISTRICT_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDISTRICT_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DISTRICT_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSCHOOL_IDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SCHOOL_IDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSCHOOL_IDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SCHOOL_IDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGPF_ACCNONull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_ACCNOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGPF_ACCNONull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_ACCNOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREF_LETER_NONull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.REF_LETER_NOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREF_LETER_NONull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.REF_LETER_NOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMP_QUALIFICATIONNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_QUALIFICATIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMP_QUALIFICATIONNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.EMP_QUALIFICATIONColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBASICNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BASICColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBASICNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BASICColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGRAD_BANDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GRAD_BANDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGRAD_BANDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GRAD_BANDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPER_PAY_YNNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PER_PAY_YNColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPER_PAY_YNNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PER_PAY_YNColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPERSONAL_PAYNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PERSONAL_PAYColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPERSONAL_PAYNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.PERSONAL_PAYColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSPECIAL_PAYNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SPECIAL_PAYColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSPECIAL_PAYNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SPECIAL_PAYColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEPUTATION_PAYNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPUTATION_PAYColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEPUTATION_PAYNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.DEPUTATION_PAYColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsD_ANull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.D_AColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetD_ANull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.D_AColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsADANull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ADAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetADANull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ADAColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsADA_50_PERNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ADA_50_PERColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetADA_50_PERNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ADA_50_PERColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHRA_YNNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRA_YNColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHRA_YNNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRA_YNColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHRANull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHRANull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRAColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCCANull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CCAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCCANull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CCAColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMED_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MED_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMED_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MED_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCONV_Y_NNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CONV_Y_NColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCONV_Y_NNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CONV_Y_NColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCONV_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CONV_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCONV_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.CONV_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWASH_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.WASH_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWASH_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.WASH_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMAINT_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MAINT_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMAINT_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MAINT_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSEPC_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SEPC_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSEPC_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SEPC_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNEWS_ALLOWNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.NEWS_ALLOWColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNEWS_ALLOWNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.NEWS_ALLOWColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOVER_TIMENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.OVER_TIMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOVER_TIMENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.OVER_TIMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMISSNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MISSColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMISSNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.MISSColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsARIERNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ARIERColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetARIERNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.ARIERColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAREAR_TYPENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.AREAR_TYPEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAREAR_TYPENull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.AREAR_TYPEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINCOMETAXNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.INCOMETAXColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINCOMETAXNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.INCOMETAXColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLICNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.LICColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLICNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.LICColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGPFNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPFColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGPFNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPFColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGPF_EXTRANull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_EXTRAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGPF_EXTRANull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_EXTRAColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGPF_TOTALNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_TOTALColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGPF_TOTALNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GPF_TOTALColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTRANSPORTNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.TRANSPORTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTRANSPORTNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.TRANSPORTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGLISNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GLISColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGLISNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.GLISColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUNION_FUNDNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.UNION_FUNDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUNION_FUNDNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.UNION_FUNDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHRRNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRRColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHRRNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.HRRColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBENOVALENTNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BENOVALENTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBENOVALENTNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.BENOVALENTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSALARY_CUTNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SALARY_CUTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSALARY_CUTNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.SALARY_CUTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINSTALLMENTNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.INSTALLMENTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINSTALLMENTNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.INSTALLMENTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRECOVERYNull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.RECOVERYColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRECOVERYNull() {
+                this[this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.RECOVERYColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRECOVERY_TYPENull() {
+                return this.IsNull(this.tableEMP_MASTER_SALARY_DETAIL_BACK_1.RECOVERY_TYPEColumn);
+            }
+        }
+    }
+}
