@@ -13,10 +13,11 @@ namespace Connection
         }
         /// <summary>
         /// Until this runs, connString stays null unless something assigns it directly.
+        /// The string is the "GARVILIO" connection string of the program's App.config.
         /// </summary>
         public static void setstring()
         {
-            connString = "Data Source=sqlserver.example;Initial Catalog=GARVILIO_NEW;User ID=<db-user>;Password=<db-password>";
+            connString = System.Configuration.ConfigurationManager.ConnectionStrings["GARVILIO"].ConnectionString;
         }
     }
 }

@@ -8,6 +8,7 @@ using UI;
 using BAL;
 using Microsoft.Win32;
 using System.Net.NetworkInformation;
+using System.Runtime.InteropServices;
 
 namespace GARVILIO
 {
@@ -127,7 +128,7 @@ namespace GARVILIO
                                 GlobalVar.Globalschoolid = "0";
                             }                  
 
-                                  if (Control.IsKeyLocked(Keys.CapsLock)) 
+                                  if (CapsLockOn()) 
                                 {
                                     if (CheckMAC_ADDRESS() == true)
                                     {
@@ -186,21 +187,21 @@ namespace GARVILIO
                         else
                         {
                             this.Hide();
-                            Registration_Form frm2 = new Registration_Form();
+                            AddSchool frm2 = new AddSchool();
                             frm2.Show();
                         }
                     }
                     else
                     {
                         this.Hide();
-                        Registration_Form frm2 = new Registration_Form();
+                        AddSchool frm2 = new AddSchool();
                         frm2.Show();
                     }
                 }
                 else
                 {
                     this.Hide();
-                    Registration_Form frm2 = new Registration_Form();
+                    AddSchool frm2 = new AddSchool();
                     frm2.Show();
 
 
@@ -396,6 +397,41 @@ namespace GARVILIO
                 }
                 GlobalVar.bank_name = BAL.BAL.CInst().SelectTable("EMP_BANK_MASTER", "EMP_BANK_MASTER");
                 GlobalVar.branch_name = BAL.BAL.CInst().SelectTable("EMP_BANK_BRANCH", "EMP_BANK_BRANCH", "BRANCH_NAME");
+                GlobalVar.dsdegination = BAL.BAL.CInst().SelectTable("EMP_DESIG_BANDPAY_MASTER", new string[] { "DESIG_ID", "DESIGNATION", "EMP_CLASS_ID" }, new string[] { "DESIG_ID IS NOT NULL" }, "EMP_DESIG_BANDPAY_MASTER", "DESIGNATION");
+            }
+
+            [DllImport("libX11")]
+            private static extern IntPtr XOpenDisplay(IntPtr name);
+            [DllImport("libX11")]
+            private static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11")]
+            private static extern int XkbGetState(IntPtr display, uint deviceSpec, byte[] state);
+
+            /// <summary>
+            /// Caps Lock is on. Mono's Control.IsKeyLocked always answers false on X11, so there the
+            /// lock state of the X keyboard is read (XkbStateRec.locked_mods has LockMask).
+            /// </summary>
+            private static bool CapsLockOn()
+            {
+                if (Environment.OSVersion.Platform != PlatformID.Unix)
+                {
+                    return Control.IsKeyLocked(Keys.CapsLock);
+                }
+                IntPtr display = XOpenDisplay(IntPtr.Zero);
+                if (display == IntPtr.Zero)
+                {
+                    return false;
+                }
+                try
+                {
+                    byte[] state = new byte[32];
+                    XkbGetState(display, 0x0100, state);
+                    return (state[9] & 2) != 0;
+                }
+                finally
+                {
+                    XCloseDisplay(display);
+                }
             }
 
             private void school_name_Click(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using UI;
 using BAL;
-using UI.Reports;
 namespace GARVILIO.Master_Form
 
 {

@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds GARVILIO, makes the machine ready (002_GARVILIO/sql/setup.sh) and starts the program with
+# Mono on $DISPLAY, or on a new Xvfb display :99 when there is none.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build 002_GARVILIO/GARVILIO.csproj -v q -nologo
+bash 002_GARVILIO/sql/setup.sh
+if [ -z "${DISPLAY:-}" ]; then
+  export DISPLAY=:99
+  Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  sleep 1
+fi
+exec mono 002_GARVILIO/bin/Debug/net48/GARVILIO.exe

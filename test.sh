@@ -1,0 +1,6 @@
+#!/usr/bin/env bash
+# Builds GARVILIO and runs its tests on a fresh test database (tests/App.config).
+set -euo pipefail
+cd "$(dirname "$0")"
+bash 002_GARVILIO/sql/setup.sh --fresh tests/App.config
+xvfb-run -a dotnet test tests/GARVILIO.Tests.csproj "$@"
