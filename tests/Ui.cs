@@ -50,7 +50,7 @@ namespace GARVILIO.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
-            if (error != null) throw new Exception(error.Message, error);
+            if (error != null) throw new Exception(error.ToString(), error);
         }
 
         private static void CloseMessageBoxes()

@@ -55,7 +55,6 @@ namespace GARVILIO
 
         private void EmployeeAdvanceDetails_Resize(object sender, EventArgs e)
         {
-            EmployeeAdvanceDetails Frm = new EmployeeAdvanceDetails();
             UI.Validate_Function.CInst().Resize(this, fmMain);
         }
 

@@ -33,7 +33,6 @@ namespace GARVILIO
 
         private void GPF_Opening_Details_Resize(object sender, EventArgs e)
         {
-            GPF_INTREST_Details obj = new GPF_INTREST_Details();
             UI.Validate_Function.CInst().Resize(this, fmMain);
         }
 

@@ -39,7 +39,6 @@ namespace GARVILIO
         }
         private void UpdateBankDetail_Resize(object sender, EventArgs e)
         {
-            UpdateBankDetail frm = new UpdateBankDetail();
             UI.Validate_Function.CInst().Resize(this, fmMain);
         }
 

@@ -46,7 +46,6 @@ namespace GARVILIO
 
         private void Update_Employee_Advance_Details_Resize(object sender, EventArgs e)
         {
-            Update_Employee_Advance_Details new1 = new Update_Employee_Advance_Details();
             UI.Validate_Function.CInst().Resize(this, fmMain);
         }
 

@@ -554,7 +554,7 @@ namespace UI
               ddl.DataSource = dt;
               ddl.DisplayMember = dt.Columns[1].ToString();
               ddl.ValueMember = dt.Columns[0].ToString();
-              ddl.SelectedValue = 0;
+              ddl.SelectedValue = "0";
           }
           catch (Exception ex)
           {
