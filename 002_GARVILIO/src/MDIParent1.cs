@@ -110,6 +110,7 @@ namespace GARVILIO
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.schoolToolStripMenuItem, this.employeeToolStripMenuItem, this.bankToolStripMenuItem, this.payrollToolStripMenuItem, this.exitToolStripMenuItem });
             this.MainMenuStrip = this.menuStrip;
             this.Controls.Add(this.menuStrip);
+            this.ClientSize = new System.Drawing.Size(1024, 700);
             this.IsMdiContainer = true;
             this.Text = "GARVILIO";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
