@@ -21,6 +21,9 @@ namespace GARVILIO.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>True: Yes/No message boxes are answered Yes (else closed, which answers No). Reset by Run.</summary>
+        public static bool Yes;
+
         /// <summary>Runs body on a new STA thread; afterwards every form it left open is closed.</summary>
         public static void Run(Action body)
         {
@@ -28,6 +31,7 @@ namespace GARVILIO.Tests
             Thread thread = new Thread(() =>
             {
                 Messages.Clear();
+                Yes = false;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += delegate { CloseMessageBoxes(); };
                 timer.Start();
@@ -60,6 +64,10 @@ namespace GARVILIO.Tests
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                    if (Yes && (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) == MessageBoxButtons.YesNo)
+                    {
+                        form.DialogResult = DialogResult.Yes;
+                    }
                     form.Close();
                 }
             }

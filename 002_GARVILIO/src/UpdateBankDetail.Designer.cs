@@ -149,11 +149,11 @@ namespace GARVILIO
             this.gvBankDetails.BackgroundColor = System.Drawing.Color.White;
             this.gvBankDetails.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvBankDetails.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Update,
+            this.Delete,
             this.Bank_Id,
             this.Bank_Name,
-            this.PAYMENT_MODE_ID,
-            this.Update,
-            this.Delete});
+            this.PAYMENT_MODE_ID});
             this.gvBankDetails.Location = new System.Drawing.Point(33, 21);
             this.gvBankDetails.Name = "gvBankDetails";
             this.gvBankDetails.Size = new System.Drawing.Size(544, 185);
@@ -231,10 +231,10 @@ namespace GARVILIO
             this.gvBrachDetails.AllowUserToAddRows = false;
             this.gvBrachDetails.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvBrachDetails.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Branch_id,
-            this.Branch_Name,
             this.Update1,
-            this.Delete1});
+            this.Delete1,
+            this.Branch_id,
+            this.Branch_Name});
             this.gvBrachDetails.Location = new System.Drawing.Point(6, 54);
             this.gvBrachDetails.Name = "gvBrachDetails";
             this.gvBrachDetails.Size = new System.Drawing.Size(543, 131);

@@ -206,15 +206,15 @@ namespace GARVILIO
             this.dgRDAccNO.AllowUserToAddRows = false;
             this.dgRDAccNO.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgRDAccNO.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.UPDATE,
+            this.DELETE,
             this.EMP_NAME,
             this.BANK_ID,
             this.BANK_NAME,
             this.BRANCH_ID,
             this.BRANCH_NAME,
             this.RD_ACC_NO,
-            this.RD_ID,
-            this.UPDATE,
-            this.DELETE});
+            this.RD_ID});
             this.dgRDAccNO.Location = new System.Drawing.Point(13, 86);
             this.dgRDAccNO.Name = "dgRDAccNO";
             this.dgRDAccNO.Size = new System.Drawing.Size(693, 169);

@@ -55,9 +55,9 @@ namespace UI
             dt = ds.Tables[0];
             try 
             {
-                ddList.DataSource = dt;
                 ddList.DisplayMember = dt.Columns[1].ToString();
                 ddList.ValueMember = dt.Columns[0].ToString();
+                ddList.DataSource = dt;
                 ddList.SelectedIndex = 0;
             }
             catch (Exception ex)
@@ -82,9 +82,9 @@ namespace UI
             }
             try
             {
-                ddList.DataSource = dt;
                 ddList.DisplayMember = dt.Columns[datamamber].ToString();
                 ddList.ValueMember = dt.Columns[datavalue].ToString();
+                ddList.DataSource = dt;
                 ddList.SelectedIndex = 0;
             }
             catch (Exception ex)
@@ -160,16 +160,16 @@ namespace UI
                 {
                     if (ds.Tables[0].Rows.Count > 0)
                     {
-                        ddList.DataSource = dt;
                         ddList.DisplayMember = dt.Columns[1].ToString();
                         ddList.ValueMember = dt.Columns[0].ToString();
+                        ddList.DataSource = dt;
                         ddList.SelectedIndex = 0;
                     }
                     else
                     {
-                        ddList.DataSource = dt;
                         ddList.DisplayMember = dt.Columns[1].ToString();
                         ddList.ValueMember = dt.Columns[0].ToString();
+                        ddList.DataSource = dt;
                     }
                 }
                 catch (Exception ex)
