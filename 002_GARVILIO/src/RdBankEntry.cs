@@ -76,7 +76,7 @@ namespace GARVILIO
             {
                 DataSet PaymentModeds = new DataSet();
                 String[] pcolmname = { "COUNT(DISTINCT BANK_ID) AS TOTALBANK" };
-                String[] pwhere = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'" };
+                String[] pwhere = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
                 PaymentModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
                 // The distinct-bank count decides the path: zero means a first account, so the
                 // save goes ahead and bank and branch are then locked; one means the pair must
@@ -91,7 +91,7 @@ namespace GARVILIO
                 {
                     DataSet PaymentModeds1 = new DataSet();
                     String[] pcolmname1 = { "DISTINCT BANK_ID,BRANCH_ID" };
-                    String[] pwhere1 = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'" };
+                    String[] pwhere1 = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
                     PaymentModeds1 = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname1, pwhere1, "EMP_RD_BANK_ENTRY");
                     string BANKID = PaymentModeds1.Tables[0].Rows[0][0].ToString();
                     string BRANCHID = PaymentModeds1.Tables[0].Rows[0][1].ToString();
@@ -193,8 +193,7 @@ namespace GARVILIO
         {
             DataSet PaymentModeds = new DataSet();
             String[] pcolmname = { "COUNT(DISTINCT BANK_ID) AS TOTALBANK" };
-            // This count filters on STATUS=1 while the check in btnSave_Click does not, so rows
-            // with another status can lock the bank here yet still count there.
+            // Only active (STATUS=1) entries count, here and in btnSave_Click.
             String[] pwhere = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
             PaymentModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
             if (int.Parse(PaymentModeds.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 0)
@@ -207,7 +206,7 @@ namespace GARVILIO
             {
                 DataSet PayModeds = new DataSet();
                 String[] pcol = { "DISTINCT BANK_ID,BANK_NAME,BRANCH_ID,BRANCH_NAME" };
-                String[] pwh= { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'" };
+                String[] pwh= { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
                 PayModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcol, pwh, "EMP_RD_BANK_ENTRY");
                 if (PayModeds.Tables[0].Rows.Count>0)
                 {

@@ -11,6 +11,7 @@ namespace GARVILIO
         /// copies.
         /// </summary>
         private static UpdateRDAccNo m_Childform;
+        private string rdId;
 
         public UpdateRDAccNo()
         {
@@ -77,6 +78,7 @@ namespace GARVILIO
                       if (this.dgRDAccNO.CurrentRow.Cells[0].Selected)
                       {
                           txtRdAcNo.Text = dgRDAccNO.CurrentRow.Cells[7].Value.ToString();
+                          rdId = Convert.ToString(dgRDAccNO.CurrentRow.Cells[8].Value);
                           // The edit panel stays disabled until a row is picked for update. Bank
                           // and branch come only from the combos, not from the row.
                           gb1.Enabled = true;
@@ -119,7 +121,7 @@ namespace GARVILIO
             DialogResult dr = MessageBox.Show("!!! Are You Sure Update RD Account No ", "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
-                string[] sField = new string[12] { "@P_RD_ID," + dgRDAccNO.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,2" };
+                string[] sField = new string[12] { "@P_RD_ID," + rdId, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,2" };
                 string stra = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", sField);
                 MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(stra)).ToString());
                 // Reloading the grid shows the values now stored rather than the edited ones.
