@@ -200,6 +200,8 @@ namespace GARVILIO.Tests
                 Ui.Yes = true;
                 Click(grid, Row(grid, 7, "RD-5002"), 0);
                 Assert.Equal("RD-5002", Ui.Get<TextBox>(f, "txtRdAcNo").Text);
+                Assert.Equal("PUNJAB NATIONAL BANK", Ui.Get<ComboBox>(f, "ddlbank").Text);
+                Assert.Equal("PNB CHARBAGH LUCKNOW", Ui.Get<ComboBox>(f, "ddlBranch").Text);
                 ComboBox bank = Ui.Get<ComboBox>(f, "ddlbank");
                 bank.SelectedValue = 4;
                 Ui.Leave(bank);

@@ -80,9 +80,12 @@ namespace GARVILIO
                           txtRdAcNo.Text = dgRDAccNO.CurrentRow.Cells[7].Value.ToString();
                           rdId = Convert.ToString(dgRDAccNO.CurrentRow.Cells[8].Value);
                           // The edit panel stays disabled until a row is picked for update. Bank
-                          // and branch come only from the combos, not from the row.
+                          // and branch start as the row's.
                           gb1.Enabled = true;
                           UI.GeneralFunctions.CInst().DropDownFill(ddlbank, UI.GlobalVar.bank_name, 0, 1, "PAYMENT_MODE_ID=2");
+                          ddlbank.SelectedValue = dgRDAccNO.CurrentRow.Cells[3].Value;
+                          ddlbank_Leave(ddlbank, EventArgs.Empty);
+                          ddlBranch.SelectedValue = dgRDAccNO.CurrentRow.Cells[5].Value;
                       }
                      else if (this.dgRDAccNO.CurrentRow.Cells[1].Selected)
                       {
