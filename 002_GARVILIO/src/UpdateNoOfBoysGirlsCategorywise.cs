@@ -76,13 +76,13 @@ namespace GARVILIO
             {
                 try
                 {
-                    if (dgStudentsUpdate.CurrentRow.Cells[0].Selected == true)
+                    if (dgStudentsUpdate.CurrentRow.Cells[5].Selected == true)
                     {
                         DialogResult result1 = DialogResult.No; result1 = MessageBox.Show("!!! Are You Sure Update Students Detail", "School Payroll", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                         if (result1 == DialogResult.Yes)
                         {
 
-                            string[] parameterValues = { "@P_SCHOOLID," + ddlSchoolName.SelectedValue, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(), "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(), "@P_NO_OF_MALES," + dgStudentsUpdate.CurrentRow.Cells[4].Value, "@P_NO_OF_FEMALES," + dgStudentsUpdate.CurrentRow.Cells[5].Value, "@P_class," + dgStudentsUpdate.CurrentRow.Cells[3].Value, "@P_SESSION," + dgStudentsUpdate.CurrentRow.Cells[1].Value, "@P_category," + dgStudentsUpdate.CurrentRow.Cells[2].Value, "@p_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" };
+                            string[] parameterValues = { "@P_SCHOOLID," + ddlSchoolName.SelectedValue, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(), "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(), "@P_NO_OF_MALES," + dgStudentsUpdate.CurrentRow.Cells[3].Value, "@P_NO_OF_FEMALES," + dgStudentsUpdate.CurrentRow.Cells[4].Value, "@P_class," + dgStudentsUpdate.CurrentRow.Cells[2].Value, "@P_SESSION," + dgStudentsUpdate.CurrentRow.Cells[0].Value, "@P_category," + dgStudentsUpdate.CurrentRow.Cells[1].Value, "@p_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" };
                             string jk = BAL.BAL.CInst().ProcedureCallSingle("PROC_SCHOOL_MALE_FEMALE_INFO", parameterValues);
                             MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(jk)).ToString());
 
