@@ -131,9 +131,6 @@ namespace GARVILIO
             string[] field = { "SCHOOL_NAME", "SCHOOL_ADRESS", "BANK_NAME", "BANK_BRANCH", "ACCOUNT_NO", "ADDED_YEAR" };
             string[] condition = { "ZONE_ID ='" + GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'","SCHOOLID='"+ddlSchoolName.SelectedValue+"'" };
             UI.GeneralFunctions.CInst().DatagridFill(dsSchoolDetailUpdate, field, condition, "SCHOOL_DETAIL", "dts", "SCHOOLID");
-
-            string[] field1 = { "SCHOOLID", "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME" };
-            GlobalVar.gdataset = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", field1, condition, "SCHOOL_NAME", "SCHOOL_NAME");
         }
         #endregion
 
