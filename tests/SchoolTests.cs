@@ -18,8 +18,7 @@ namespace GARVILIO.Tests
             Form f = Ui.Open(Ui.Login(), "School", "Add School");
             Ui.Get<TextBox>(f, "txtSchoolName").Text = name;
             Ui.Get<TextBox>(f, "txtSchoolAdd").Text = address;
-            Ui.Get<ComboBox>(f, "ddlBankName").SelectedValue = 3;
-            Ui.Get<ComboBox>(f, "ddlbranch").SelectedValue = 5;
+            Ui.Get<ComboBox>(f, "ddlbranch").SelectedValue = 3;   // a branch of the first bank, STATE BANK OF INDIA
             Ui.Get<TextBox>(f, "txtAccountNo").Text = "556677";
             Ui.Get<DateTimePicker>(f, "txtAidedYear").Value = new DateTime(2012, 8, 15);
             Ui.Get<TextBox>(f, "txtTin").Text = "TIN-77";
@@ -65,7 +64,7 @@ namespace GARVILIO.Tests
                 Assert.Single(GlobalVar.gdataset.Tables[0].Select("schoolid = '" + id + "'"));
             });
             Assert.Matches("^01001[0-9]{4}$", id);
-            Assert.Equal("12, MALL ROAD, LUCKNOW|3|5|PNB CHARBAGH LUCKNOW|556677|15-Aug-2012|TIN-77", Db.Scalar(SchoolRow, id));
+            Assert.Equal("12, MALL ROAD, LUCKNOW|2|3|SBI AMINABAD LUCKNOW|556677|15-Aug-2012|TIN-77", Db.Scalar(SchoolRow, id));
         }
 
         [Fact]
