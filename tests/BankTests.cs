@@ -60,7 +60,7 @@ namespace GARVILIO.Tests
             {
                 Form f = Ui.Open(Ui.Login(), "Bank", "Bank Details");
                 DataGridView banks = Ui.Get<DataGridView>(f, "gvBankDetails");
-                Ui.Yes = true;
+                Ui.Answer = DialogResult.Yes;
                 banks.Rows[Row(banks, 2, 50)].Cells[3].Value = "INDIAN BANK";
                 Click(banks, Row(banks, 2, 50), 0);
                 Assert.Equal("INDIAN BANK", Db.Scalar("SELECT bank_name FROM emp_bank_master WHERE bank_id = 50"));
@@ -90,7 +90,7 @@ namespace GARVILIO.Tests
                 Form f = Ui.Open(Ui.Login(), "Bank", "Bank Details");
                 DataGridView banks = Ui.Get<DataGridView>(f, "gvBankDetails");
                 DataGridView branches = Ui.Get<DataGridView>(f, "gvBrachDetails");
-                Ui.Yes = true;
+                Ui.Answer = DialogResult.Yes;
                 Ui.Get<ComboBox>(f, "ddlBank").SelectedValue = 51;
                 Click(branches, Row(branches, 2, 52), 1);
                 Click(branches, Row(branches, 2, 51), 1);
@@ -197,7 +197,7 @@ namespace GARVILIO.Tests
                 Form f = RdScreen(Ui.Login(), "Update/Delete RD Acc No", "BANK1000005");
                 DataGridView grid = Ui.Get<DataGridView>(f, "dgRDAccNO");
                 Assert.Equal(2, grid.Rows.Count);
-                Ui.Yes = true;
+                Ui.Answer = DialogResult.Yes;
                 Click(grid, Row(grid, 7, "RD-5002"), 0);
                 Assert.Equal("RD-5002", Ui.Get<TextBox>(f, "txtRdAcNo").Text);
                 Assert.Equal("PUNJAB NATIONAL BANK", Ui.Get<ComboBox>(f, "ddlbank").Text);
@@ -240,7 +240,7 @@ namespace GARVILIO.Tests
             {
                 MDIParent1 main = Ui.Login();
                 DataGridView grid = SalaryScreen(main, "Stop Credit to Bank");
-                Ui.Yes = true;
+                Ui.Answer = DialogResult.Yes;
                 Click(grid, Row(grid, 1, "BANK1000006"), 0);
                 Assert.Equal(-1, Row(grid, 1, "BANK1000006"));
 
