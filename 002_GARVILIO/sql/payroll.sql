@@ -1,0 +1,238 @@
+-- =====================================================================================
+-- Payroll procedures (Payroll menu: Generate Payroll, Increment in Salary, Advance Entry,
+-- Update Advance, GPF Interest Rate, GPF Opening Balance). Needs schema.sql.
+-- Follows the procedure convention described at the top of schema.sql.
+-- Return codes are those of UI.ErrorMessage: '0' saved, '1' updated, '2' deleted,
+-- '3' not found, '4' already exists, '5' not saved (a value missing or wrong),
+-- '8' locked, '9' unknown operation.
+-- =====================================================================================
+
+-- PROC_EMP_PAY_MAST_DED_ENR_MAIN
+-- Called by Genrate_Payroll.btnsave_Click:
+--   @P_MONTH1 (M_ID 'JUN'), @P_YEAR1 (2013), @P_USER_ID, @P_ZONE_ID, @P_DISTRICT_ID, @P_SCHOOL_ID
+-- Writes one EMP_MASTER_SALARY_DETAIL row per employee of the school who is on duty
+-- (SERVICE_STATUS 'D') and has a standing pay row (EMP_PAYROLL_EAR_DED_TRANS). The
+-- period's rows of the school are replaced, so generating again never duplicates them.
+-- A locked period (a row with LOCK_PAYROLL 'Y', or its cheque in EMP_PAYROLL_LOCK_MASTER)
+-- is refused with '8'. Month or school missing: '5'.
+-- Amounts of the month (SALARY_DATE = its 1st day):
+--   BASIC, GRAD_BAND and the other standing earnings and deductions as stored;
+--   D_A = (BASIC + GRAD_BAND) * DA_PER / 100 and ADA = (BASIC + GRAD_BAND) * PERSONT / 100,
+--     from the ENDP_ADA_PERS row in force (latest EFECT_FROM not after SALARY_DATE);
+--   HRA (when HRA_YN is 'Y') from the EMP_HRA_MASTER slab holding BASIC (pay in band), the
+--     slab in force at SALARY_DATE; CCA from the EMP_CCA_MASTER slab holding BASIC;
+--   PERSONAL_PAY (when PER_PAY_YN is 'Y') from the EMP_PERSONALPAY_MASTER slab holding
+--     BASIC, else the standing amount; none when PER_PAY_YN is not 'Y';
+--   GPF_TOTAL = GPF + GPF_EXTRA; RD_AMOUNT as stored, with the bank and account of the
+--     employee's RD account (EMP_RD_BANK_ENTRY);
+--   INSTALLMENT = the instalments of the employee's advances that still have a balance
+--     (at most the balance), each recovered as an EMP_ADVANCE_HISTORY debit of the month
+--     (replaced on regeneration); ADVANCE_DEC names them ("HEAD:amount;...");
+--   GROSE_TOTAL = sum of earnings, TOTAL_DED = sum of deductions,
+--   NET_AMOUNT = GROSE_TOTAL - TOTAL_DED;
+--   STOP_SAL_FLAG / RESUME_SAL_FLAG carried over from a stopped credit of that month
+--   (STOP_RESUME_SALARY_DETAIL, stop flag 1).
+CREATE OR REPLACE FUNCTION proc_emp_pay_mast_ded_enr_main(
+  p_month1       text DEFAULT NULL,
+  p_year1        text DEFAULT NULL,
+  p_user_id      text DEFAULT NULL,
+  p_zone_id      text DEFAULT NULL,
+  p_district_id  text DEFAULT NULL,
+  p_school_id    text DEFAULT NULL
+) RETURNS text
+LANGUAGE plpgsql
+AS $$
+DECLARE
+  v_month     text := upper(gv_text(p_month1));
+  v_school    text := gv_text(p_school_id);
+  v_user      text := gv_text(p_user_id);
+  v_year      integer;
+  v_zone      integer;
+  v_district  integer;
+  v_month_no  integer;
+  v_date      timestamp;
+  v_fyear     text;
+  e           record;
+  a           record;
+  v_da_per    numeric;
+  v_ada_per   numeric;
+  v_da        numeric;
+  v_ada       numeric;
+  v_hra       numeric;
+  v_cca       numeric;
+  v_pers      numeric;
+  v_inst      numeric;
+  v_amt       numeric;
+  v_adv_dec   text;
+  v_gross     numeric;
+  v_ded       numeric;
+  v_rd        record;
+  v_stop      record;
+BEGIN
+  BEGIN
+    v_year     := gv_int(p_year1);
+    v_zone     := gv_int(p_zone_id);
+    v_district := gv_int(p_district_id);
+  EXCEPTION WHEN others THEN
+    RETURN '5';
+  END;
+  SELECT id INTO v_month_no FROM month_name WHERE upper(m_id) = v_month;
+  IF v_month_no IS NULL OR v_year IS NULL OR v_school IS NULL THEN
+    RETURN '5';
+  END IF;
+  v_date  := make_timestamp(v_year, v_month_no, 1, 0, 0, 0);
+  v_fyear := CASE WHEN v_month_no <= 3 THEN (v_year - 1) || '-' || v_year
+                  ELSE v_year || '-' || (v_year + 1) END;
+
+  -- One run per school and period at a time.
+  PERFORM pg_advisory_xact_lock(hashtext('proc_emp_pay_mast_ded_enr_main'),
+                                hashtext(v_school || ':' || v_month || ':' || v_year));
+
+  IF EXISTS (SELECT 1 FROM emp_master_salary_detail
+             WHERE school_id = v_school AND month_sal = v_month AND year_sal = v_year
+               AND lock_payroll = 'Y')
+     OR EXISTS (SELECT 1 FROM emp_payroll_lock_master
+                WHERE school_id = v_school AND upper(sayary_month) = v_month
+                  AND salary_year = v_year::text AND coalesce(status, 1) <> 0) THEN
+    RETURN '8';
+  END IF;
+
+  -- Replace the period: its rows and the advance recoveries they made.
+  DELETE FROM emp_advance_history h
+   WHERE h.month_adv = v_month AND h.year_adv = v_year::text
+     AND h.emp_id IN (SELECT s.emp_id FROM emp_master_salary_detail s
+                      WHERE s.school_id = v_school AND s.month_sal = v_month
+                        AND s.year_sal = v_year);
+  DELETE FROM emp_master_salary_detail
+   WHERE school_id = v_school AND month_sal = v_month AND year_sal = v_year;
+
+  SELECT da_per, persont INTO v_da_per, v_ada_per
+    FROM endp_ada_pers
+   WHERE coalesce(status, 1) <> 0 AND (efect_from IS NULL OR efect_from <= v_date)
+   ORDER BY efect_from DESC NULLS LAST, id DESC LIMIT 1;
+
+  FOR e IN
+    SELECT w.*
+      FROM view_employee_master_withsalary_detail w
+      JOIN emp_payroll_ear_ded_trans p ON p.emp_id = w.emp_id
+     WHERE w.school_id = v_school
+       AND (v_zone IS NULL OR w.zone_id = v_zone)
+       AND (v_district IS NULL OR w.district_id = v_district)
+       AND w.service_status = 'D'
+     ORDER BY w.emp_id
+  LOOP
+    v_da  := round((coalesce(e.basic, 0) + coalesce(e.grad_band, 0)) * coalesce(v_da_per, 0) / 100);
+    v_ada := round((coalesce(e.basic, 0) + coalesce(e.grad_band, 0)) * coalesce(v_ada_per, 0) / 100);
+
+    v_hra := 0;
+    IF upper(coalesce(e.hra_yn, e.hra_y_n, 'N')) = 'Y' THEN
+      SELECT h.hra_amount INTO v_hra
+        FROM emp_hra_master h
+       WHERE coalesce(h.status, 1) <> 0 AND coalesce(e.basic, 0) BETWEEN h.basic_start AND h.pay_band_amount
+         AND (h.efect_from IS NULL OR h.efect_from <= v_date)
+       ORDER BY h.efect_from DESC NULLS LAST, h.hra_id DESC LIMIT 1;
+      v_hra := coalesce(v_hra, 0);
+    END IF;
+
+    SELECT c.cca_amount INTO v_cca
+      FROM emp_cca_master c
+     WHERE coalesce(c.status, 1) <> 0 AND coalesce(e.basic, 0) BETWEEN c.pay_band_start AND c.pay_band_end
+     ORDER BY c.cca_id DESC LIMIT 1;
+    v_cca := coalesce(v_cca, 0);
+
+    v_pers := 0;
+    IF upper(coalesce(e.per_pay_yn, e.pers_y_n, 'N')) = 'Y' THEN
+      SELECT pp.perpay_amount INTO v_pers
+        FROM emp_personalpay_master pp
+       WHERE coalesce(pp.status, 1) <> 0 AND coalesce(e.basic, 0) BETWEEN pp.basic_start AND pp.basic_end
+         AND (pp.efect_from IS NULL OR pp.efect_from <= v_date)
+       ORDER BY pp.efect_from DESC NULLS LAST, pp.perpay_id DESC LIMIT 1;
+      v_pers := coalesce(v_pers, e.personal_pay, 0);
+    END IF;
+
+    -- Advance instalments of the month.
+    v_inst := 0;
+    v_adv_dec := NULL;
+    FOR a IN
+      SELECT b.ad_tk_id, b.advance_id, b.advance_name, b.balance_amount,
+             coalesce(b.installment_amount, b.first_installments, 0) AS inst
+        FROM view_emp_adv_with_balance b
+       WHERE b.emp_id = e.emp_id AND b.balance_amount > 0
+         AND (b.date_of_advance IS NULL OR b.date_of_advance < v_date + interval '1 month')
+       ORDER BY b.ad_tk_id
+    LOOP
+      v_amt := round(least(a.inst, a.balance_amount::numeric), 2);
+      IF v_amt > 0 THEN
+        INSERT INTO emp_advance_history (emp_id, advance_taken_id, advance_id, month_adv, year_adv,
+                                         debit_amount, credit_amount, user_id)
+        VALUES (e.emp_id, a.ad_tk_id, a.advance_id, v_month, v_year::text, v_amt, 0, v_user);
+        v_inst := v_inst + v_amt;
+        v_adv_dec := concat_ws(';', v_adv_dec, a.advance_name || ':' || v_amt);
+      END IF;
+    END LOOP;
+
+    SELECT r.bank_name, r.rd_acc_no INTO v_rd
+      FROM view_rd_entry_master r WHERE r.emp_id = e.emp_id ORDER BY r.rd_id DESC LIMIT 1;
+
+    SELECT s.stop_sal_flag, s.resume_sal_flag INTO v_stop
+      FROM stop_resume_salary_detail s
+     WHERE s.emp_id = e.emp_id AND upper(s.month_sal) = v_month AND s.year_sal = v_year
+       AND coalesce(s.status, 1) <> 0 AND s.stop_sal_flag = 1
+     ORDER BY s.id DESC LIMIT 1;
+
+    v_gross := coalesce(e.basic, 0) + coalesce(e.grad_band, 0) + v_pers
+             + coalesce(e.special_pay, 0) + coalesce(e.deputation_pay, 0) + v_da + v_ada
+             + coalesce(e.ada_50_per, 0) + v_hra + v_cca + coalesce(e.med_allow, 0)
+             + coalesce(e.conv_allow, 0) + coalesce(e.wash_allow, 0) + coalesce(e.maint_allow, 0)
+             + coalesce(e.sepc_allow, 0) + coalesce(e.news_allow, 0) + coalesce(e.over_time, 0)
+             + coalesce(e.miss, 0) + coalesce(e.arier, 0);
+    v_ded := coalesce(e.incometax, 0) + coalesce(e.lic, 0) + coalesce(e.gpf, 0)
+           + coalesce(e.gpf_extra, 0) + coalesce(e.transport, 0) + coalesce(e.glis, 0)
+           + coalesce(e.union_fund, 0) + coalesce(e.hrr, 0) + coalesce(e.benovalent, 0)
+           + coalesce(e.salary_cut, 0) + v_inst + coalesce(e.recovery, 0)
+           + coalesce(e.mis_ded, 0) + coalesce(e.rd_amount, 0);
+
+    INSERT INTO emp_master_salary_detail (
+      emp_id, emp_name, emp_sex, emp_caste, emp_class_id, emp_class_name, dob, doj, dor,
+      p_address, p_city, p_state, p_pincode, c_address, c_city, c_state, c_pincode,
+      phone_no, mobile_no, panno, emailid, pay_revesion, mglis, glis_date_efe, mstatus,
+      dept_id, dept_name, degi_id, designation, bank_code, bank_name, branch_id, branch_name,
+      bank_acc_no, service_status, status_date_change, old_pay_scale, new_pay_scale, pay_mode,
+      caste_name, emp_ftname, emp_motname, zone_id, district_id, school_id, gpf_accno,
+      ref_leter_no, emp_qualification,
+      basic, grad_band, per_pay_yn, personal_pay, special_pay, deputation_pay, d_a, ada,
+      ada_50_per, hra_yn, hra, cca, med_allow, conv_y_n, conv_allow, wash_allow, maint_allow,
+      sepc_allow, news_allow, over_time, miss, arier, arear_type,
+      incometax, lic, gpf, gpf_extra, gpf_total, transport, glis, union_fund, hrr, benovalent,
+      salary_cut, installment, recovery, recovery_type, mis_ded, mis_type,
+      grose_total, total_ded, net_amount, salary_date, month_sal, year_sal, finance_year,
+      status, user_id, entry_date, salary_yn, webunique_id, advance_dec, rd_amount,
+      lock_payroll, stop_sal_flag, resume_sal_flag, epf_gpf_no, rd_bank, rd_acno)
+    VALUES (
+      e.emp_id, e.emp_name, e.emp_sex, e.emp_caste, coalesce(e.emp_class_id, 0), e.emp_class_name,
+      e.dob, e.doj, e.dor,
+      e.p_address, e.p_city, e.p_state, e.p_pincode, e.c_address, e.c_city, e.c_state, e.c_pincode,
+      e.phone_no, e.mobile_no, e.panno, e.emailid, e.pay_revesion, e.mglis, e.glis_date_efe, e.mstatus,
+      e.dept_id, e.dept_name, e.degi_id, e.designation, e.bank_code, e.bank_name, e.branch_id,
+      e.branch_name, e.bank_acc_no, e.service_status, e.status_date_change, e.old_pay_scale,
+      e.new_pay_scale, e.pay_mode, e.caste_name, e.emp_ftname, e.emp_motname,
+      e.zone_id, e.district_id, e.school_id, e.gpf_accno, e.ref_leter_no, e.emp_qualification,
+      coalesce(e.basic, 0), coalesce(e.grad_band, 0), e.per_pay_yn, v_pers,
+      coalesce(e.special_pay, 0), coalesce(e.deputation_pay, 0), v_da, v_ada,
+      coalesce(e.ada_50_per, 0), coalesce(e.hra_yn, e.hra_y_n), v_hra, v_cca,
+      coalesce(e.med_allow, 0), e.conv_y_n, coalesce(e.conv_allow, 0), coalesce(e.wash_allow, 0),
+      coalesce(e.maint_allow, 0), coalesce(e.sepc_allow, 0), coalesce(e.news_allow, 0),
+      coalesce(e.over_time, 0), coalesce(e.miss, 0), coalesce(e.arier, 0), e.arear_type,
+      coalesce(e.incometax, 0), coalesce(e.lic, 0), coalesce(e.gpf, 0), coalesce(e.gpf_extra, 0),
+      coalesce(e.gpf, 0) + coalesce(e.gpf_extra, 0), coalesce(e.transport, 0), coalesce(e.glis, 0),
+      coalesce(e.union_fund, 0), coalesce(e.hrr, 0), coalesce(e.benovalent, 0),
+      coalesce(e.salary_cut, 0), v_inst, coalesce(e.recovery, 0), e.recovery_type,
+      coalesce(e.mis_ded, 0), e.mis_type,
+      v_gross, v_ded, v_gross - v_ded, v_date, v_month, v_year, v_fyear,
+      1, v_user, localtimestamp, e.salary_yn, e.webunique_id, v_adv_dec, coalesce(e.rd_amount, 0),
+      'N', v_stop.stop_sal_flag, v_stop.resume_sal_flag, e.epf_gpf_no, v_rd.bank_name, v_rd.rd_acc_no);
+  END LOOP;
+
+  RETURN '0';
+END
+$$;
