@@ -236,3 +236,309 @@ BEGIN
   RETURN '0';
 END
 $$;
+
+-- PROC_EMP_SALARY_INCREMENT_LOG
+-- Called by IncrementinSalary.btnSave_Click once per ticked employee:
+--   @P_EMP_ID, @P_MONTH ('JUN'), @P_YEAR, @P_USERID, @P_OPERATION_TYPE (1)
+-- Operation 1: logs the yearly increment (zone, district and school taken from the
+-- employee) and raises BASIC of the standing pay (EMP_PAYROLL_EAR_DED_TRANS), so later
+-- payrolls use it. The increment:
+--   pay band (the employee's NEW_PAY_SCALE set): INCREMENT_PER % of BASIC + GRAD_BAND,
+--     rounded up to ROUND_TO, from the EMP_INCREMENT_RATE row in force on the 1st of the
+--     month (seed data);
+--   old scale (OLD_PAY_SCALE only): the scale's step (CURRENTSCALE_MID below
+--     CURRENTSCALE_MID1, CURRENTSCALE_MID2 from there), at most up to CURRENTSCALE_END.
+-- Returns '0' done, '4' the employee already has an increment that year, '3' no such
+-- employee / no standing pay / no rate or scale, '5' year missing, '9' other operation.
+CREATE OR REPLACE FUNCTION proc_emp_salary_increment_log(
+  p_emp_id          text DEFAULT NULL,
+  p_month           text DEFAULT NULL,
+  p_year            text DEFAULT NULL,
+  p_userid          text DEFAULT NULL,
+  p_operation_type  text DEFAULT NULL
+) RETURNS text
+LANGUAGE plpgsql
+AS $$
+DECLARE
+  v_emp     text := gv_text(p_emp_id);
+  v_month   text := upper(coalesce(gv_text(p_month), 'JUN'));
+  v_op      text := coalesce(gv_text(p_operation_type), '1');
+  v_year    integer;
+  v_date    timestamp;
+  e         record;
+  r         record;
+  s         record;
+  v_inc     numeric;
+  v_new     numeric;
+BEGIN
+  IF v_op <> '1' THEN
+    RETURN '9';
+  END IF;
+  BEGIN
+    v_year := gv_int(p_year);
+  EXCEPTION WHEN others THEN
+    RETURN '5';
+  END;
+  IF v_year IS NULL OR v_emp IS NULL THEN
+    RETURN '5';
+  END IF;
+  v_date := make_timestamp(v_year, coalesce((SELECT id FROM month_name WHERE upper(m_id) = v_month), 6), 1, 0, 0, 0);
+
+  PERFORM pg_advisory_xact_lock(hashtext('proc_emp_salary_increment_log'), hashtext(v_emp));
+  IF EXISTS (SELECT 1 FROM emp_salary_increment_log
+             WHERE emp_id = v_emp AND year = v_year AND coalesce(status, 1) <> 0) THEN
+    RETURN '4';
+  END IF;
+
+  SELECT w.emp_id, w.zone_id, w.district_id, w.school_id, w.old_pay_scale, w.new_pay_scale,
+         p.basic, p.grad_band
+    INTO e
+    FROM view_employee_master_detail w
+    JOIN emp_payroll_ear_ded_trans p ON p.emp_id = w.emp_id
+   WHERE w.emp_id = v_emp;
+  IF e.emp_id IS NULL THEN
+    RETURN '3';
+  END IF;
+
+  IF gv_text(e.new_pay_scale) IS NOT NULL THEN
+    SELECT increment_per, round_to INTO r
+      FROM emp_increment_rate
+     WHERE coalesce(status, 1) <> 0 AND (efect_from IS NULL OR efect_from <= v_date)
+     ORDER BY efect_from DESC NULLS LAST, id DESC LIMIT 1;
+    IF r.increment_per IS NULL THEN
+      RETURN '3';
+    END IF;
+    v_inc := (coalesce(e.basic, 0) + coalesce(e.grad_band, 0)) * r.increment_per / 100;
+    IF coalesce(r.round_to, 0) > 0 THEN
+      v_inc := ceil(v_inc / r.round_to) * r.round_to;
+    END IF;
+    v_new := coalesce(e.basic, 0) + v_inc;
+  ELSE
+    SELECT o.* INTO s
+      FROM emp_oldscale_master os
+      JOIN emp_oldnewscale_master o ON o.payband_id = os.payband_id
+     WHERE os.old_scale = btrim(e.old_pay_scale)
+     ORDER BY o.payband_id DESC LIMIT 1;
+    IF s.payband_id IS NULL THEN
+      RETURN '3';
+    END IF;
+    v_inc := CASE WHEN s.currentscale_mid1 IS NOT NULL AND coalesce(e.basic, 0) >= s.currentscale_mid1
+                  THEN coalesce(s.currentscale_mid2, s.currentscale_mid)
+                  ELSE s.currentscale_mid END;
+    v_new := least(coalesce(e.basic, 0) + coalesce(v_inc, 0), coalesce(s.currentscale_end, coalesce(e.basic, 0) + coalesce(v_inc, 0)));
+    v_inc := v_new - coalesce(e.basic, 0);
+  END IF;
+
+  INSERT INTO emp_salary_increment_log (emp_id, month, year, zone_id, district_id, school_id,
+                                        old_basic, increment_amount, new_basic,
+                                        old_grad_band, new_grad_band, user_id)
+  VALUES (v_emp, v_month, v_year, e.zone_id, e.district_id, e.school_id,
+          e.basic, v_inc, v_new, e.grad_band, e.grad_band, gv_text(p_userid));
+
+  UPDATE emp_payroll_ear_ded_trans
+     SET basic = v_new, update_date = localtimestamp, user_id = gv_text(p_userid)
+   WHERE emp_id = v_emp;
+  RETURN '0';
+END
+$$;
+
+-- PROC_ADVANCE_TAKEN_DETAIL
+-- Insert (EmployeeAdvanceDetails, operation 1, @P_ADVANC_TAKEN_ID 0), update (2) and
+-- delete (3) (Update_Employee_Advance_Details, by @P_ADVANC_TAKEN_ID = AD_TK_ID):
+--   @P_ADVANC_TAKEN_ID, @P_EMP_ID, @P_ADVANCE_ID, @P_DATE_OF_ADVANCE, @P_ADVANCE_AMOUNT,
+--   @P_PAYBACK_ADVANCE_AMOUNT, @P_NO_OF_INSTALLMENTS, @P_FIRST_INSTALLMENTS_AMOUNT,
+--   @P_REFUND_TYPE, @P_USER_ID, @P_OPERATION_TYPE
+-- Zone, district and school come from the employee, LINK_GPFCPF from the advance head.
+-- INSTALLMENT_AMOUNT = the first instalment (the monthly recovery of the payroll);
+-- RATE_INTEREST is not sent and stays empty. An update keeps the refund type (the update
+-- screen sends a fixed 5). Delete is soft (STATUS 0, DELETE_DATE), which the advance views
+-- hide. Returns '0' saved, '1' updated, '2' deleted, '3' no such employee / advance,
+-- '5' a value missing or not a number / date, '9' other operation.
+CREATE OR REPLACE FUNCTION proc_advance_taken_detail(
+  p_advanc_taken_id             text DEFAULT NULL,
+  p_emp_id                      text DEFAULT NULL,
+  p_advance_id                  text DEFAULT NULL,
+  p_date_of_advance             text DEFAULT NULL,
+  p_advance_amount              text DEFAULT NULL,
+  p_payback_advance_amount      text DEFAULT NULL,
+  p_no_of_installments          text DEFAULT NULL,
+  p_first_installments_amount   text DEFAULT NULL,
+  p_refund_type                 text DEFAULT NULL,
+  p_user_id                     text DEFAULT NULL,
+  p_operation_type              text DEFAULT NULL
+) RETURNS text
+LANGUAGE plpgsql
+AS $$
+DECLARE
+  v_op       text := gv_text(p_operation_type);
+  v_emp      text := gv_text(p_emp_id);
+  v_user     text := gv_text(p_user_id);
+  v_id       integer;
+  v_adv      integer;
+  v_date     timestamp;
+  v_amount   numeric;
+  v_payback  numeric;
+  v_n        integer;
+  v_first    numeric;
+  e          record;
+BEGIN
+  IF v_op NOT IN ('1', '2', '3') OR v_op IS NULL THEN
+    RETURN '9';
+  END IF;
+  BEGIN
+    v_id      := gv_int(p_advanc_taken_id);
+    v_adv     := gv_int(p_advance_id);
+    v_date    := gv_ts(p_date_of_advance);
+    v_amount  := gv_num(p_advance_amount);
+    v_payback := gv_num(p_payback_advance_amount);
+    v_n       := gv_int(p_no_of_installments);
+    v_first   := round(gv_num(p_first_installments_amount), 2);
+  EXCEPTION WHEN others THEN
+    RETURN '5';
+  END;
+
+  IF v_op = '3' THEN
+    UPDATE emp_advance_taken_detail
+       SET status = 0, delete_date = localtimestamp, user_id = v_user
+     WHERE ad_tk_id = v_id AND coalesce(status, 1) <> 0;
+    RETURN CASE WHEN FOUND THEN '2' ELSE '3' END;
+  END IF;
+
+  IF v_adv IS NULL OR v_date IS NULL OR v_amount IS NULL OR v_n IS NULL OR v_n <= 0
+     OR v_payback IS NULL THEN
+    RETURN '5';
+  END IF;
+  v_first := coalesce(v_first, round(v_amount / v_n, 2));
+  IF NOT EXISTS (SELECT 1 FROM emp_advance_master WHERE advance_id = v_adv) THEN
+    RETURN '3';
+  END IF;
+
+  IF v_op = '2' THEN
+    UPDATE emp_advance_taken_detail
+       SET advance_id = v_adv, date_of_advance = v_date, advance_amount = v_amount,
+           payback_advance_amount = v_payback, no_of_installments = v_n,
+           first_installments = v_first, installment_amount = v_first,
+           link_gpfcpf = (SELECT link_gpfcpf FROM emp_advance_master WHERE advance_id = v_adv),
+           modify_date = localtimestamp, user_id = v_user
+     WHERE ad_tk_id = v_id AND coalesce(status, 1) <> 0;
+    RETURN CASE WHEN FOUND THEN '1' ELSE '3' END;
+  END IF;
+
+  SELECT zone_id, district_id, school_id INTO e FROM emp_detail_master WHERE emp_id = v_emp;
+  IF NOT FOUND THEN
+    RETURN '3';
+  END IF;
+  INSERT INTO emp_advance_taken_detail (emp_id, advance_id, date_of_advance, advance_amount,
+        no_of_installments, payback_advance_amount, installment_amount, first_installments,
+        refund_type, status, user_id, zone_id, district_id, school_id, link_gpfcpf)
+  VALUES (v_emp, v_adv, v_date, v_amount, v_n, v_payback, v_first, v_first,
+          gv_text(p_refund_type), 1, v_user, e.zone_id, e.district_id, e.school_id,
+          (SELECT link_gpfcpf FROM emp_advance_master WHERE advance_id = v_adv));
+  RETURN '0';
+END
+$$;
+
+-- PROC_GPF_RATE_MASTER
+-- Called by GPF_INTREST_Details.btnSave_Click:
+--   @P_F_YEAR ('2014-2015'), @P_RATE_OF_INTT, @P_STARTING_DATE, @P_ENDING_DATE, @P_USER_ID,
+--   @P_OPERATION_TYPE (1)
+-- Operation 1 saves the year's rate ('0'); a year that has one already gets the new rate
+-- and dates ('1'). '5' a value missing or not a number / date, '9' other operation.
+CREATE OR REPLACE FUNCTION proc_gpf_rate_master(
+  p_f_year          text DEFAULT NULL,
+  p_rate_of_intt    text DEFAULT NULL,
+  p_starting_date   text DEFAULT NULL,
+  p_ending_date     text DEFAULT NULL,
+  p_user_id         text DEFAULT NULL,
+  p_operation_type  text DEFAULT NULL
+) RETURNS text
+LANGUAGE plpgsql
+AS $$
+DECLARE
+  v_year   text := gv_text(p_f_year);
+  v_rate   numeric;
+  v_start  timestamp;
+  v_end    timestamp;
+BEGIN
+  IF coalesce(gv_text(p_operation_type), '1') <> '1' THEN
+    RETURN '9';
+  END IF;
+  BEGIN
+    v_rate  := gv_num(p_rate_of_intt);
+    v_start := gv_ts(p_starting_date);
+    v_end   := gv_ts(p_ending_date);
+  EXCEPTION WHEN others THEN
+    RETURN '5';
+  END;
+  IF v_year IS NULL OR v_rate IS NULL OR v_start IS NULL OR v_end IS NULL THEN
+    RETURN '5';
+  END IF;
+
+  PERFORM pg_advisory_xact_lock(hashtext('proc_gpf_rate_master'), hashtext(v_year));
+  UPDATE gpf_rate_master
+     SET rate_of_intt = v_rate, starting_date = v_start, ending_date = v_end,
+         user_id = gv_text(p_user_id), modify_date = localtimestamp
+   WHERE f_year = v_year AND coalesce(status, 1) <> 0;
+  IF FOUND THEN
+    RETURN '1';
+  END IF;
+  INSERT INTO gpf_rate_master (f_year, rate_of_intt, starting_date, ending_date, status, user_id)
+  VALUES (v_year, v_rate, v_start, v_end, 1, gv_text(p_user_id));
+  RETURN '0';
+END
+$$;
+
+-- PROC_GPF_OPENING_BALANCE_MASTER
+-- Called by GPF_Opening_Details.btnSave_Click:
+--   @P_F_YEAR, @P_EMP_ID, @P_EMP_NAME, @P_EMP_SCHOOL_NAME, @P_OPENING_AMT, @P_OP_BAL_DATE
+--   (the day before the first salary), @P_USER_ID, @P_OPERATION_TYPE (1)
+-- Operation 1 saves the employee's opening balance for the year ('0'). It needs that
+-- year's GPF rate ('3' without it, as the screen's message says) and is refused for an
+-- employee who has one for that year already ('4'). '5' a value missing or not a number /
+-- date, '9' other operation.
+CREATE OR REPLACE FUNCTION proc_gpf_opening_balance_master(
+  p_f_year           text DEFAULT NULL,
+  p_emp_id           text DEFAULT NULL,
+  p_emp_name         text DEFAULT NULL,
+  p_emp_school_name  text DEFAULT NULL,
+  p_opening_amt      text DEFAULT NULL,
+  p_op_bal_date      text DEFAULT NULL,
+  p_user_id          text DEFAULT NULL,
+  p_operation_type   text DEFAULT NULL
+) RETURNS text
+LANGUAGE plpgsql
+AS $$
+DECLARE
+  v_year  text := gv_text(p_f_year);
+  v_emp   text := gv_text(p_emp_id);
+  v_amt   numeric;
+  v_date  timestamp;
+BEGIN
+  IF coalesce(gv_text(p_operation_type), '1') <> '1' THEN
+    RETURN '9';
+  END IF;
+  BEGIN
+    v_amt  := gv_num(p_opening_amt);
+    v_date := gv_ts(p_op_bal_date);
+  EXCEPTION WHEN others THEN
+    RETURN '5';
+  END;
+  IF v_year IS NULL OR v_emp IS NULL OR v_amt IS NULL OR v_date IS NULL THEN
+    RETURN '5';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM gpf_rate_master WHERE f_year = v_year AND coalesce(status, 1) <> 0) THEN
+    RETURN '3';
+  END IF;
+
+  PERFORM pg_advisory_xact_lock(hashtext('proc_gpf_opening_balance_master'), hashtext(v_emp));
+  IF EXISTS (SELECT 1 FROM gpf_opening_balance_master
+             WHERE emp_id = v_emp AND f_year = v_year AND coalesce(status, 1) <> 0) THEN
+    RETURN '4';
+  END IF;
+  INSERT INTO gpf_opening_balance_master (f_year, emp_id, emp_name, emp_school_name,
+                                          opening_amt, user_id, status, op_bal_date)
+  VALUES (v_year, v_emp, gv_text(p_emp_name), gv_text(p_emp_school_name), v_amt,
+          gv_text(p_user_id), 1, v_date);
+  RETURN '0';
+END
+$$;

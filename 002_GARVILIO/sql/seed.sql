@@ -145,6 +145,12 @@ INSERT INTO emp_cca_master (cca_id, pay_band_start, pay_band_end, cca_amount, pa
   (4, 20200, 99999999, 360, 6, 1)
 ON CONFLICT DO NOTHING;
 
+-- Yearly increment of pay-band employees (6th pay revision): 3 % of pay in band + grade
+-- pay, rounded up to the next 10.
+INSERT INTO emp_increment_rate (id, increment_per, round_to, efect_from, status) VALUES
+  (1, 3, 10, '2006-01-01', 1)
+ON CONFLICT DO NOTHING;
+
 -- Explicit ids above do not move the identity sequences: move each one past the largest
 -- id in its table, so rows added later by the screens get new ids.
 DO $$
