@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using UI;
+using Xunit;
+
+namespace GARVILIO.Tests
+{
+    public class PayrollTests
+    {
+        private static string Saved { get { return ErrorMessage.CInst().CheckError(0); } }
+
+        /// <summary>A school with two employees on duty (pay in band 15000 + 4200 with HRA, 9000 + 1900 without).</summary>
+        private static void TwoEmployees(string school)
+        {
+            Data.School(school, "PAYROLL SCHOOL " + school);
+            Data.Employee(school + "PAY0001", school, "ANIL", 15000, 4200);
+            Data.Employee(school + "PAY0002", school, "BINA", 9000, 1900);
+            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET hra_yn = 'N', gpf = 500, rd_amount = 200 WHERE emp_id = @p0", school + "PAY0002");
+            Db.Exec("DELETE FROM emp_master_salary_detail WHERE school_id = @p0", school);
+        }
+
+        private static string Generate(MDIParent1 main, string school, string month, string year)
+        {
+            Form screen = Ui.Open(main, "Payroll", "Generate Payroll");
+            Ui.Get<ComboBox>(screen, "ddlSchool").SelectedValue = school;
+            Ui.Get<ComboBox>(screen, "ddlMonth").SelectedValue = month;
+            Ui.Get<ComboBox>(screen, "ddlYear").SelectedValue = year;
+            Ui.Get<Button>(screen, "btnsave").PerformClick();
+            Ui.Pump();
+            screen.Close();
+            return string.Join(" | ", Ui.Messages);
+        }
+
+        private static object Pay(string empId, string column)
+        {
+            return Db.Scalar("SELECT " + column + " FROM view_emp_payroll_details WHERE emp_id = @p0 AND month_sal = 'JUN' AND year_sal = 2013", empId);
+        }
+
+        [Fact]
+        public void GeneratePayrollWritesEachEmployeesPayWithRatesAndTotals()
+        {
+            TwoEmployees("PAYG1");
+            Ui.Run(() => Assert.Equal(Saved, Generate(Ui.Login(), "PAYG1", "JUN", "2013")));
+
+            // DA 80 % (from Jan 2013) of pay + grade pay, HRA and CCA slabs of the pay in band.
+            Assert.Equal(15360m, Pay("PAYG1PAY0001", "d_a"));
+            Assert.Equal(1440m, Pay("PAYG1PAY0001", "hra"));
+            Assert.Equal(300m, Pay("PAYG1PAY0001", "cca"));
+            Assert.Equal(36300m, Pay("PAYG1PAY0001", "grose_total"));
+            Assert.Equal(36300m, Pay("PAYG1PAY0001", "net_amount"));
+            Assert.Equal(0m, Pay("PAYG1PAY0002", "hra"));
+            Assert.Equal(9000m + 1900m + 8720m + 180m, Pay("PAYG1PAY0002", "grose_total"));
+            Assert.Equal(700m, Pay("PAYG1PAY0002", "total_ded"));
+            Assert.Equal(19100m, Pay("PAYG1PAY0002", "net_amount"));
+            Assert.Equal(new DateTime(2013, 6, 1), Pay("PAYG1PAY0002", "salary_date"));
+        }
+
+        [Fact]
+        public void AnUnlockedMonthIsReplacedAndALockedMonthRefused()
+        {
+            TwoEmployees("PAYL1");
+            Ui.Run(() =>
+            {
+                MDIParent1 main = Ui.Login();
+                Generate(main, "PAYL1", "JUN", "2013");
+                Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 16000 WHERE emp_id = 'PAYL1PAY0001'");
+                Ui.Messages.Clear();
+                Assert.Equal(Saved, Generate(main, "PAYL1", "JUN", "2013"));
+            });
+            Assert.Equal(2L, Db.Scalar("SELECT count(*) FROM emp_master_salary_detail WHERE school_id = 'PAYL1'"));
+            Assert.Equal(16000m, Pay("PAYL1PAY0001", "basic"));
+
+            // The lock is set outside the program, with its cheque.
+            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'; " +
+                    "INSERT INTO emp_payroll_lock_master (sayary_month, salary_year, school_id, cheq_amt, cheq_bank_id, cheq_no) VALUES ('JUN', '2013', 'PAYL1', 1, 2, 123)");
+            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 17000 WHERE emp_id = 'PAYL1PAY0001'");
+            Ui.Run(() => Assert.Equal("PAYROLL FOR THIS SCHOOL FOR MONTH- JUN 2013 IS GENERATED AND LOCKED", Generate(Ui.Login(), "PAYL1", "JUN", "2013")));
+            Assert.Equal(16000m, Pay("PAYL1PAY0001", "basic"));
+            Assert.Equal("8", Db.Scalar("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_school_id => 'PAYL1')"));
+        }
+    }
+}
