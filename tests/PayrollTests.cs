@@ -16,9 +16,9 @@ namespace GARVILIO.Tests
         private static void TwoEmployees(string school)
         {
             Data.School(school, "PAYROLL SCHOOL " + school);
-            Data.Employee(school + "PAY0001", school, "ANIL", 15000, 4200);
-            Data.Employee(school + "PAY0002", school, "BINA", 9000, 1900);
-            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET hra_yn = 'N', gpf = 500, rd_amount = 200 WHERE emp_id = @p0", school + "PAY0002");
+            Data.Employee(school + "EM0001", school, "ANIL", 15000, 4200);
+            Data.Employee(school + "EM0002", school, "BINA", 9000, 1900);
+            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET hra_yn = 'N', gpf = 500, rd_amount = 200 WHERE emp_id = @p0", school + "EM0002");
             Db.Exec("DELETE FROM emp_master_salary_detail WHERE school_id = @p0", school);
         }
 
@@ -46,16 +46,16 @@ namespace GARVILIO.Tests
             Ui.Run(() => Assert.Equal(Saved, Generate(Ui.Login(), "PAYG1", "JUN", "2013")));
 
             // DA 80 % (from Jan 2013) of pay + grade pay, HRA and CCA slabs of the pay in band.
-            Assert.Equal(15360m, Pay("PAYG1PAY0001", "d_a"));
-            Assert.Equal(1440m, Pay("PAYG1PAY0001", "hra"));
-            Assert.Equal(300m, Pay("PAYG1PAY0001", "cca"));
-            Assert.Equal(36300m, Pay("PAYG1PAY0001", "grose_total"));
-            Assert.Equal(36300m, Pay("PAYG1PAY0001", "net_amount"));
-            Assert.Equal(0m, Pay("PAYG1PAY0002", "hra"));
-            Assert.Equal(9000m + 1900m + 8720m + 180m, Pay("PAYG1PAY0002", "grose_total"));
-            Assert.Equal(700m, Pay("PAYG1PAY0002", "total_ded"));
-            Assert.Equal(19100m, Pay("PAYG1PAY0002", "net_amount"));
-            Assert.Equal(new DateTime(2013, 6, 1), Pay("PAYG1PAY0002", "salary_date"));
+            Assert.Equal(15360m, Pay("PAYG1EM0001", "d_a"));
+            Assert.Equal(1440m, Pay("PAYG1EM0001", "hra"));
+            Assert.Equal(300m, Pay("PAYG1EM0001", "cca"));
+            Assert.Equal(36300m, Pay("PAYG1EM0001", "grose_total"));
+            Assert.Equal(36300m, Pay("PAYG1EM0001", "net_amount"));
+            Assert.Equal(0m, Pay("PAYG1EM0002", "hra"));
+            Assert.Equal(9000m + 1900m + 8720m + 180m, Pay("PAYG1EM0002", "grose_total"));
+            Assert.Equal(700m, Pay("PAYG1EM0002", "total_ded"));
+            Assert.Equal(19100m, Pay("PAYG1EM0002", "net_amount"));
+            Assert.Equal(new DateTime(2013, 6, 1), Pay("PAYG1EM0002", "salary_date"));
         }
 
         [Fact]
@@ -66,20 +66,77 @@ namespace GARVILIO.Tests
             {
                 MDIParent1 main = Ui.Login();
                 Generate(main, "PAYL1", "JUN", "2013");
-                Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 16000 WHERE emp_id = 'PAYL1PAY0001'");
+                Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 16000 WHERE emp_id = 'PAYL1EM0001'");
                 Ui.Messages.Clear();
                 Assert.Equal(Saved, Generate(main, "PAYL1", "JUN", "2013"));
             });
             Assert.Equal(2L, Db.Scalar("SELECT count(*) FROM emp_master_salary_detail WHERE school_id = 'PAYL1'"));
-            Assert.Equal(16000m, Pay("PAYL1PAY0001", "basic"));
+            Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
 
             // The lock is set outside the program, with its cheque.
             Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'; " +
                     "INSERT INTO emp_payroll_lock_master (sayary_month, salary_year, school_id, cheq_amt, cheq_bank_id, cheq_no) VALUES ('JUN', '2013', 'PAYL1', 1, 2, 123)");
-            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 17000 WHERE emp_id = 'PAYL1PAY0001'");
+            Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 17000 WHERE emp_id = 'PAYL1EM0001'");
             Ui.Run(() => Assert.Equal("PAYROLL FOR THIS SCHOOL FOR MONTH- JUN 2013 IS GENERATED AND LOCKED", Generate(Ui.Login(), "PAYL1", "JUN", "2013")));
-            Assert.Equal(16000m, Pay("PAYL1PAY0001", "basic"));
+            Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
             Assert.Equal("8", Db.Scalar("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_school_id => 'PAYL1')"));
+        }
+            [Fact]
+        public void IncrementRaisesThePayOncePerYearAfterJuneIsLocked()
+        {
+            TwoEmployees("PAYI1");
+            Db.Exec("DELETE FROM emp_salary_increment_log WHERE school_id = 'PAYI1'");
+            Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYI1')");
+            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYI1'");
+            Ui.Run(() =>
+            {
+                Form screen = Ui.Open(Ui.Login(), "Payroll", "Increment in Salary");
+                ComboBox year = Ui.Get<ComboBox>(screen, "ddlYear");
+                year.SelectedValue = "2013";
+                Ui.Leave(year);
+                Ui.Get<ComboBox>(screen, "ddlschool").SelectedValue = "PAYI1";
+                Ui.Get<Button>(screen, "btnGetDetails").PerformClick();
+                DataGridView grid = Ui.Get<DataGridView>(screen, "gvSe");
+                Assert.Equal(new[] { "PAYI1EM0001", "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
+                grid.Rows[0].Cells[0].Value = true;
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Ui.Pump();
+                Assert.Equal(new[] { "1 EMPLOYEE INCREMENT SUSSFULLY" }, Ui.Messages);
+                Assert.Equal(new[] { "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
+            });
+            // 3 % of 15000 + 4200, rounded up to the next 10.
+            Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
+            Assert.Equal("PAYI1", Db.Scalar("SELECT school_id FROM emp_salary_increment_log WHERE emp_id = 'PAYI1EM0001' AND year = 2013"));
+            Assert.Equal("4", Db.Scalar("SELECT proc_emp_salary_increment_log(p_emp_id => 'PAYI1EM0001', p_month => 'JUN', p_year => '2013', p_operation_type => '1')"));
+            Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
+        }
+
+        [Fact]
+        public void IncrementNeedsTheLockedJunePayrollOfTheSchool()
+        {
+            TwoEmployees("PAYI2");
+            // The school's own login, as the school screens make it.
+            Db.Exec("INSERT INTO tb_login_info (user_id, password, role, zone_id, distt_id, school_id, name) VALUES ('PAYI2', 'SCHOOL1', 'S', 1, 1, 'PAYI2', 'PAYROLL SCHOOL PAYI2') ON CONFLICT DO NOTHING");
+            Ui.Run(() =>
+            {
+                Registration_Form.SecureLogin login = new Registration_Form.SecureLogin();
+                login.Show();
+                Ui.Pump();
+                Ui.Get<RadioButton>(login, "rdbUserType2").Checked = true;
+                Ui.Leave(Ui.Get<ComboBox>(login, "cbUserId"));
+                Ui.Get<ComboBox>(login, "cbSchoolID").SelectedValue = "PAYI2";
+                Ui.Get<TextBox>(login, "txtPwd").Text = "SCHOOL1";
+                Ui.CapsLock(true);
+                Ui.Get<Button>(login, "button1").PerformClick();
+                Ui.Pump();
+                Form screen = Ui.Open(Application.OpenForms.OfType<MDIParent1>().First(), "Payroll", "Increment in Salary");
+                ComboBox year = Ui.Get<ComboBox>(screen, "ddlYear");
+                year.SelectedValue = "2013";
+                Ui.Leave(year);
+                Ui.Get<Button>(screen, "btnGetDetails").PerformClick();
+                Assert.Equal("PLEASE GENERATE AND LOCK PAYROLL FOR THIS SCHOOL- PAYI2 - PAYROLL SCHOOL PAYI2 MAIN ROAD FOR MONTH- JUN 2013", string.Join(" | ", Ui.Messages));
+                Assert.False(Ui.Get<Button>(screen, "btnSave").Enabled);
+            });
         }
     }
 }

@@ -537,7 +537,7 @@ namespace GARVILIO
             }
             else
             {
-                MessageBox.Show("PLEASE GENERATE AND LOCK PAYROLL FOR THIS SCHOOL- " + ddlschool.SelectedText + " FOR MONTH- JUN " + ddlYear.SelectedValue);
+                MessageBox.Show("PLEASE GENERATE AND LOCK PAYROLL FOR THIS SCHOOL- " + ddlschool.Text + " FOR MONTH- JUN " + ddlYear.SelectedValue);
             }
         }
         private void btnclose_Click(object sender, EventArgs e)
