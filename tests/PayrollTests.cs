@@ -138,5 +138,27 @@ namespace GARVILIO.Tests
                 Assert.False(Ui.Get<Button>(screen, "btnSave").Enabled);
             });
         }
+            [Fact]
+        public void SalaryXmlHasOneElementPerSalaryRow()
+        {
+            TwoEmployees("PAYX1");
+            Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYX1')");
+            // The screen writes two levels above the current directory, into XML_File, which must exist.
+            string folder = Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, "../../XML_File"));
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "EMP_SALARY_DETAILS.xml");
+            File.Delete(file);
+            Ui.Run(() =>
+            {
+                Form screen = Ui.Open(Ui.Login(), "Payroll", "Generate Salary XML");
+                Ui.Get<Button>(screen, "btnXMLPayroll").PerformClick();
+            });
+            XElement[] rows = XDocument.Load(file).Root.Elements().Single().Elements().Where(r => r.Name.LocalName == "EMP_WISE_DETAILS").ToArray();
+            Assert.Equal(Db.Scalar("SELECT count(*) FROM emp_master_salary_detail"), (long)rows.Length);
+            XElement[] mine = rows.Where(r => (string)r.Attribute("SCHOOL_ID") == "PAYX1").ToArray();
+            Assert.Equal(new[] { "PAYX1EM0001", "PAYX1EM0002" }, mine.Select(r => (string)r.Attribute("EMP_ID")));
+            Assert.Equal(new[] { 36300m, 19100m }, mine.Select(r => decimal.Parse((string)r.Attribute("NET_AMOUNT"))));
+            Assert.Equal("JUN", (string)mine[0].Attribute("MONTH_SAL"));
+        }
     }
 }
