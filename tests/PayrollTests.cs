@@ -160,5 +160,91 @@ namespace GARVILIO.Tests
             Assert.Equal(new[] { 36300m, 19100m }, mine.Select(r => decimal.Parse((string)r.Attribute("NET_AMOUNT"))));
             Assert.Equal("JUN", (string)mine[0].Attribute("MONTH_SAL"));
         }
+            /// <summary>Opens the advance screen and shows the employee (school, then employee, then Show).</summary>
+        private static Form AdvanceScreen(string item, string school, string empId)
+        {
+            Form screen = Ui.Open(Ui.Login(), "Payroll", item);
+            ComboBox schools = Ui.Get<ComboBox>(screen, "ddlschool");
+            schools.SelectedValue = school;
+            Ui.Leave(schools);
+            Ui.Get<ComboBox>(screen, "ddlempcode").SelectedValue = empId;
+            Ui.Get<Button>(screen, "button4").PerformClick();
+            Ui.Pump();
+            return screen;
+        }
+
+        [Fact]
+        public void AdvanceEntrySavesTheAdvanceAndTheMonthlyPayrollRecoversIt()
+        {
+            TwoEmployees("PAYA1");
+            Db.Exec("DELETE FROM emp_advance_taken_detail WHERE school_id = 'PAYA1'");
+            Ui.Run(() =>
+            {
+                Form screen = AdvanceScreen("Advance Entry", "PAYA1", "PAYA1EM0001");
+                Assert.Equal("MR ANIL KUMAR", Ui.Get<TextBox>(screen, "txtEmpName").Text);
+                Ui.Get<ComboBox>(screen, "ddlAdvanceHead").SelectedValue = 2;
+                Ui.Get<TextBox>(screen, "txtTotalAmount").Text = "1200";
+                Ui.Get<TextBox>(screen, "txtNoOfInstallment").Text = "4";
+                Ui.Call(screen, "txtNoOfInstallment_KeyUp", null, new KeyEventArgs(Keys.D4));
+                Ui.Get<DateTimePicker>(screen, "dtadvanceDate").Value = new DateTime(2013, 5, 15);
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { Saved }, Ui.Messages);
+                Assert.Equal(1, Ui.Get<DataGridView>(screen, "gvAdvanceDetail").Rows.Count);
+            });
+            Assert.Equal("FESTIVAL ADVANCE|2013-05-15|1200|4|300.00|1200|N|PAYA1",
+                Db.Scalar("SELECT concat_ws('|', advance_name, date_of_advance::date, advance_amount, no_of_installments, installment_amount, payback_advance_amount, refund_type, school_id) FROM view_emp_advance_taken_detail WHERE emp_id = 'PAYA1EM0001'"));
+
+            Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYA1')");
+            Assert.Equal(300m, Db.Scalar("SELECT installment FROM emp_master_salary_detail WHERE emp_id = 'PAYA1EM0001'"));
+            Assert.Equal(36000m, Db.Scalar("SELECT net_amount FROM emp_master_salary_detail WHERE emp_id = 'PAYA1EM0001'"));
+            Assert.Equal(900d, Db.Scalar("SELECT balance_amount FROM view_emp_adv_with_balance WHERE emp_id = 'PAYA1EM0001'"));
+        }
+
+        [Fact]
+        public void AdvanceEntryAsksForAnEmptyRequiredField()
+        {
+            TwoEmployees("PAYA2");
+            Ui.Run(() =>
+            {
+                Form screen = AdvanceScreen("Advance Entry", "PAYA2", "PAYA2EM0001");
+                Ui.Get<TextBox>(screen, "txtNoOfInstallment").Text = "4";
+                Ui.Get<TextBox>(screen, "txtPayAmount").Text = "1200";
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { Ui.Get<Label>(screen, "lblTotAm").Text + "can't be left blank" }, Ui.Messages);
+            });
+            Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM emp_advance_taken_detail WHERE emp_id = 'PAYA2EM0001'"));
+        }
+
+        [Fact]
+        public void UpdateAdvanceChangesAndDeletesTheRowsAdvance()
+        {
+            TwoEmployees("PAYU1");
+            Db.Exec("DELETE FROM emp_advance_taken_detail WHERE school_id = 'PAYU1'");
+            Db.Exec("SELECT proc_advance_taken_detail(p_advanc_taken_id => '0', p_emp_id => 'PAYU1EM0001', p_advance_id => '3', p_date_of_advance => '10-Apr-2013', p_advance_amount => '5000', p_payback_advance_amount => '5000', p_no_of_installments => '10', p_first_installments_amount => '500', p_refund_type => 'Y', p_operation_type => '1')");
+            string where = " FROM emp_advance_taken_detail WHERE emp_id = 'PAYU1EM0001'";
+            Ui.Run(() =>
+            {
+                Form screen = AdvanceScreen("Update Advance", "PAYU1", "PAYU1EM0001");
+                DataGridView grid = Ui.Get<DataGridView>(screen, "gvAdvanceDetail");
+                DataGridViewRow row = grid.Rows[0];
+                row.Cells["ADVANCE_AMOUNT"].Value = 6000;
+                row.Cells["NO_OF_INSTALLMENTS"].Value = 12;
+                row.Cells["PAYBACK_ADVANCE_AMOUNT"].Value = 6000;
+                Ui.Answer = DialogResult.Yes;
+                foreach (string button in new[] { "update", "Delete" })
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells[button];
+                    Ui.Call(screen, "gvAdvanceDetail_CellContentClick_1", grid, new DataGridViewCellEventArgs(grid.Columns[button].Index, 0));
+                    Ui.Pump();
+                    if (button == "update")
+                    {
+                        Assert.Equal("6000|12|500.00|6000|Y|2013-04-10", Db.Scalar("SELECT concat_ws('|', advance_amount, no_of_installments, first_installments, payback_advance_amount, refund_type, date_of_advance::date)" + where + " AND status = 1"));
+                    }
+                }
+                Assert.Equal(new[] { "!!! Are You Sure Update ADVANCE HOUSE BUILDING ADVANCE", ErrorMessage.CInst().CheckError(1),
+                                     "!!! Are You Sure Delete ADVANCE HOUSE BUILDING ADVANCE", ErrorMessage.CInst().CheckError(2), ErrorMessage.CInst().CheckError(3) }, Ui.Messages);
+            });
+            Assert.Equal(0, Db.Scalar("SELECT status" + where));
+        }
     }
 }

@@ -21,6 +21,9 @@ namespace GARVILIO.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>The button a question box (Yes/No) is answered with; None closes it (Cancel). Reset after each Run.</summary>
+        public static DialogResult Answer = DialogResult.None;
+
         /// <summary>Runs body on a new STA thread; afterwards every form it left open is closed.</summary>
         public static void Run(Action body)
         {
@@ -36,6 +39,7 @@ namespace GARVILIO.Tests
                 finally
                 {
                     timer.Dispose();
+                    Answer = DialogResult.None;
                     foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
                     {
                         form.Dispose();
@@ -60,7 +64,7 @@ namespace GARVILIO.Tests
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                    form.Close();
+                    if (Answer != DialogResult.None) form.DialogResult = Answer; else form.Close();
                 }
             }
         }

@@ -176,6 +176,8 @@ namespace GARVILIO
             this.gvAdvanceDetail.AllowUserToAddRows = false;
             this.gvAdvanceDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvAdvanceDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.update,
+            this.Delete,
             this.AD_TK_ID,
             this.ADVANCE_ID,
             this.ADVANCE_NAME,
@@ -183,9 +185,7 @@ namespace GARVILIO
             this.NO_OF_INSTALLMENTS,
             this.FIRST_INSTALLMENTS,
             this.PAYBACK_ADVANCE_AMOUNT,
-            this.DATE_OF_ADVANCE,
-            this.update,
-            this.Delete});
+            this.DATE_OF_ADVANCE});
             this.gvAdvanceDetail.Location = new System.Drawing.Point(10, 18);
             this.gvAdvanceDetail.Name = "gvAdvanceDetail";
             this.gvAdvanceDetail.Size = new System.Drawing.Size(842, 241);
