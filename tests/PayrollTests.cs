@@ -246,5 +246,62 @@ namespace GARVILIO.Tests
             });
             Assert.Equal(0, Db.Scalar("SELECT status" + where));
         }
+            [Fact]
+        public void GpfRateIsSavedForTheFinancialYear()
+        {
+            Db.Exec("DELETE FROM gpf_rate_master WHERE f_year = '2012-2013'");
+            Ui.Run(() =>
+            {
+                Form screen = Ui.Open(Ui.Login(), "Payroll", "GPF Interest Rate");
+                Ui.Get<ComboBox>(screen, "ddl_year").SelectedValue = "2012-2013";
+                Ui.Get<DateTimePicker>(screen, "txt_S_date").Value = new DateTime(2012, 4, 1);
+                Ui.Get<DateTimePicker>(screen, "txt_E_date").Value = new DateTime(2013, 3, 31);
+                Ui.Get<TextBox>(screen, "txt_intrest_amt").Text = "8.8";
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { Saved }, Ui.Messages);
+            });
+            Assert.Equal("8.8|2012-04-01|2013-03-31", Db.Scalar("SELECT concat_ws('|', rate_of_intt, starting_date::date, ending_date::date) FROM gpf_rate_master WHERE f_year = '2012-2013'"));
+        }
+
+        private static Form OpeningScreen(string school, string empId)
+        {
+            Form screen = Ui.Open(Ui.Login(), "Payroll", "GPF Opening Balance");
+            ComboBox schools = Ui.Get<ComboBox>(screen, "ddl_school_name");
+            schools.SelectedValue = school;
+            Ui.Leave(schools);
+            ComboBox employees = Ui.Get<ComboBox>(screen, "ddl_emp_name");
+            employees.SelectedValue = empId;
+            Ui.Leave(employees);
+            return screen;
+        }
+
+        [Fact]
+        public void GpfOpeningBalanceIsAsOnTheDayBeforeTheFirstSalaryAndNeedsThatYearsRate()
+        {
+            TwoEmployees("PAYO1");
+            Db.Exec("DELETE FROM gpf_opening_balance_master WHERE emp_id = 'PAYO1EM0001'; DELETE FROM gpf_rate_master WHERE f_year IN ('2013-2014', '2014-2015')");
+            foreach (string month in new[] { "JUN", "JUL" })
+                Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => @p0, p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYO1')", month);
+            Ui.Run(() =>
+            {
+                OpeningScreen("PAYO1", "PAYO1EM0001");
+                Assert.Equal(new[] { "Please Enter Intrest Rate for Year 2013-2014 Frist !!! Try Again" }, Ui.Messages);
+            });
+            Assert.Equal("3", Db.Scalar("SELECT proc_gpf_opening_balance_master(p_f_year => '2013-2014', p_emp_id => 'PAYO1EM0001', p_opening_amt => '1', p_op_bal_date => '31-May-2013')"));
+
+            Db.Exec("SELECT proc_gpf_rate_master(p_f_year => '2013-2014', p_rate_of_intt => '8.7', p_starting_date => '01-Apr-2013', p_ending_date => '31-Mar-2014')");
+            Ui.Run(() =>
+            {
+                Form screen = OpeningScreen("PAYO1", "PAYO1EM0001");
+                Assert.Equal("2013-2014", Ui.Get<TextBox>(screen, "txt_f_year").Text);
+                Assert.Equal("01-Jun-2013", Ui.Get<TextBox>(screen, "txt_date").Text);
+                Assert.Equal("31-May-2013", Ui.Get<Label>(screen, "lbl_op_bal").Text);
+                Ui.Get<TextBox>(screen, "txt_Opening_bal").Text = "25000";
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { Saved }, Ui.Messages);
+            });
+            Assert.Equal("2013-2014|MR ANIL KUMAR|PAYROLL SCHOOL PAYO1,MAIN ROAD|25000|2013-05-31",
+                Db.Scalar("SELECT concat_ws('|', f_year, emp_name, emp_school_name, opening_amt, op_bal_date::date) FROM gpf_opening_balance_master WHERE emp_id = 'PAYO1EM0001'"));
+        }
     }
 }

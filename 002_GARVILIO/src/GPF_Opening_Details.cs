@@ -310,7 +310,7 @@ namespace GARVILIO
             // salary date. A first salary in February 2015 gives "2014-2015", one in June 2015
             // gives "2015-2016". SALARY_DATE1 is the day before that first salary date and becomes
             // the "as on" date of the opening balance.
-            string[] field = { "case when MONTH(min(SALARY_DATE))>=1 and MONTH(min(SALARY_DATE))<=3 then cast((min(YEAR_SAL)-1) as varchar(10))+'-'+cast((min(YEAR_SAL)) as varchar(10)) else cast(min(YEAR_SAL) as varchar(10))+'-'+cast(((min(YEAR_SAL)+1)) as varchar(10)) end as f_year, min(SALARY_DATE) as SALARY_DATE,DATEADD(DAY,-1, min(SALARY_DATE)) as SALARY_DATE1" };
+            string[] field = { "case when MONTH(min(SALARY_DATE))>=1 and MONTH(min(SALARY_DATE))<=3 then cast((min(YEAR_SAL)-1) as varchar(10))+'-'+cast((min(YEAR_SAL)) as varchar(10)) else cast(min(YEAR_SAL) as varchar(10))+'-'+cast(((min(YEAR_SAL)+1)) as varchar(10)) end as f_year, min(SALARY_DATE) as SALARY_DATE,DATEADD('DAY',-1, min(SALARY_DATE)) as SALARY_DATE1" };
             string[] values = { "ZONE_ID='" + SqlText(UI.GlobalVar.Globalzoneid.ToString()) + "'","DISTRICT_ID='" + SqlText(UI.GlobalVar.Globaldistrictid.ToString()) + "'", "SCHOOL_ID='" + SqlText(ddl_school_name.SelectedValue.ToString()) + "'", "emp_id ='" + SqlText(ddl_emp_name.SelectedValue.ToString()) + "'" };
             DataSet myDs = BAL.BAL.CInst().SelectTable("VIEW_EMP_PAYROLL_DETAILS",field, values,"VIEW_EMP_PAYROLL_DETAILS");
             if (myDs != null)
