@@ -135,7 +135,7 @@ namespace CrystalDecisions.Windows.Forms
                 label.AutoSize = false;
             }
             Title.Font = new Font(Font.FontFamily, 14, FontStyle.Bold);
-            Title.Height = 32;
+            Title.Height = 56;
             Parameters.Height = 40;
             Controls.AddRange(new Control[] { Grid, Status, Parameters, Title });
         }

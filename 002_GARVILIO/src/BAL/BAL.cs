@@ -66,6 +66,28 @@ namespace BAL
         }
 
         /// <summary>
+        /// SelectTable whose conditions name values as @p0, @p1 ...; the values are bound as text
+        /// parameters, never joined into the SQL. Null when the query fails.
+        /// </summary>
+        public DataSet SelectTable(string TableName, string[] colParam, string[] condParam, string[] values, string dsFillTableName, string OrderByColumn)
+        {
+            string sql = Query(TableName, colParam, condParam);
+            if (!string.IsNullOrEmpty(OrderByColumn))
+            {
+                sql += " ORDER BY " + OrderByColumn;
+            }
+            try
+            {
+                return Data().Fill(sql, dsFillTableName, values);
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("SelectTable: " + ex.Message + " [" + sql + "]");
+                return null;
+            }
+        }
+
+        /// <summary>
         /// The first column of the first row as text ("" when there is none).
         /// </summary>
         public string ReadSingleStringFromDb(string TableName, string[] colParam, string[] condParam)

@@ -34,6 +34,24 @@ namespace DAL
         }
 
         /// <summary>
+        /// Fill with each value bound as a text parameter (@p0, @p1 ...).
+        /// </summary>
+        public DataSet Fill(string sql, string dsFillTableName, string[] values)
+        {
+            DataSet ds = new DataSet();
+            using (NpgsqlConnection con = new NpgsqlConnection(connString))
+            using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(sql, con))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    da.SelectCommand.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Text) { Value = (object)values[i] ?? DBNull.Value });
+                }
+                da.Fill(ds, dsFillTableName);
+            }
+            return ds;
+        }
+
+        /// <summary>
         /// First column of the first row of the query, each value bound as a text parameter
         /// (@p0, @p1 ...); null when there is no row.
         /// </summary>
