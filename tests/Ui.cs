@@ -40,7 +40,6 @@ namespace GARVILIO.Tests
                 finally
                 {
                     timer.Dispose();
-                    Answer = DialogResult.None;
                     foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
                     {
                         form.Dispose();
