@@ -10,4 +10,8 @@ if [ -z "${DISPLAY:-}" ]; then
   Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
   sleep 1
 fi
-exec mono 002_GARVILIO/bin/Debug/net48/GARVILIO.exe
+# The program runs from its output folder; Generate Salary XML writes to ..\..\XML_File from there,
+# i.e. 002_GARVILIO/XML_File. MONO_IOMAP lets the program's backslash paths stand.
+mkdir -p 002_GARVILIO/XML_File
+cd 002_GARVILIO/bin/Debug
+MONO_IOMAP=all exec mono GARVILIO.exe

@@ -3,4 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 bash 002_GARVILIO/sql/setup.sh --fresh tests/App.config
-xvfb-run -a dotnet test tests/GARVILIO.Tests.csproj "$@"
+MONO_IOMAP=all xvfb-run -a dotnet test tests/GARVILIO.Tests.csproj "$@"

@@ -78,7 +78,7 @@ namespace GARVILIO
                     // executable's folder, so the output lands two levels above wherever the
                     // process was started, and the XML_File folder must already exist there or the
                     // writer cannot create the file.
-                    string new_file = System.IO.Path.Combine(System.Environment.CurrentDirectory, "../../XML_File/EMP_SALARY_DETAILS.xml");
+                    string new_file = System.IO.Path.Combine(System.Environment.CurrentDirectory, "..\\..\\XML_File\\EMP_SALARY_DETAILS.xml");
 
                     // A null encoding makes the writer use UTF-8 and write no encoding attribute
                     // in the declaration; an existing file at this path is overwritten.
