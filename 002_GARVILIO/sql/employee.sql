@@ -59,12 +59,14 @@ DECLARE
   v_basic   numeric;
   v_grade   numeric;
   v_rescale boolean := true;
+  v_band    boolean;
 BEGIN
-  -- Standing pay from the scale (revisions other than 6: start of the old scale) or the
-  -- pay band (revision 6: start of the band, and its grade pay), whichever the form chose.
+  -- Standing pay from the pay band (revision 6 or none: start of the band, and its grade
+  -- pay) or the old scale (other revisions: start of the scale), whichever the form chose.
   v_old := gv_text(p_old_pay_scale);
   v_new := gv_text(p_new_pay_scale);
-  IF v_new IS NOT NULL AND (gv_int(p_pay_revesion) = 6 OR v_old IS NULL) THEN
+  v_band := v_new IS NOT NULL AND (coalesce(gv_int(p_pay_revesion), 6) = 6 OR v_old IS NULL);
+  IF v_band THEN
     SELECT s.scale_start, n.grade_pay INTO v_basic, v_grade
     FROM emp_newscale_master n JOIN emp_oldnewscale_master s ON s.payband_id = n.payband_id
     WHERE n.new_scale = v_new
@@ -151,8 +153,7 @@ BEGIN
     END IF;
 
     IF v_full THEN
-      SELECT t.id, (CASE WHEN gv_int(p_pay_revesion) = 6 OR v_old IS NULL
-                         THEN t.new_pay_scale IS DISTINCT FROM v_new
+      SELECT t.id, (CASE WHEN v_band THEN t.new_pay_scale IS DISTINCT FROM v_new
                          ELSE t.old_pay_scale IS DISTINCT FROM v_old END)
         INTO v_tran_id, v_rescale
       FROM emp_detail_tran t WHERE t.emp_id = v_emp_id ORDER BY t.id DESC LIMIT 1;

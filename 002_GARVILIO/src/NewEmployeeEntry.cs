@@ -408,7 +408,7 @@ namespace GARVILIO
                         txtMName.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_MNAME"].ToString();
                         txtLName.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_LNAME"].ToString();
                         ddlSex.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_SEX"].ToString();
-                        ddlCaste.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_CASTE"].ToString();
+                        ddlCaste.SelectedValue = Convert.ToInt32(tempds.Tables["UPDATEds"].Rows[0]["EMP_CASTE"].ToString());
                         txtDOB.Text = Convert.ToDateTime(tempds.Tables["UPDATEds"].Rows[0]["DOB"].ToString()).ToString("dd-MMM-yyyy");
                         txtDOJ.Text = Convert.ToDateTime(tempds.Tables["UPDATEds"].Rows[0]["DOJ"].ToString()).ToString("dd-MMM-yyyy");
                         txtDOR.Text = Convert.ToDateTime(tempds.Tables["UPDATEds"].Rows[0]["DOR"].ToString()).ToString("dd-MMM-yyyy");
@@ -426,23 +426,23 @@ namespace GARVILIO
                         txtEmail.Text = tempds.Tables["UPDATEds"].Rows[0]["EMAILID"].ToString();
                         txtFatName.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_FTNAME"].ToString();
                         txtMotName.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_MOTNAME"].ToString();
-                        ddlClass.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"].ToString();
+                        ddlClass.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"];
                         txtFatName.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_FTNAME"].ToString();
                         txtGPfAccno.Text = tempds.Tables["UPDATEds"].Rows[0]["GPF_ACCNO"].ToString();
-                        ddlepfgpf.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["epf_gpf_no"].ToString();
+                        ddlepfgpf.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["epf_gpf_no"];
                         txtRefNo.Text = tempds.Tables["UPDATEds"].Rows[0]["REF_LETER_NO"].ToString();
                         txtQualification.Text = tempds.Tables["UPDATEds"].Rows[0]["EMP_QUALIFICATION"].ToString();
                         txtRRemark.Text = tempds.Tables["UPDATEds"].Rows[0]["RETIRM_REMARK"].ToString();                        
-                        ddlPaymentMode.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["PAY_MODE"].ToString();
+                        ddlPaymentMode.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["PAY_MODE"];
                         // The branch list depends on the bank, so it is refilled here from the
                         // stored bank code before the stored branch is selected. Otherwise the
                         // branch value would not be found in the list.
-                        ddlBankName.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["BANK_CODE"].ToString();
+                        ddlBankName.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["BANK_CODE"];
                         string[] col1 = { "branch_id", "branch_name" };
                         string[] cond1 = { "bank_id='" + tempds.Tables["UPDATEds"].Rows[0]["BANK_CODE"].ToString() + "'" };
 
                         GeneralFunctions.CInst().DropDownFill(ddlBranch, "emp_bank_branch", col1, cond1, "branch_name");
-                        ddlBranch.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["BRANCH_ID"].ToString();
+                        ddlBranch.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["BRANCH_ID"];
                         txtAccNo.Text = tempds.Tables["UPDATEds"].Rows[0]["BANK_ACC_NO"].ToString();
                         ddlnewPayScale.Text = tempds.Tables["UPDATEds"].Rows[0]["NEW_PAY_SCALE"].ToString();
                         ddloldPayScale.Text = tempds.Tables["UPDATEds"].Rows[0]["OLD_PAY_SCALE"].ToString();
@@ -450,11 +450,11 @@ namespace GARVILIO
                         // Staff type is set a second time here, and the designation list is
                         // reloaded unfiltered before its value is set. This ensures the stored
                         // designation is present even if the class-filtered list left it out.
-                        ddlDept.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["DEPT_ID"].ToString();
-                        ddlClass.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"].ToString();
+                        ddlDept.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["DEPT_ID"];
+                        ddlClass.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"];
                         GeneralFunctions.CInst().DropDownFill(ddlDesignation, "EMP_DESIG_BANDPAY_MASTER", "DESIGNATION", "DESIG_ID", "DESIGNATION");
-                       ddlDesignation.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["DEGI_ID"].ToString();
-                        ddlPayRevision.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["PAY_REVESION"].ToString();
+                       ddlDesignation.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["DEGI_ID"];
+                        ddlPayRevision.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["PAY_REVESION"];
                         ddlconvence.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["CONV_Y_N"].ToString();
                         ddlperpay.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["PERS_Y_N"].ToString();
                         ddlHra.SelectedValue = tempds.Tables["UPDATEds"].Rows[0]["HRA_Y_N"].ToString();

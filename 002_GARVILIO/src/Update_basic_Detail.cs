@@ -162,7 +162,7 @@ namespace GARVILIO
                         txtMName.Text = ds.Tables["UPDATEds"].Rows[0]["EMP_MNAME"].ToString();
                         txtLName.Text = ds.Tables["UPDATEds"].Rows[0]["EMP_LNAME"].ToString();
                         ddlSex.SelectedValue = ds.Tables["UPDATEds"].Rows[0]["EMP_SEX"].ToString();
-                        ddlCaste.SelectedValue = ds.Tables["UPDATEds"].Rows[0]["EMP_CASTE"].ToString();
+                        ddlCaste.SelectedValue = Convert.ToInt32(ds.Tables["UPDATEds"].Rows[0]["EMP_CASTE"].ToString());
                         // Dates come back as text and are reparsed, so an empty or null DOB, DOJ
                         // or DOR throws here and leaves the form half filled.
                         txtDOB.Text = Convert.ToDateTime(ds.Tables["UPDATEds"].Rows[0]["DOB"].ToString()).ToString("dd-MMM-yyyy");
@@ -187,7 +187,7 @@ namespace GARVILIO
                         txtEmail.Text = ds.Tables["UPDATEds"].Rows[0]["EMAILID"].ToString();
                         txtFatName.Text = ds.Tables["UPDATEds"].Rows[0]["EMP_FTNAME"].ToString();
                         txtMotName.Text = ds.Tables["UPDATEds"].Rows[0]["EMP_MOTNAME"].ToString();
-                        ddlClass.SelectedValue = ds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"].ToString();
+                        ddlClass.SelectedValue = ds.Tables["UPDATEds"].Rows[0]["EMP_CLASS_ID"];
                         txtFatName.Text = ds.Tables["UPDATEds"].Rows[0]["EMP_FTNAME"].ToString();
                         txtGfpAccNo.Text = ds.Tables["UPDATEds"].Rows[0]["GPF_ACCNO"].ToString();
                         txtRefLetNo.Text = ds.Tables["UPDATEds"].Rows[0]["REF_LETER_NO"].ToString();

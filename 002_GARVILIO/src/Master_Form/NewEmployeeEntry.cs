@@ -1360,11 +1360,12 @@ namespace GARVILIO.Master_Form
             DataSet dsState = new DataSet();
 
             // One state dataset feeds both state boxes, so the permanent and correspondence lists
-            // always offer the same states.
+            // always offer the same states; the correspondence box gets its own copy of the table
+            // so that choosing a state in one box does not move the other.
             dsState = BAL.BAL.CInst().SelectTable("state_master", fldName, fldSearch, "state_master");
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlPState, dsState);
-            UI.GeneralFunctions.CInst().DropDownFill(ddlCState, dsState);
+            UI.GeneralFunctions.CInst().DropDownFill(ddlCState, dsState.Copy());
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlPaymentMode, "emp_payment_mode", "payment_mode_name", "payment_mode_id", "payment_mode_name");
            
@@ -1373,6 +1374,7 @@ namespace GARVILIO.Master_Form
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlDept, "emp_dept_master", "dept_name", "dept_id", "dept_name");
             UI.GeneralFunctions.CInst().DropDownFill(ddlClass, "emp_class_master", "emp_class_name", "emp_class_id", "emp_class_name");
+            ddlClass_Leave(ddlClass, EventArgs.Empty); // designations of the staff type shown first
             UI.GeneralFunctions.CInst().DropDownFill(ddlPayRevision, "emp_payrevision_master", "payrevision_name", "payrevision_id", "payrevision_name");
             UI.GeneralFunctions.CInst().DropDownFill(ddlepfgpf, "EMP_EMP_GPF_MASTER", "NAME_CPF_GPF", "id", "NAME_CPF_GPF");
             string[] fldscale = { "DISTINCT(OLD_SCALE) as OLD_SCALE" };

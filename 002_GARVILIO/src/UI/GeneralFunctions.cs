@@ -810,12 +810,11 @@ namespace UI
                 month = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Month).ToString());
                 day = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Day).ToString());
                 year = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Year).ToString());
-                // Result is day-month-year with a numeric month and no zero padding. Example:
-                // 10-09-1965 plus 60 is 10-09-2025, giving "30-9-2025". The format differs from
-                // the "30-JUN-yyyy" text of the branch above.
+                // Result is day-month-year with the month's short name, like the branch above.
+                // Example: 10-09-1965 plus 60 is 10-09-2025, giving "30-Sep-2025".
                 if (month == 4 || month == 6 || month == 9 || month == 11)
                 {
-                    ext_date = "30-" + month.ToString() + "-" + year.ToString();
+                    ext_date = "30-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                 }
                 else if (month == 2)
                 {
@@ -823,16 +822,16 @@ namespace UI
                     // get the 29th here.
                     if (Convert.ToInt32(year.ToString()) % 4 == 0)
                     {
-                        ext_date = "29-" + month.ToString() + "-" + year.ToString();
+                        ext_date = "29-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                     }
                     else
                     {
-                        ext_date = "28-" + month.ToString() + "-" + year.ToString();
+                        ext_date = "28-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                     }
                 }
                 else
                 {
-                    ext_date = "31-" + month.ToString() + "-" + year.ToString();
+                    ext_date = "31-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                 }
             }
             return ext_date;
