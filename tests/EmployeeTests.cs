@@ -67,6 +67,7 @@ namespace GARVILIO.Tests
                 Form f = OpenNew(Ui.Login());
                 Ui.Get<ComboBox>(f, "ddlClass").SelectedValue = 1;
                 Assert.Equal("PRINCIPAL", Ui.Get<ComboBox>(f, "ddlDesignation").Text);
+                Assert.Equal("SBI AMINABAD LUCKNOW", Ui.Get<ComboBox>(f, "ddlBranch").Text);
                 FillNew(f, "ANIL", new DateTime(1980, 8, 15), new DateTime(2006, 7, 1));
                 Assert.Equal("30-Jun-2043", Ui.Get<DateTimePicker>(f, "txtDOR").Text);
                 Ui.Get<Button>(f, "btnSave").PerformClick();
