@@ -145,10 +145,9 @@ namespace GARVILIO
 		{
 
 			txtDisttName.Text = UI.GlobalVar.globalDisttName.ToString();
-			// The bank list is filled before the grid; the branches of the first bank are loaded
-			// here, as binding the list raises SelectedIndexChanged before its values are set.
+			// The bank list is filled before the grid; setting it can raise SelectedIndexChanged,
+			// which loads branches for the first bank.
 			filldropdown();
-			ddlBankName_Leave(ddlBankName, EventArgs.Empty);
 
 			string[] strfl = { "*" };
 			string[] strcd2 = {

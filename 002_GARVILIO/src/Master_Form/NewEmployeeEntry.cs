@@ -1370,7 +1370,6 @@ namespace GARVILIO.Master_Form
             UI.GeneralFunctions.CInst().DropDownFill(ddlPaymentMode, "emp_payment_mode", "payment_mode_name", "payment_mode_id", "payment_mode_name");
            
             UI.GeneralFunctions.CInst().DropDownFill(ddlBankName, GlobalVar.bank_name, 0, 1, "PAYMENT_MODE_ID=2");
-            ddlBankName_SelectedIndexChanged(ddlBankName, EventArgs.Empty); // branches of the bank shown first
           
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlDept, "emp_dept_master", "dept_name", "dept_id", "dept_name");
