@@ -81,7 +81,8 @@ namespace GARVILIO.Tests
             Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
             Assert.Equal("8", Db.Scalar("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_school_id => 'PAYL1')"));
         }
-            [Fact]
+
+        [Fact]
         public void IncrementRaisesThePayOncePerYearAfterJuneIsLocked()
         {
             TwoEmployees("PAYI1");
@@ -138,7 +139,8 @@ namespace GARVILIO.Tests
                 Assert.False(Ui.Get<Button>(screen, "btnSave").Enabled);
             });
         }
-            [Fact]
+
+        [Fact]
         public void SalaryXmlHasOneElementPerSalaryRow()
         {
             TwoEmployees("PAYX1");
@@ -160,7 +162,8 @@ namespace GARVILIO.Tests
             Assert.Equal(new[] { 36300m, 19100m }, mine.Select(r => decimal.Parse((string)r.Attribute("NET_AMOUNT"))));
             Assert.Equal("JUN", (string)mine[0].Attribute("MONTH_SAL"));
         }
-            /// <summary>Opens the advance screen and shows the employee (school, then employee, then Show).</summary>
+
+        /// <summary>Opens the advance screen and shows the employee (school, then employee, then Show).</summary>
         private static Form AdvanceScreen(string item, string school, string empId)
         {
             Form screen = Ui.Open(Ui.Login(), "Payroll", item);
@@ -246,7 +249,8 @@ namespace GARVILIO.Tests
             });
             Assert.Equal(0, Db.Scalar("SELECT status" + where));
         }
-            [Fact]
+
+        [Fact]
         public void GpfRateIsSavedForTheFinancialYear()
         {
             Db.Exec("DELETE FROM gpf_rate_master WHERE f_year = '2012-2013'");

@@ -49,20 +49,7 @@ namespace BAL
         /// </summary>
         public DataSet SelectTable(string TableName, string[] colParam, string[] condParam, string dsFillTableName, string OrderByColumn)
         {
-            string sql = Query(TableName, colParam, condParam);
-            if (!string.IsNullOrEmpty(OrderByColumn))
-            {
-                sql += " ORDER BY " + OrderByColumn;
-            }
-            try
-            {
-                return Data().Fill(sql, dsFillTableName);
-            }
-            catch (Exception ex)
-            {
-                Console.Error.WriteLine("SelectTable: " + ex.Message + " [" + sql + "]");
-                return null;
-            }
+            return SelectTable(TableName, colParam, condParam, new string[0], dsFillTableName, OrderByColumn);
         }
 
         /// <summary>

@@ -19,33 +19,15 @@ namespace DAL
         }
 
         /// <summary>
-        /// Fills a DataSet table of the given name with the rows of the query; a query with no rows
-        /// still gives the table with its columns.
-        /// </summary>
-        public DataSet Fill(string sql, string dsFillTableName)
-        {
-            DataSet ds = new DataSet();
-            using (NpgsqlConnection con = new NpgsqlConnection(connString))
-            using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(sql, con))
-            {
-                da.Fill(ds, dsFillTableName);
-            }
-            return ds;
-        }
-
-        /// <summary>
-        /// Fill with each value bound as a text parameter (@p0, @p1 ...).
+        /// Fills a DataSet table of the given name with the rows of the query, each value bound as a
+        /// text parameter (@p0, @p1 ...); a query with no rows still gives the table with its columns.
         /// </summary>
         public DataSet Fill(string sql, string dsFillTableName, string[] values)
         {
             DataSet ds = new DataSet();
             using (NpgsqlConnection con = new NpgsqlConnection(connString))
-            using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(sql, con))
+            using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(Command(sql, con, values)))
             {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    da.SelectCommand.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Text) { Value = (object)values[i] ?? DBNull.Value });
-                }
                 da.Fill(ds, dsFillTableName);
             }
             return ds;
@@ -58,15 +40,21 @@ namespace DAL
         public object Scalar(string sql, string[] values)
         {
             using (NpgsqlConnection con = new NpgsqlConnection(connString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
+            using (NpgsqlCommand cmd = Command(sql, con, values))
             {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Text) { Value = values[i] });
-                }
                 con.Open();
                 return cmd.ExecuteScalar();
             }
+        }
+
+        private static NpgsqlCommand Command(string sql, NpgsqlConnection con, string[] values)
+        {
+            NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
+            for (int i = 0; i < values.Length; i++)
+            {
+                cmd.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Text) { Value = (object)values[i] ?? DBNull.Value });
+            }
+            return cmd;
         }
     }
 }
