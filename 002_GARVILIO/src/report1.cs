@@ -80,7 +80,6 @@ namespace GARVILIO
             string title = id, period = month + " " + year;
             DataTable rows = null;
             string[] money = new string[0];
-            string[] salary = { "SCHOOL_ID=@p0", "MONTH_SAL=@p1", "YEAR_SAL=CAST(@p2 AS INTEGER)" };
             switch (id)
             {
                 case "EmployeeList":
@@ -110,41 +109,41 @@ namespace GARVILIO
                     title = id == "BankStatment" ? "Bank Statement" : "Bank Statement (Old)";
                     money = new string[] { "NET_AMOUNT" };
                     // Employees whose credit to the bank is stopped for the month (Stop Creadit to Bank) are left out.
-                    rows = Salary(new string[] { "BANK_NAME", "BRANCH_NAME", "BANK_ACC_NO", "NET_AMOUNT" }, salary,
+                    rows = Salary(new string[] { "BANK_NAME", "BRANCH_NAME", "BANK_ACC_NO", "NET_AMOUNT" },
                         "EMP_ID NOT IN (SELECT EMP_ID FROM STOP_RESUME_SALARY_DETAIL WHERE STOP_SAL_FLAG=1 AND RESUME_SAL_FLAG=0 AND MONTH_SAL=@p1 AND YEAR_SAL=CAST(@p2 AS INTEGER))", school, month, year);
                     break;
                 case "RD":
                     title = "RD Details";
                     money = new string[] { "RD_AMOUNT" };
-                    rows = Salary(new string[] { "RD_BANK", "RD_ACNO", "RD_AMOUNT" }, salary, "RD_AMOUNT>0", school, month, year);
+                    rows = Salary(new string[] { "RD_BANK", "RD_ACNO", "RD_AMOUNT" }, "RD_AMOUNT>0", school, month, year);
                     break;
                 case "GILS":
                     title = "G.I.S. Details";
                     money = new string[] { "GLIS" };
-                    rows = Salary(new string[] { "GLIS" }, salary, "GLIS>0", school, month, year);
+                    rows = Salary(new string[] { "GLIS" }, "GLIS>0", school, month, year);
                     break;
                 case "GPF":
                 case "EPF":
                 case "PF":
                     title = id + " Details";
                     money = new string[] { "GPF", "GPF_EXTRA", "GPF_TOTAL" };
-                    rows = Salary(new string[] { "CASE EPF_GPF_NO WHEN 1 THEN 'GPF' WHEN 2 THEN 'EPF' END AS PF", "GPF_ACCNO", "GPF", "GPF_EXTRA", "GPF_TOTAL" }, salary,
+                    rows = Salary(new string[] { "CASE EPF_GPF_NO WHEN 1 THEN 'GPF' WHEN 2 THEN 'EPF' END AS PF", "GPF_ACCNO", "GPF", "GPF_EXTRA", "GPF_TOTAL" },
                         (id == "GPF" ? "EPF_GPF_NO=1 and " : id == "EPF" ? "EPF_GPF_NO=2 and " : "EPF_GPF_NO IN (1,2) and ") + "GPF_TOTAL>0", school, month, year);
                     break;
                 case "INCOME":
                     title = "Income Tax";
                     money = new string[] { "INCOMETAX" };
-                    rows = Salary(new string[] { "PANNO", "INCOMETAX" }, salary, "INCOMETAX>0", school, month, year);
+                    rows = Salary(new string[] { "PANNO", "INCOMETAX" }, "INCOMETAX>0", school, month, year);
                     break;
                 case "LIC":
                     title = "LIC Details";
                     money = new string[] { "LIC" };
-                    rows = Salary(new string[] { "POLICY_NO", "LIC" }, salary, "LIC>0", school, month, year);
+                    rows = Salary(new string[] { "POLICY_NO", "LIC" }, "LIC>0", school, month, year);
                     break;
                 case "Miss":
                     title = "Miscellaneous Deductions";
                     money = new string[] { "MIS_DED" };
-                    rows = Salary(new string[] { "MIS_TYPE", "MIS_DED" }, salary, "MIS_DED>0", school, month, year);
+                    rows = Salary(new string[] { "MIS_TYPE", "MIS_DED" }, "MIS_DED>0", school, month, year);
                     break;
             }
             title += (schoolName == "" ? "" : " - " + schoolName) + (period.Trim() == "" ? "" : " - " + period);
@@ -168,22 +167,16 @@ namespace GARVILIO
             crystalReportViewer1.RefreshReport();
         }
 
-        /// <summary>The month's salary rows of the school: employee, the given columns, one condition more.</summary>
-        private static DataTable Salary(string[] columns, string[] conditions, string condition, params string[] values)
+        /// <summary>The month's salary rows of the school with one condition more: employee, the given columns.</summary>
+        private static DataTable Salary(string[] columns, string condition, string school, string month, string year)
         {
             string[] cols = new string[columns.Length + 3];
             cols[0] = "EMP_ID";
             cols[1] = "EMP_NAME";
             cols[2] = "DESIGNATION";
             columns.CopyTo(cols, 3);
-            string[] conds = conditions;
-            if (condition != null)
-            {
-                conds = new string[conditions.Length + 1];
-                conditions.CopyTo(conds, 0);
-                conds[conditions.Length] = condition;
-            }
-            return Select("VIEW_EMP_PAYROLL_DETAILS", cols, conds, "EMP_ID", values);
+            string[] conds = { "SCHOOL_ID=@p0", "MONTH_SAL=@p1", "YEAR_SAL=CAST(@p2 AS INTEGER)", condition };
+            return Select("VIEW_EMP_PAYROLL_DETAILS", cols, conds, "EMP_ID", school, month, year);
         }
 
         private static DataTable Select(string table, string[] columns, string[] conditions, string orderBy, params string[] values)
