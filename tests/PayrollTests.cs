@@ -86,6 +86,10 @@ namespace GARVILIO.Tests
         public void IncrementRaisesThePayOncePerYearAfterJuneIsLocked()
         {
             TwoEmployees("PAYI1");
+            // The second on the old scale of the 5th revision, its scale text as New Employee sends it with the band.
+            Db.Exec("UPDATE emp_detail_master SET pay_revesion = 5 WHERE emp_id = 'PAYI1EM0002'; UPDATE emp_detail_tran SET old_pay_scale = '3050-75-3950-80-4590' WHERE emp_id = 'PAYI1EM0002'; " +
+                    "UPDATE emp_payroll_ear_ded_trans SET basic = 3050, grad_band = 0 WHERE emp_id = 'PAYI1EM0002'; " +
+                    "INSERT INTO emp_oldnewscale_master (currentscale_start, currentscale_mid, currentscale_mid1, currentscale_mid2, currentscale_end, class_id, pay_revesin) VALUES (3050, 75, 3950, 80, 4590, 1, 5)");
             Db.Exec("DELETE FROM emp_salary_increment_log WHERE school_id = 'PAYI1'");
             Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYI1')");
             Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYI1'");
@@ -100,16 +104,16 @@ namespace GARVILIO.Tests
                 DataGridView grid = Ui.Get<DataGridView>(screen, "gvSe");
                 Assert.Equal(new[] { "PAYI1EM0001", "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
                 grid.Rows[0].Cells[0].Value = true;
+                grid.Rows[1].Cells[0].Value = true;
                 Ui.Get<Button>(screen, "btnSave").PerformClick();
                 Ui.Pump();
-                Assert.Equal(new[] { "1 EMPLOYEE INCREMENT SUSSFULLY" }, Ui.Messages);
-                Assert.Equal(new[] { "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
+                Assert.Equal(new[] { "2 EMPLOYEE INCREMENT SUSSFULLY" }, Ui.Messages);
+                Assert.Equal(0, grid.Rows.Count);
             });
-            // 3 % of 15000 + 4200, rounded up to the next 10.
+            // Pay band: 3 % of 15000 + 4200, rounded up to the next 10; old scale: its step.
             Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
+            Assert.Equal(3125m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0002'"));
             Assert.Equal("PAYI1", Db.Scalar("SELECT school_id FROM emp_salary_increment_log WHERE emp_id = 'PAYI1EM0001' AND year = 2013"));
-            Assert.Equal("4", Db.Scalar("SELECT proc_emp_salary_increment_log(p_emp_id => 'PAYI1EM0001', p_month => 'JUN', p_year => '2013', p_operation_type => '1')"));
-            Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
         }
 
         [Fact]

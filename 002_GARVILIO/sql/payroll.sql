@@ -243,10 +243,11 @@ $$;
 -- Operation 1: logs the yearly increment (zone, district and school taken from the
 -- employee) and raises BASIC of the standing pay (EMP_PAYROLL_EAR_DED_TRANS), so later
 -- payrolls use it. The increment:
---   pay band (the employee's NEW_PAY_SCALE set): INCREMENT_PER % of BASIC + GRAD_BAND,
+--   pay band (NEW_PAY_SCALE set and PAY_REVESION 6 or none, or no OLD_PAY_SCALE: the
+--     choice of PROC_EMP_DETAIL_MASTER): INCREMENT_PER % of BASIC + GRAD_BAND,
 --     rounded up to ROUND_TO, from the EMP_INCREMENT_RATE row in force on the 1st of the
 --     month (seed data);
---   old scale (OLD_PAY_SCALE only): the scale's step (CURRENTSCALE_MID below
+--   old scale (otherwise): the scale's step (CURRENTSCALE_MID below
 --     CURRENTSCALE_MID1, CURRENTSCALE_MID2 from there), at most up to CURRENTSCALE_END.
 -- Returns '0' done, '4' the employee already has an increment that year, '3' no such
 -- employee / no standing pay / no rate or scale, '5' year missing, '9' other operation.
@@ -291,7 +292,7 @@ BEGIN
   END IF;
 
   SELECT w.emp_id, w.zone_id, w.district_id, w.school_id, w.old_pay_scale, w.new_pay_scale,
-         p.basic, p.grad_band
+         w.pay_revesion, p.basic, p.grad_band
     INTO e
     FROM view_employee_master_detail w
     JOIN emp_payroll_ear_ded_trans p ON p.emp_id = w.emp_id
@@ -300,7 +301,8 @@ BEGIN
     RETURN '3';
   END IF;
 
-  IF gv_text(e.new_pay_scale) IS NOT NULL THEN
+  IF gv_text(e.new_pay_scale) IS NOT NULL
+     AND (coalesce(e.pay_revesion, 6) = 6 OR gv_text(e.old_pay_scale) IS NULL) THEN
     SELECT increment_per, round_to INTO r
       FROM emp_increment_rate
      WHERE coalesce(status, 1) <> 0 AND (efect_from IS NULL OR efect_from <= v_date)
