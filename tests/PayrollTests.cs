@@ -197,6 +197,14 @@ namespace GARVILIO.Tests
                 Ui.Get<Button>(screen, "btnSave").PerformClick();
                 Assert.Equal(new[] { Saved }, Ui.Messages);
                 Assert.Equal(1, Ui.Get<DataGridView>(screen, "gvAdvanceDetail").Rows.Count);
+                // The save leaves " " in the amount boxes; the next amount is typed key by key.
+                TextBox total = Ui.Get<TextBox>(screen, "txtTotalAmount");
+                foreach (char digit in "30000")
+                {
+                    total.SelectedText = digit.ToString();
+                    Ui.Call(screen, "txtTotalAmount_KeyUp", total, new KeyEventArgs(Keys.D0));
+                }
+                Assert.Equal("30000", total.Text);
             });
             Assert.Equal("FESTIVAL ADVANCE|2013-05-15|1200|4|300.00|1200|N|PAYA1",
                 Db.Scalar("SELECT concat_ws('|', advance_name, date_of_advance::date, advance_amount, no_of_installments, installment_amount, payback_advance_amount, refund_type, school_id) FROM view_emp_advance_taken_detail WHERE emp_id = 'PAYA1EM0001'"));

@@ -337,7 +337,7 @@ namespace UI
                         flag = true;
                         j++;
                     }
-                    else
+                    else if (i < txt.SelectionStart)
                     {
                         start--;
                     }
