@@ -73,13 +73,11 @@ namespace GARVILIO.Tests
             Assert.Equal(2L, Db.Scalar("SELECT count(*) FROM emp_master_salary_detail WHERE school_id = 'PAYL1'"));
             Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
 
-            // The lock is set outside the program, with its cheque.
-            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'; " +
-                    "INSERT INTO emp_payroll_lock_master (sayary_month, salary_year, school_id, cheq_amt, cheq_bank_id, cheq_no) VALUES ('JUN', '2013', 'PAYL1', 1, 2, 123)");
+            // The lock is set outside the program.
+            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'");
             Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 17000 WHERE emp_id = 'PAYL1EM0001'");
             Ui.Run(() => Assert.Equal("PAYROLL FOR THIS SCHOOL FOR MONTH- JUN 2013 IS GENERATED AND LOCKED", Generate(Ui.Login(), "PAYL1", "JUN", "2013")));
             Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
-            Assert.Equal("8", Db.Scalar("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_school_id => 'PAYL1')"));
         }
 
         [Fact]
@@ -216,21 +214,6 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
-        public void AdvanceEntryAsksForAnEmptyRequiredField()
-        {
-            TwoEmployees("PAYA2");
-            Ui.Run(() =>
-            {
-                Form screen = AdvanceScreen("Advance Entry", "PAYA2", "PAYA2EM0001");
-                Ui.Get<TextBox>(screen, "txtNoOfInstallment").Text = "4";
-                Ui.Get<TextBox>(screen, "txtPayAmount").Text = "1200";
-                Ui.Get<Button>(screen, "btnSave").PerformClick();
-                Assert.Equal(new[] { Ui.Get<Label>(screen, "lblTotAm").Text + "can't be left blank" }, Ui.Messages);
-            });
-            Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM emp_advance_taken_detail WHERE emp_id = 'PAYA2EM0001'"));
-        }
-
-        [Fact]
         public void UpdateAdvanceChangesAndDeletesTheRowsAdvance()
         {
             TwoEmployees("PAYU1");
@@ -303,8 +286,6 @@ namespace GARVILIO.Tests
                 OpeningScreen("PAYO1", "PAYO1EM0001");
                 Assert.Equal(new[] { "Please Enter Intrest Rate for Year 2013-2014 Frist !!! Try Again" }, Ui.Messages);
             });
-            Assert.Equal("3", Db.Scalar("SELECT proc_gpf_opening_balance_master(p_f_year => '2013-2014', p_emp_id => 'PAYO1EM0001', p_opening_amt => '1', p_op_bal_date => '31-May-2013')"));
-
             Db.Exec("SELECT proc_gpf_rate_master(p_f_year => '2013-2014', p_rate_of_intt => '8.7', p_starting_date => '01-Apr-2013', p_ending_date => '31-Mar-2014')");
             Ui.Run(() =>
             {

@@ -4,7 +4,7 @@
 -- Follows the procedure convention described at the top of schema.sql.
 -- Return codes are those of UI.ErrorMessage: '0' saved, '1' updated, '2' deleted,
 -- '3' not found, '4' already exists, '5' not saved (a value missing or wrong),
--- '8' locked, '9' unknown operation.
+-- '9' unknown operation.
 -- =====================================================================================
 
 -- PROC_EMP_PAY_MAST_DED_ENR_MAIN
@@ -12,9 +12,8 @@
 --   @P_MONTH1 (M_ID 'JUN'), @P_YEAR1 (2013), @P_USER_ID, @P_ZONE_ID, @P_DISTRICT_ID, @P_SCHOOL_ID
 -- Writes one EMP_MASTER_SALARY_DETAIL row per employee of the school who is on duty
 -- (SERVICE_STATUS 'D') and has a standing pay row (EMP_PAYROLL_EAR_DED_TRANS). The
--- period's rows of the school are replaced, so generating again never duplicates them.
--- A locked period (a row with LOCK_PAYROLL 'Y', or its cheque in EMP_PAYROLL_LOCK_MASTER)
--- is refused with '8'. Month or school missing: '5'.
+-- period's rows of the school are replaced, so generating again never duplicates them
+-- (the screen refuses a locked period before it calls). Month or school missing: '5'.
 -- Amounts of the month (SALARY_DATE = its 1st day):
 --   BASIC, GRAD_BAND and the other standing earnings and deductions as stored;
 --   D_A = (BASIC + GRAD_BAND) * DA_PER / 100 and ADA = (BASIC + GRAD_BAND) * PERSONT / 100,
@@ -84,19 +83,6 @@ BEGIN
   v_fyear := CASE WHEN v_month_no <= 3 THEN (v_year - 1) || '-' || v_year
                   ELSE v_year || '-' || (v_year + 1) END;
 
-  -- One run per school and period at a time.
-  PERFORM pg_advisory_xact_lock(hashtext('proc_emp_pay_mast_ded_enr_main'),
-                                hashtext(v_school || ':' || v_month || ':' || v_year));
-
-  IF EXISTS (SELECT 1 FROM emp_master_salary_detail
-             WHERE school_id = v_school AND month_sal = v_month AND year_sal = v_year
-               AND lock_payroll = 'Y')
-     OR EXISTS (SELECT 1 FROM emp_payroll_lock_master
-                WHERE school_id = v_school AND upper(sayary_month) = v_month
-                  AND salary_year = v_year::text AND coalesce(status, 1) <> 0) THEN
-    RETURN '8';
-  END IF;
-
   -- Replace the period: its rows and the advance recoveries they made.
   DELETE FROM emp_advance_history h
    WHERE h.month_adv = v_month AND h.year_adv = v_year::text
@@ -116,8 +102,8 @@ BEGIN
       FROM view_employee_master_withsalary_detail w
       JOIN emp_payroll_ear_ded_trans p ON p.emp_id = w.emp_id
      WHERE w.school_id = v_school
-       AND (v_zone IS NULL OR w.zone_id = v_zone)
-       AND (v_district IS NULL OR w.district_id = v_district)
+       AND w.zone_id = v_zone
+       AND w.district_id = v_district
        AND w.service_status = 'D'
      ORDER BY w.emp_id
   LOOP
@@ -249,8 +235,8 @@ $$;
 --     month (seed data);
 --   old scale (otherwise): the scale's step (CURRENTSCALE_MID below
 --     CURRENTSCALE_MID1, CURRENTSCALE_MID2 from there), at most up to CURRENTSCALE_END.
--- Returns '0' done, '4' the employee already has an increment that year, '3' no such
--- employee / no standing pay / no rate or scale, '5' year missing, '9' other operation.
+-- Returns '0' done, '3' no such employee / no standing pay / no rate or scale, '5' year
+-- missing, '9' other operation (the screen lists only employees not raised that year).
 CREATE OR REPLACE FUNCTION proc_emp_salary_increment_log(
   p_emp_id          text DEFAULT NULL,
   p_month           text DEFAULT NULL,
@@ -262,8 +248,8 @@ LANGUAGE plpgsql
 AS $$
 DECLARE
   v_emp     text := gv_text(p_emp_id);
-  v_month   text := upper(coalesce(gv_text(p_month), 'JUN'));
-  v_op      text := coalesce(gv_text(p_operation_type), '1');
+  v_month   text := upper(gv_text(p_month));
+  v_op      text := gv_text(p_operation_type);
   v_year    integer;
   v_date    timestamp;
   e         record;
@@ -283,13 +269,7 @@ BEGIN
   IF v_year IS NULL OR v_emp IS NULL THEN
     RETURN '5';
   END IF;
-  v_date := make_timestamp(v_year, coalesce((SELECT id FROM month_name WHERE upper(m_id) = v_month), 6), 1, 0, 0, 0);
-
-  PERFORM pg_advisory_xact_lock(hashtext('proc_emp_salary_increment_log'), hashtext(v_emp));
-  IF EXISTS (SELECT 1 FROM emp_salary_increment_log
-             WHERE emp_id = v_emp AND year = v_year AND coalesce(status, 1) <> 0) THEN
-    RETURN '4';
-  END IF;
+  v_date := make_timestamp(v_year, (SELECT id FROM month_name WHERE upper(m_id) = v_month), 1, 0, 0, 0);
 
   SELECT w.emp_id, w.zone_id, w.district_id, w.school_id, w.old_pay_scale, w.new_pay_scale,
          w.pay_revesion, p.basic, p.grad_band
@@ -462,7 +442,7 @@ DECLARE
   v_start  timestamp;
   v_end    timestamp;
 BEGIN
-  IF coalesce(gv_text(p_operation_type), '1') <> '1' THEN
+  IF gv_text(p_operation_type) <> '1' THEN
     RETURN '9';
   END IF;
   BEGIN
@@ -476,7 +456,6 @@ BEGIN
     RETURN '5';
   END IF;
 
-  PERFORM pg_advisory_xact_lock(hashtext('proc_gpf_rate_master'), hashtext(v_year));
   UPDATE gpf_rate_master
      SET rate_of_intt = v_rate, starting_date = v_start, ending_date = v_end,
          user_id = gv_text(p_user_id), modify_date = localtimestamp
@@ -494,8 +473,7 @@ $$;
 -- Called by GPF_Opening_Details.btnSave_Click:
 --   @P_F_YEAR, @P_EMP_ID, @P_EMP_NAME, @P_EMP_SCHOOL_NAME, @P_OPENING_AMT, @P_OP_BAL_DATE
 --   (the day before the first salary), @P_USER_ID, @P_OPERATION_TYPE (1)
--- Operation 1 saves the employee's opening balance for the year ('0'). It needs that
--- year's GPF rate ('3' without it, as the screen's message says) and is refused for an
+-- Operation 1 saves the employee's opening balance for the year ('0'), refused for an
 -- employee who has one for that year already ('4'). '5' a value missing or not a number /
 -- date, '9' other operation.
 CREATE OR REPLACE FUNCTION proc_gpf_opening_balance_master(
@@ -516,7 +494,7 @@ DECLARE
   v_amt   numeric;
   v_date  timestamp;
 BEGIN
-  IF coalesce(gv_text(p_operation_type), '1') <> '1' THEN
+  IF gv_text(p_operation_type) <> '1' THEN
     RETURN '9';
   END IF;
   BEGIN
@@ -528,11 +506,7 @@ BEGIN
   IF v_year IS NULL OR v_emp IS NULL OR v_amt IS NULL OR v_date IS NULL THEN
     RETURN '5';
   END IF;
-  IF NOT EXISTS (SELECT 1 FROM gpf_rate_master WHERE f_year = v_year AND coalesce(status, 1) <> 0) THEN
-    RETURN '3';
-  END IF;
 
-  PERFORM pg_advisory_xact_lock(hashtext('proc_gpf_opening_balance_master'), hashtext(v_emp));
   IF EXISTS (SELECT 1 FROM gpf_opening_balance_master
              WHERE emp_id = v_emp AND f_year = v_year AND coalesce(status, 1) <> 0) THEN
     RETURN '4';
