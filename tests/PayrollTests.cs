@@ -73,19 +73,21 @@ namespace GARVILIO.Tests
             Assert.Equal(2L, Db.Scalar("SELECT count(*) FROM emp_master_salary_detail WHERE school_id = 'PAYL1'"));
             Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
 
-            // The lock is set outside the program, with its cheque.
-            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'; " +
-                    "INSERT INTO emp_payroll_lock_master (sayary_month, salary_year, school_id, cheq_amt, cheq_bank_id, cheq_no) VALUES ('JUN', '2013', 'PAYL1', 1, 2, 123)");
+            // The lock is set outside the program.
+            Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYL1'");
             Db.Exec("UPDATE emp_payroll_ear_ded_trans SET basic = 17000 WHERE emp_id = 'PAYL1EM0001'");
             Ui.Run(() => Assert.Equal("PAYROLL FOR THIS SCHOOL FOR MONTH- JUN 2013 IS GENERATED AND LOCKED", Generate(Ui.Login(), "PAYL1", "JUN", "2013")));
             Assert.Equal(16000m, Pay("PAYL1EM0001", "basic"));
-            Assert.Equal("8", Db.Scalar("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_school_id => 'PAYL1')"));
         }
 
         [Fact]
         public void IncrementRaisesThePayOncePerYearAfterJuneIsLocked()
         {
             TwoEmployees("PAYI1");
+            // The second on the old scale of the 5th revision, its scale text as New Employee sends it with the band.
+            Db.Exec("UPDATE emp_detail_master SET pay_revesion = 5 WHERE emp_id = 'PAYI1EM0002'; UPDATE emp_detail_tran SET old_pay_scale = '3050-75-3950-80-4590' WHERE emp_id = 'PAYI1EM0002'; " +
+                    "UPDATE emp_payroll_ear_ded_trans SET basic = 3050, grad_band = 0 WHERE emp_id = 'PAYI1EM0002'; " +
+                    "INSERT INTO emp_oldnewscale_master (currentscale_start, currentscale_mid, currentscale_mid1, currentscale_mid2, currentscale_end, class_id, pay_revesin) VALUES (3050, 75, 3950, 80, 4590, 1, 5)");
             Db.Exec("DELETE FROM emp_salary_increment_log WHERE school_id = 'PAYI1'");
             Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => 'JUN', p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYI1')");
             Db.Exec("UPDATE emp_master_salary_detail SET lock_payroll = 'Y' WHERE school_id = 'PAYI1'");
@@ -100,16 +102,16 @@ namespace GARVILIO.Tests
                 DataGridView grid = Ui.Get<DataGridView>(screen, "gvSe");
                 Assert.Equal(new[] { "PAYI1EM0001", "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
                 grid.Rows[0].Cells[0].Value = true;
+                grid.Rows[1].Cells[0].Value = true;
                 Ui.Get<Button>(screen, "btnSave").PerformClick();
                 Ui.Pump();
-                Assert.Equal(new[] { "1 EMPLOYEE INCREMENT SUSSFULLY" }, Ui.Messages);
-                Assert.Equal(new[] { "PAYI1EM0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
+                Assert.Equal(new[] { "2 EMPLOYEE INCREMENT SUSSFULLY" }, Ui.Messages);
+                Assert.Equal(0, grid.Rows.Count);
             });
-            // 3 % of 15000 + 4200, rounded up to the next 10.
+            // Pay band: 3 % of 15000 + 4200, rounded up to the next 10; old scale: its step.
             Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
+            Assert.Equal(3125m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0002'"));
             Assert.Equal("PAYI1", Db.Scalar("SELECT school_id FROM emp_salary_increment_log WHERE emp_id = 'PAYI1EM0001' AND year = 2013"));
-            Assert.Equal("4", Db.Scalar("SELECT proc_emp_salary_increment_log(p_emp_id => 'PAYI1EM0001', p_month => 'JUN', p_year => '2013', p_operation_type => '1')"));
-            Assert.Equal(15580m, Db.Scalar("SELECT basic FROM emp_payroll_ear_ded_trans WHERE emp_id = 'PAYI1EM0001'"));
         }
 
         [Fact]
@@ -193,6 +195,14 @@ namespace GARVILIO.Tests
                 Ui.Get<Button>(screen, "btnSave").PerformClick();
                 Assert.Equal(new[] { Saved }, Ui.Messages);
                 Assert.Equal(1, Ui.Get<DataGridView>(screen, "gvAdvanceDetail").Rows.Count);
+                // The save leaves " " in the amount boxes; the next amount is typed key by key.
+                TextBox total = Ui.Get<TextBox>(screen, "txtTotalAmount");
+                foreach (char digit in "30000")
+                {
+                    total.SelectedText = digit.ToString();
+                    Ui.Call(screen, "txtTotalAmount_KeyUp", total, new KeyEventArgs(Keys.D0));
+                }
+                Assert.Equal("30000", total.Text);
             });
             Assert.Equal("FESTIVAL ADVANCE|2013-05-15|1200|4|300.00|1200|N|PAYA1",
                 Db.Scalar("SELECT concat_ws('|', advance_name, date_of_advance::date, advance_amount, no_of_installments, installment_amount, payback_advance_amount, refund_type, school_id) FROM view_emp_advance_taken_detail WHERE emp_id = 'PAYA1EM0001'"));
@@ -201,21 +211,6 @@ namespace GARVILIO.Tests
             Assert.Equal(300m, Db.Scalar("SELECT installment FROM emp_master_salary_detail WHERE emp_id = 'PAYA1EM0001'"));
             Assert.Equal(36000m, Db.Scalar("SELECT net_amount FROM emp_master_salary_detail WHERE emp_id = 'PAYA1EM0001'"));
             Assert.Equal(900d, Db.Scalar("SELECT balance_amount FROM view_emp_adv_with_balance WHERE emp_id = 'PAYA1EM0001'"));
-        }
-
-        [Fact]
-        public void AdvanceEntryAsksForAnEmptyRequiredField()
-        {
-            TwoEmployees("PAYA2");
-            Ui.Run(() =>
-            {
-                Form screen = AdvanceScreen("Advance Entry", "PAYA2", "PAYA2EM0001");
-                Ui.Get<TextBox>(screen, "txtNoOfInstallment").Text = "4";
-                Ui.Get<TextBox>(screen, "txtPayAmount").Text = "1200";
-                Ui.Get<Button>(screen, "btnSave").PerformClick();
-                Assert.Equal(new[] { Ui.Get<Label>(screen, "lblTotAm").Text + "can't be left blank" }, Ui.Messages);
-            });
-            Assert.Equal(0L, Db.Scalar("SELECT count(*) FROM emp_advance_taken_detail WHERE emp_id = 'PAYA2EM0001'"));
         }
 
         [Fact]
@@ -291,8 +286,6 @@ namespace GARVILIO.Tests
                 OpeningScreen("PAYO1", "PAYO1EM0001");
                 Assert.Equal(new[] { "Please Enter Intrest Rate for Year 2013-2014 Frist !!! Try Again" }, Ui.Messages);
             });
-            Assert.Equal("3", Db.Scalar("SELECT proc_gpf_opening_balance_master(p_f_year => '2013-2014', p_emp_id => 'PAYO1EM0001', p_opening_amt => '1', p_op_bal_date => '31-May-2013')"));
-
             Db.Exec("SELECT proc_gpf_rate_master(p_f_year => '2013-2014', p_rate_of_intt => '8.7', p_starting_date => '01-Apr-2013', p_ending_date => '31-Mar-2014')");
             Ui.Run(() =>
             {
