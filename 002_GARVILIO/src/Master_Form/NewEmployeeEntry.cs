@@ -1374,7 +1374,8 @@ namespace GARVILIO.Master_Form
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlDept, "emp_dept_master", "dept_name", "dept_id", "dept_name");
             UI.GeneralFunctions.CInst().DropDownFill(ddlClass, "emp_class_master", "emp_class_name", "emp_class_id", "emp_class_name");
-            ddlClass_Leave(ddlClass, EventArgs.Empty); // designations of the staff type shown first
+            // Designations of the staff type shown first.
+            ddlClass_Leave(ddlClass, EventArgs.Empty);
             UI.GeneralFunctions.CInst().DropDownFill(ddlPayRevision, "emp_payrevision_master", "payrevision_name", "payrevision_id", "payrevision_name");
             UI.GeneralFunctions.CInst().DropDownFill(ddlepfgpf, "EMP_EMP_GPF_MASTER", "NAME_CPF_GPF", "id", "NAME_CPF_GPF");
             string[] fldscale = { "DISTINCT(OLD_SCALE) as OLD_SCALE" };
