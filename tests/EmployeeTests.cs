@@ -53,6 +53,21 @@ namespace GARVILIO.Tests
                     "p_state = 'UTTAR PRADESH', p_pincode = '282001', emp_qualification = 'BA' WHERE emp_id = @p0; UPDATE emp_detail_tran SET ifsccode = 'SBIN01' WHERE emp_id = @p0", empId);
         }
 
+        /// <summary>Opens Update Employee and shows the employee of the school EMPS1.</summary>
+        private static Form ShowForUpdate(string empId)
+        {
+            Form f = Ui.Open(Ui.Login(), "Employee", "Update Employee");
+            ComboBox school = Ui.Get<ComboBox>(f, "ddlschool");
+            ComboBox employee = Ui.Get<ComboBox>(f, "ddlempcode");
+            school.Focus();
+            school.SelectedValue = "EMPS1";
+            employee.Focus();
+            employee.SelectedValue = empId;
+            Ui.Get<Button>(f, "button1").PerformClick();
+            Ui.Pump();
+            return f;
+        }
+
         private static long Count(string table)
         {
             return (long)Db.Scalar("SELECT count(*) FROM " + table);
@@ -128,15 +143,7 @@ namespace GARVILIO.Tests
             Employee("EMPU001", "RAJESH");
             Ui.Run(() =>
             {
-                Form f = Ui.Open(Ui.Login(), "Employee", "Update Employee");
-                ComboBox school = Ui.Get<ComboBox>(f, "ddlschool");
-                ComboBox employee = Ui.Get<ComboBox>(f, "ddlempcode");
-                school.Focus();
-                school.SelectedValue = "EMPS1";
-                employee.Focus();
-                employee.SelectedValue = "EMPU001";
-                Ui.Get<Button>(f, "button1").PerformClick();
-                Ui.Pump();
+                Form f = ShowForUpdate("EMPU001");
                 Assert.Equal("RAJESH", Ui.Get<TextBox>(f, "txtFName").Text);
                 Assert.Equal("15-Aug-1970", Ui.Get<DateTimePicker>(f, "txtDOB").Text);
                 Assert.Equal("ACC-EMPU001", Ui.Get<TextBox>(f, "txtAccNo").Text);
@@ -150,6 +157,23 @@ namespace GARVILIO.Tests
             Assert.Equal("RAKESH|777|SBI HAZRATGANJ LUCKNOW|1970-08-15|EMPS1",
                 Db.Scalar("SELECT concat_ws('|', emp_fname, bank_acc_no, branch_name, dob::date, school_id) FROM view_employee_master_detail WHERE emp_id = 'EMPU001'"));
             Assert.Equal("15000|4200|Y", Db.Scalar("SELECT concat_ws('|', basic, grad_band, per_pay_yn) FROM emp_payroll_ear_ded_trans WHERE emp_id = 'EMPU001'"));
+        }
+
+        [Fact]
+        public void UpdateEmployeeRescalesThePayWhenThePayRevisionChanges()
+        {
+            Employee("EMPU002", "RAMESH");
+            Db.Exec("UPDATE emp_detail_master SET pay_revesion = 5 WHERE emp_id = 'EMPU002'; UPDATE emp_detail_tran SET old_pay_scale = '5000-150-8000' WHERE emp_id = 'EMPU002'; " +
+                    "UPDATE emp_payroll_ear_ded_trans SET basic = 5000, grad_band = 0 WHERE emp_id = 'EMPU002'");
+            Ui.Run(() =>
+            {
+                Form f = ShowForUpdate("EMPU002");
+                Ui.Get<ComboBox>(f, "ddlPayRevision").SelectedValue = 6;
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Pump();
+            });
+            Assert.Equal(new[] { "Record Updated Successfully" }, Ui.Messages);
+            Assert.Equal("9300|4200", Db.Scalar("SELECT concat_ws('|', basic, grad_band) FROM emp_payroll_ear_ded_trans WHERE emp_id = 'EMPU002'"));
         }
 
         [Fact]

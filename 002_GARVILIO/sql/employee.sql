@@ -14,7 +14,8 @@
 --   operation 2: updates p_emp_id and returns '1' ('3' when there is no such employee).
 --     * NewEmployeeEntry sends all 48 values: personal data, school, pay revision, fund
 --       kind, and the job/bank row (department, designation, pay mode, bank, branch,
---       account, scales, HRA/conveyance/personal pay, IFSC). A changed scale or band resets
+--       account, scales, HRA/conveyance/personal pay, IFSC). A changed rule (pay band or old
+--       scale, by the pay revision) or a changed scale or band of that rule resets
 --       BASIC/GRAD_BAND of the pay row; HRA_YN/PER_PAY_YN follow the form.
 --     * Update_basic_Detail sends 42 values: no p_pay_mode/p_deptid/p_branch_id, and
 --       placeholders for bank code, account, scales, pay revision and the Y/N flags, and the
@@ -128,6 +129,14 @@ BEGIN
 
   ELSIF v_op = 2 THEN
     v_emp_id := gv_text(p_emp_id);
+    -- Before the pay revision is overwritten: rescale when the rule changes, or its scale.
+    SELECT t.id, v_band <> (t.new_pay_scale IS NOT NULL
+                            AND (coalesce(m.pay_revesion, 6) = 6 OR t.old_pay_scale IS NULL))
+                 OR CASE WHEN v_band THEN t.new_pay_scale IS DISTINCT FROM v_new
+                         ELSE t.old_pay_scale IS DISTINCT FROM v_old END
+      INTO v_tran_id, v_rescale
+    FROM emp_detail_master m JOIN emp_detail_tran t ON t.emp_id = m.emp_id
+    WHERE m.emp_id = v_emp_id ORDER BY t.id DESC LIMIT 1;
     UPDATE emp_detail_master SET
       emp_initial = gv_text(p_emp_initial), emp_fname = gv_text(p_emp_fname),
       emp_mname = gv_text(p_emp_mname), emp_lname = gv_text(p_emp_lname),
@@ -153,14 +162,6 @@ BEGIN
     END IF;
 
     IF v_full THEN
-      SELECT t.id, (CASE WHEN v_band THEN t.new_pay_scale IS DISTINCT FROM v_new
-                         ELSE t.old_pay_scale IS DISTINCT FROM v_old END)
-        INTO v_tran_id, v_rescale
-      FROM emp_detail_tran t WHERE t.emp_id = v_emp_id ORDER BY t.id DESC LIMIT 1;
-      IF v_tran_id IS NULL THEN
-        v_rescale := true;
-        INSERT INTO emp_detail_tran (emp_id, status) VALUES (v_emp_id, 1) RETURNING id INTO v_tran_id;
-      END IF;
       UPDATE emp_detail_tran SET
         dept_id = gv_int(p_deptid), degi_id = gv_int(p_degi_id), pay_mode = gv_int(p_pay_mode),
         bank_code = gv_int(p_bank_code), branch_id = gv_int(p_branch_id),
