@@ -76,6 +76,8 @@ namespace GARVILIO.Tests
         [Fact]
         public void NewEmployeeIsSavedAndShowsItsCode()
         {
+            Db.Exec("INSERT INTO emp_oldnewscale_master (currentscale_start, currentscale_mid, currentscale_mid1, currentscale_mid2, currentscale_end, class_id, pay_revesin) " +
+                    "SELECT 3050, 3500, 3950, 4300, 4590, 1, 5 WHERE NOT EXISTS (SELECT 1 FROM emp_oldnewscale_master WHERE currentscale_mid2 = 4300)");
             string code = null;
             Ui.Run(() =>
             {
@@ -84,6 +86,7 @@ namespace GARVILIO.Tests
                 Assert.Equal("PRINCIPAL", Ui.Get<ComboBox>(f, "ddlDesignation").Text);
                 Assert.Equal("SBI AMINABAD LUCKNOW", Ui.Get<ComboBox>(f, "ddlBranch").Text);
                 FillNew(f, "ANIL", new DateTime(1980, 8, 15), new DateTime(2006, 7, 1));
+                Ui.Get<ComboBox>(f, "ddloldPayScale").SelectedValue = "3050-3500-3950-4300-4590";
                 Assert.Equal("30-Jun-2043", Ui.Get<DateTimePicker>(f, "txtDOR").Text);
                 Ui.Get<Button>(f, "btnSave").PerformClick();
                 Ui.Pump();
@@ -92,8 +95,8 @@ namespace GARVILIO.Tests
             });
             Assert.Equal(new[] { "Record Saved Successfully" }, Ui.Messages);
             Assert.Matches("^E01001-[0-9]+$", code);
-            Assert.Equal("MR. ANIL VERMA|UTTAR PRADESH|DELHI|PRINCIPAL|PUNJAB NATIONAL BANK|5551234|2043-06-30|EMPS1|D|2",
-                Db.Scalar("SELECT concat_ws('|', emp_name, p_state, c_state, designation, bank_name, bank_acc_no, dor::date, school_id, service_status, epf_gpf_no) FROM view_employee_master_detail WHERE emp_id = @p0", code));
+            Assert.Equal("MR. ANIL VERMA|UTTAR PRADESH|DELHI|PRINCIPAL|PUNJAB NATIONAL BANK|5551234|2043-06-30|EMPS1|D|2|3050-3500-3950-4300-4590",
+                Db.Scalar("SELECT concat_ws('|', emp_name, p_state, c_state, designation, bank_name, bank_acc_no, dor::date, school_id, service_status, epf_gpf_no, old_pay_scale) FROM view_employee_master_detail WHERE emp_id = @p0", code));
             Assert.Equal("9300|4200|Y|N|Y", Db.Scalar("SELECT concat_ws('|', basic, grad_band, hra_yn, per_pay_yn, salary_yn) FROM emp_payroll_ear_ded_trans WHERE emp_id = @p0", code));
         }
 
