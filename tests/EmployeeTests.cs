@@ -215,7 +215,7 @@ namespace GARVILIO.Tests
                 text.Text = "EMPQ00";
                 Assert.Equal("EMPQ001,EMPQ002", found());
                 by.SelectedValue = "2";
-                text.Text = "MAHESH";
+                text.Text = "mahesh";
                 Assert.Equal("EMPQ002", found());
                 Assert.Equal("MR MAHESH KUMAR", grid.Rows[0].Cells[1].Value);
                 text.Text = "NOBODY";

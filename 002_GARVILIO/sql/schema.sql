@@ -109,6 +109,10 @@ AS $$
          END
 $$;
 
+-- citext: text compared ignoring case, as under SQL Server's usual collation (a trusted
+-- extension, so the database owner may create it).
+CREATE EXTENSION IF NOT EXISTS citext;
+
 -- a + b on text = concatenation (T-SQL string '+'). NULL + 'x' gives NULL, as in T-SQL.
 -- Works for varchar columns and untyped literals: EMP_ID+'/'+EMP_NAME.
 DO $$
@@ -698,11 +702,13 @@ CREATE TABLE IF NOT EXISTS emp_payroll_ear_ded_trans (
 
 -- Employee with names of class, department, designation, bank, branch, caste and the
 -- current service status. Columns as the typed DataSet, plus IFSCCODE (read by
--- NewEmployeeEntry).
+-- NewEmployeeEntry). EMP_NAME is citext: Search Employee's LIKE ignores case (dropped
+-- first, with the views over it, as a database made before had it as varchar).
+DROP VIEW IF EXISTS view_employee_master_detail CASCADE;
 CREATE OR REPLACE VIEW view_employee_master_detail AS
 SELECT m.emp_id,
        concat_ws(' ', nullif(btrim(m.emp_initial), ''), nullif(btrim(m.emp_fname), ''),
-                 nullif(btrim(m.emp_mname), ''), nullif(btrim(m.emp_lname), ''))::varchar(159) AS emp_name,
+                 nullif(btrim(m.emp_mname), ''), nullif(btrim(m.emp_lname), ''))::citext AS emp_name,
        m.emp_initial, m.emp_fname, m.emp_mname, m.emp_lname, m.emp_sex, m.emp_caste,
        m.class_id AS emp_class_id, c.emp_class_name,
        m.dob, m.doj, m.dor,
