@@ -52,62 +52,20 @@ CREATE OR REPLACE FUNCTION len(text)
 RETURNS integer LANGUAGE sql IMMUTABLE STRICT PARALLEL SAFE
 AS $$ SELECT length(rtrim($1)) $$;
 
--- month / year / day of a date or timestamp, as integer.
+-- month / year of a timestamp, as integer.
 CREATE OR REPLACE FUNCTION month(timestamp)
 RETURNS integer LANGUAGE sql IMMUTABLE STRICT PARALLEL SAFE
-AS $$ SELECT extract(month FROM $1)::integer $$;
-CREATE OR REPLACE FUNCTION month(timestamptz)
-RETURNS integer LANGUAGE sql STABLE STRICT PARALLEL SAFE
 AS $$ SELECT extract(month FROM $1)::integer $$;
 CREATE OR REPLACE FUNCTION year(timestamp)
 RETURNS integer LANGUAGE sql IMMUTABLE STRICT PARALLEL SAFE
 AS $$ SELECT extract(year FROM $1)::integer $$;
-CREATE OR REPLACE FUNCTION year(timestamptz)
-RETURNS integer LANGUAGE sql STABLE STRICT PARALLEL SAFE
-AS $$ SELECT extract(year FROM $1)::integer $$;
-CREATE OR REPLACE FUNCTION day(timestamp)
-RETURNS integer LANGUAGE sql IMMUTABLE STRICT PARALLEL SAFE
-AS $$ SELECT extract(day FROM $1)::integer $$;
-CREATE OR REPLACE FUNCTION day(timestamptz)
-RETURNS integer LANGUAGE sql STABLE STRICT PARALLEL SAFE
-AS $$ SELECT extract(day FROM $1)::integer $$;
-
--- getdate(): current local date and time (no time zone), as in SQL Server.
-CREATE OR REPLACE FUNCTION getdate()
-RETURNS timestamp LANGUAGE sql STABLE PARALLEL SAFE
-AS $$ SELECT localtimestamp $$;
 
 -- dateadd('DAY', n, ts). NOTE: T-SQL writes the unit bare (DATEADD(DAY,-1,x)); PostgreSQL
--- reads a bare DAY as a column name, so the caller (or the data layer) must quote it:
--- DATEADD('DAY',-1,x). Units: year/yy/yyyy, quarter/qq/q, month/mm/m, week/wk/ww,
--- day/dd/d/dayofyear/dy/y, hour/hh, minute/mi/n, second/ss/s.
+-- reads a bare DAY as a column name, so the caller must quote it: DATEADD('DAY',-1,x).
+-- The unit is always DAY (GPF_Opening_Details).
 CREATE OR REPLACE FUNCTION dateadd(p_unit text, p_n integer, p_ts timestamp)
 RETURNS timestamp LANGUAGE sql IMMUTABLE PARALLEL SAFE
-AS $$
-  SELECT p_ts + CASE lower(p_unit)
-           WHEN 'year' THEN make_interval(years => p_n)
-           WHEN 'yy'   THEN make_interval(years => p_n)
-           WHEN 'yyyy' THEN make_interval(years => p_n)
-           WHEN 'quarter' THEN make_interval(months => 3 * p_n)
-           WHEN 'qq'   THEN make_interval(months => 3 * p_n)
-           WHEN 'q'    THEN make_interval(months => 3 * p_n)
-           WHEN 'month' THEN make_interval(months => p_n)
-           WHEN 'mm'   THEN make_interval(months => p_n)
-           WHEN 'm'    THEN make_interval(months => p_n)
-           WHEN 'week' THEN make_interval(weeks => p_n)
-           WHEN 'wk'   THEN make_interval(weeks => p_n)
-           WHEN 'ww'   THEN make_interval(weeks => p_n)
-           WHEN 'hour' THEN make_interval(hours => p_n)
-           WHEN 'hh'   THEN make_interval(hours => p_n)
-           WHEN 'minute' THEN make_interval(mins => p_n)
-           WHEN 'mi'   THEN make_interval(mins => p_n)
-           WHEN 'n'    THEN make_interval(mins => p_n)
-           WHEN 'second' THEN make_interval(secs => p_n)
-           WHEN 'ss'   THEN make_interval(secs => p_n)
-           WHEN 's'    THEN make_interval(secs => p_n)
-           ELSE make_interval(days => p_n)      -- day, dd, d, dayofyear, dy, y
-         END
-$$;
+AS $$ SELECT p_ts + make_interval(days => p_n) $$;
 
 -- citext: text compared ignoring case, as under SQL Server's usual collation (a trusted
 -- extension, so the database owner may create it).
@@ -144,30 +102,12 @@ CREATE OR REPLACE FUNCTION gv_num(p text)
 RETURNS numeric LANGUAGE sql IMMUTABLE PARALLEL SAFE
 AS $$ SELECT gv_text(p)::numeric $$;
 
--- Timestamp from 'dd-MMM-yyyy' ('15-Aug-2012'), ISO ('2012-08-15'), 'M/d/yyyy h:mm:ss AM'
--- or 'dd/MM/yyyy HH:mm:ss'. Raises an error when nothing fits.
+-- Timestamp from 'dd-MMM-yyyy' ('15-Aug-2012', the date boxes) or, with DateStyle MDY,
+-- 'MM/dd/yyyy HH:mm:ss' (a date of a grid row under Mono's invariant culture: Update
+-- Advance). Raises an error on other text.
 CREATE OR REPLACE FUNCTION gv_ts(p text)
-RETURNS timestamp LANGUAGE plpgsql STABLE PARALLEL SAFE
-AS $$
-DECLARE
-  v text := gv_text(p);
-BEGIN
-  IF v IS NULL THEN
-    RETURN NULL;
-  END IF;
-  BEGIN
-    RETURN v::timestamp;                     -- DateStyle ISO, MDY handles most forms
-  EXCEPTION WHEN others THEN
-    NULL;
-  END;
-  BEGIN
-    RETURN to_timestamp(v, 'DD/MM/YYYY HH24:MI:SS')::timestamp;
-  EXCEPTION WHEN others THEN
-    NULL;
-  END;
-  RETURN to_timestamp(v, 'DD-MM-YYYY')::timestamp;
-END
-$$;
+RETURNS timestamp LANGUAGE sql STABLE PARALLEL SAFE
+AS $$ SELECT gv_text(p)::timestamp $$;
 
 -- -------------------------------------------------------------------------------------
 -- 3. Lookup / master tables
