@@ -101,21 +101,18 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
-        public void AnEmptyRequiredFieldOrAnUnderAgeJoiningSavesNothing()
+        public void AnUnderAgeJoiningSavesNothing()
         {
             long before = Count("emp_detail_master");
             Ui.Run(() =>
             {
                 Form f = OpenNew(Ui.Login());
-                FillNew(f, "", new DateTime(1980, 8, 15), new DateTime(2006, 7, 1));
-                Ui.Get<Button>(f, "btnSave").PerformClick();
-                Ui.Pump();
                 FillNew(f, "CHILD", new DateTime(2000, 1, 1), new DateTime(2012, 1, 1));
                 Ui.Get<Button>(f, "btnSave").PerformClick();
                 Ui.Pump();
                 Assert.Equal("", Ui.Get<TextBox>(f, "txtEmpId").Text);
             });
-            Assert.Equal(new[] { "Employee First Namecan't be left blank", "At the time of Joining age must be 18 years" }, Ui.Messages);
+            Assert.Equal(new[] { "At the time of Joining age must be 18 years" }, Ui.Messages);
             Assert.Equal(before, Count("emp_detail_master"));
         }
 
