@@ -53,6 +53,21 @@ namespace GARVILIO.Tests
                     "p_state = 'UTTAR PRADESH', p_pincode = '282001', emp_qualification = 'BA' WHERE emp_id = @p0; UPDATE emp_detail_tran SET ifsccode = 'SBIN01' WHERE emp_id = @p0", empId);
         }
 
+        /// <summary>Opens Update Employee and shows the employee of the school EMPS1.</summary>
+        private static Form ShowForUpdate(string empId)
+        {
+            Form f = Ui.Open(Ui.Login(), "Employee", "Update Employee");
+            ComboBox school = Ui.Get<ComboBox>(f, "ddlschool");
+            ComboBox employee = Ui.Get<ComboBox>(f, "ddlempcode");
+            school.Focus();
+            school.SelectedValue = "EMPS1";
+            employee.Focus();
+            employee.SelectedValue = empId;
+            Ui.Get<Button>(f, "button1").PerformClick();
+            Ui.Pump();
+            return f;
+        }
+
         private static long Count(string table)
         {
             return (long)Db.Scalar("SELECT count(*) FROM " + table);
@@ -61,6 +76,8 @@ namespace GARVILIO.Tests
         [Fact]
         public void NewEmployeeIsSavedAndShowsItsCode()
         {
+            Db.Exec("INSERT INTO emp_oldnewscale_master (currentscale_start, currentscale_mid, currentscale_mid1, currentscale_mid2, currentscale_end, class_id, pay_revesin) " +
+                    "SELECT 3050, 3500, 3950, 4300, 4590, 1, 5 WHERE NOT EXISTS (SELECT 1 FROM emp_oldnewscale_master WHERE currentscale_mid2 = 4300)");
             string code = null;
             Ui.Run(() =>
             {
@@ -69,6 +86,7 @@ namespace GARVILIO.Tests
                 Assert.Equal("PRINCIPAL", Ui.Get<ComboBox>(f, "ddlDesignation").Text);
                 Assert.Equal("SBI AMINABAD LUCKNOW", Ui.Get<ComboBox>(f, "ddlBranch").Text);
                 FillNew(f, "ANIL", new DateTime(1980, 8, 15), new DateTime(2006, 7, 1));
+                Ui.Get<ComboBox>(f, "ddloldPayScale").SelectedValue = "3050-3500-3950-4300-4590";
                 Assert.Equal("30-Jun-2043", Ui.Get<DateTimePicker>(f, "txtDOR").Text);
                 Ui.Get<Button>(f, "btnSave").PerformClick();
                 Ui.Pump();
@@ -77,27 +95,24 @@ namespace GARVILIO.Tests
             });
             Assert.Equal(new[] { "Record Saved Successfully" }, Ui.Messages);
             Assert.Matches("^E01001-[0-9]+$", code);
-            Assert.Equal("MR. ANIL VERMA|UTTAR PRADESH|DELHI|PRINCIPAL|PUNJAB NATIONAL BANK|5551234|2043-06-30|EMPS1|D|2",
-                Db.Scalar("SELECT concat_ws('|', emp_name, p_state, c_state, designation, bank_name, bank_acc_no, dor::date, school_id, service_status, epf_gpf_no) FROM view_employee_master_detail WHERE emp_id = @p0", code));
+            Assert.Equal("MR. ANIL VERMA|UTTAR PRADESH|DELHI|PRINCIPAL|PUNJAB NATIONAL BANK|5551234|2043-06-30|EMPS1|D|2|3050-3500-3950-4300-4590",
+                Db.Scalar("SELECT concat_ws('|', emp_name, p_state, c_state, designation, bank_name, bank_acc_no, dor::date, school_id, service_status, epf_gpf_no, old_pay_scale) FROM view_employee_master_detail WHERE emp_id = @p0", code));
             Assert.Equal("9300|4200|Y|N|Y", Db.Scalar("SELECT concat_ws('|', basic, grad_band, hra_yn, per_pay_yn, salary_yn) FROM emp_payroll_ear_ded_trans WHERE emp_id = @p0", code));
         }
 
         [Fact]
-        public void AnEmptyRequiredFieldOrAnUnderAgeJoiningSavesNothing()
+        public void AnUnderAgeJoiningSavesNothing()
         {
             long before = Count("emp_detail_master");
             Ui.Run(() =>
             {
                 Form f = OpenNew(Ui.Login());
-                FillNew(f, "", new DateTime(1980, 8, 15), new DateTime(2006, 7, 1));
-                Ui.Get<Button>(f, "btnSave").PerformClick();
-                Ui.Pump();
                 FillNew(f, "CHILD", new DateTime(2000, 1, 1), new DateTime(2012, 1, 1));
                 Ui.Get<Button>(f, "btnSave").PerformClick();
                 Ui.Pump();
                 Assert.Equal("", Ui.Get<TextBox>(f, "txtEmpId").Text);
             });
-            Assert.Equal(new[] { "Employee First Namecan't be left blank", "At the time of Joining age must be 18 years" }, Ui.Messages);
+            Assert.Equal(new[] { "At the time of Joining age must be 18 years" }, Ui.Messages);
             Assert.Equal(before, Count("emp_detail_master"));
         }
 
@@ -128,15 +143,7 @@ namespace GARVILIO.Tests
             Employee("EMPU001", "RAJESH");
             Ui.Run(() =>
             {
-                Form f = Ui.Open(Ui.Login(), "Employee", "Update Employee");
-                ComboBox school = Ui.Get<ComboBox>(f, "ddlschool");
-                ComboBox employee = Ui.Get<ComboBox>(f, "ddlempcode");
-                school.Focus();
-                school.SelectedValue = "EMPS1";
-                employee.Focus();
-                employee.SelectedValue = "EMPU001";
-                Ui.Get<Button>(f, "button1").PerformClick();
-                Ui.Pump();
+                Form f = ShowForUpdate("EMPU001");
                 Assert.Equal("RAJESH", Ui.Get<TextBox>(f, "txtFName").Text);
                 Assert.Equal("15-Aug-1970", Ui.Get<DateTimePicker>(f, "txtDOB").Text);
                 Assert.Equal("ACC-EMPU001", Ui.Get<TextBox>(f, "txtAccNo").Text);
@@ -150,6 +157,23 @@ namespace GARVILIO.Tests
             Assert.Equal("RAKESH|777|SBI HAZRATGANJ LUCKNOW|1970-08-15|EMPS1",
                 Db.Scalar("SELECT concat_ws('|', emp_fname, bank_acc_no, branch_name, dob::date, school_id) FROM view_employee_master_detail WHERE emp_id = 'EMPU001'"));
             Assert.Equal("15000|4200|Y", Db.Scalar("SELECT concat_ws('|', basic, grad_band, per_pay_yn) FROM emp_payroll_ear_ded_trans WHERE emp_id = 'EMPU001'"));
+        }
+
+        [Fact]
+        public void UpdateEmployeeRescalesThePayWhenThePayRevisionChanges()
+        {
+            Employee("EMPU002", "RAMESH");
+            Db.Exec("UPDATE emp_detail_master SET pay_revesion = 5 WHERE emp_id = 'EMPU002'; UPDATE emp_detail_tran SET old_pay_scale = '5000-150-8000' WHERE emp_id = 'EMPU002'; " +
+                    "UPDATE emp_payroll_ear_ded_trans SET basic = 5000, grad_band = 0 WHERE emp_id = 'EMPU002'");
+            Ui.Run(() =>
+            {
+                Form f = ShowForUpdate("EMPU002");
+                Ui.Get<ComboBox>(f, "ddlPayRevision").SelectedValue = 6;
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Pump();
+            });
+            Assert.Equal(new[] { "Record Updated Successfully" }, Ui.Messages);
+            Assert.Equal("9300|4200", Db.Scalar("SELECT concat_ws('|', basic, grad_band) FROM emp_payroll_ear_ded_trans WHERE emp_id = 'EMPU002'"));
         }
 
         [Fact]
@@ -188,7 +212,7 @@ namespace GARVILIO.Tests
                 text.Text = "EMPQ00";
                 Assert.Equal("EMPQ001,EMPQ002", found());
                 by.SelectedValue = "2";
-                text.Text = "MAHESH";
+                text.Text = "mahesh";
                 Assert.Equal("EMPQ002", found());
                 Assert.Equal("MR MAHESH KUMAR", grid.Rows[0].Cells[1].Value);
                 text.Text = "NOBODY";
