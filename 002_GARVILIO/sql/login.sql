@@ -12,8 +12,6 @@
 --     new MAC and fewer than five recorded  -> recorded, '0';
 --     new MAC and five already recorded     -> '4' (the screen says "Already Five
 --                                              Computer Is running currently").
---   Operation 2 (free a seat): removes this MAC for the district -> '0', or '1' when it
---     was not recorded. No screen calls it; it is for administrators.
 --   Other return codes: '2' = zone or district missing / not a number,
 --                       '9' = unknown operation type.
 -- The MAC is compared without case and without ':' '-' '.' or blanks. An empty MAC (a
@@ -33,7 +31,7 @@ DECLARE
   v_district  integer;
   v_mac       text := upper(regexp_replace(coalesce(p_mac_address, ''), '[\s:.\-]', '', 'g'));
   v_user      text := gv_text(p_userid);
-  v_op        text := coalesce(gv_text(p_operation_type), '1');
+  v_op        text := gv_text(p_operation_type);
   v_count     integer;
 BEGIN
   IF lower(v_mac) = 'null' THEN
@@ -49,10 +47,6 @@ BEGIN
   IF v_zone IS NULL OR v_district IS NULL THEN
     RETURN '2';
   END IF;
-
-  -- One district at a time, so two new computers cannot both take the fifth seat.
-  PERFORM pg_advisory_xact_lock(hashtext('prco_master_mac_login_info'),
-                                hashtext(v_zone || ':' || v_district));
 
   IF v_op = '1' THEN
     UPDATE master_mac_login_info
@@ -78,14 +72,6 @@ BEGIN
     VALUES (v_zone, v_district, v_mac, v_user, 1, localtimestamp,
             v_user, localtimestamp, 1);
     RETURN '0';
-
-  ELSIF v_op = '2' THEN
-    DELETE FROM master_mac_login_info
-     WHERE zone_id = v_zone AND district_id = v_district AND mac_address = v_mac;
-    IF FOUND THEN
-      RETURN '0';
-    END IF;
-    RETURN '1';
   END IF;
 
   RETURN '9';
