@@ -41,7 +41,7 @@ CREATE OR REPLACE FUNCTION prco_school_detail_log_u(
 LANGUAGE plpgsql
 AS $$
 DECLARE
-  v_op        text := coalesce(gv_text(p_operation_type), '1');
+  v_op        text := gv_text(p_operation_type);
   v_schoolid  text := gv_text(p_schoolid);
   v_name      text := gv_text(p_school_name);
   v_adress    text := gv_text(p_school_adress);
@@ -69,10 +69,6 @@ BEGIN
   IF v_zone IS NULL OR v_district IS NULL OR v_name IS NULL THEN
     RETURN '5';
   END IF;
-
-  -- One district at a time: the duplicate check and the running number stay right.
-  PERFORM pg_advisory_xact_lock(hashtext('prco_school_detail_log_u'),
-                                hashtext(v_zone || ':' || v_district));
 
   IF EXISTS (SELECT 1 FROM school_detail
               WHERE zone_id = v_zone AND district_id = v_district
@@ -134,7 +130,7 @@ CREATE OR REPLACE FUNCTION prop_school_registration_local(
 LANGUAGE plpgsql
 AS $$
 DECLARE
-  v_op        text := coalesce(gv_text(p_operation_type), '2');
+  v_op        text := gv_text(p_operation_type);
   v_schoolid  text := gv_text(p_schoolid);
   v_name      text := gv_text(p_school_name);
   v_adress    text := gv_text(p_school_adress);
@@ -158,9 +154,6 @@ BEGIN
   IF v_name IS NULL THEN
     RETURN '6';
   END IF;
-
-  PERFORM pg_advisory_xact_lock(hashtext('prco_school_detail_log_u'),
-                                hashtext(v_zone || ':' || v_district));
 
   IF NOT EXISTS (SELECT 1 FROM school_detail
                   WHERE schoolid = v_schoolid AND zone_id = v_zone AND district_id = v_district) THEN
@@ -228,7 +221,7 @@ CREATE OR REPLACE FUNCTION proc_school_male_female_info(
 LANGUAGE plpgsql
 AS $$
 DECLARE
-  v_op        text := coalesce(gv_text(p_operation_type), '1');
+  v_op        text := gv_text(p_operation_type);
   v_bad       text := CASE v_op WHEN '1' THEN '5' ELSE '6' END;
   v_schoolid  text := gv_text(p_schoolid);
   v_session   text := gv_text(p_session);
