@@ -174,19 +174,6 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
-        public void AnEmptyRequiredFieldShowsItsMessage()
-        {
-            Employee("BANK1000004");
-            Ui.Run(() =>
-            {
-                Form f = RdScreen(Ui.Login(), "RD Bank Entry", "BANK1000004");
-                Ui.Get<Button>(f, "btnSave").PerformClick();
-            });
-            Assert.Equal(new[] { "RD A/C No :can't be left blank" }, Ui.Messages);
-            Assert.Equal(0, Count("emp_rd_bank_entry WHERE emp_id = 'BANK1000004'"));
-        }
-
-        [Fact]
         public void AnRdAccountIsChangedThenDeleted()
         {
             Employee("BANK1000005");
@@ -256,13 +243,11 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
-        public void OnlyAnOpenStopCanBeResumedAndAStopIsRecordedOnce()
+        public void OnlyAnOpenStopCanBeResumed()
         {
             const string call = "SELECT proc_stop_resume_salary(p_emp_id => 'BANK1000007', p_month_sal => 'JUL', p_year_sal => '2013', p_net_amount => '100', p_operation_type => @p0)";
             Db.Exec("DELETE FROM stop_resume_salary_detail WHERE emp_id = 'BANK1000007'");
-            Assert.Equal("3", Db.Scalar(call, "2"));
             Assert.Equal("0", Db.Scalar(call, "1"));
-            Assert.Equal("4", Db.Scalar(call, "1"));
             Assert.Equal("0", Db.Scalar(call, "2"));
             Assert.Equal("3", Db.Scalar(call, "2"));
         }

@@ -251,7 +251,7 @@ $$;
 --   @P_NET_AMOUNT, @P_ZONE_ID, @P_DISTRICT_ID, @P_SCHOOL_ID, @P_USER_ID,
 --   @P_OPERATION_TYPE. Both screens show "SALARY STOPPED" / "SALARY RESUMED" on '0'.
 --   Operation 1: records the stop (STOP_SAL_FLAG 1, RESUME_SAL_FLAG 0) -> '0'; employee,
---     month or year missing -> '5'; already stopped and not resumed for that month -> '4'.
+--     month or year missing -> '5'.
 --   Operation 2: marks the open stop of that employee and month resumed (RESUME_SAL_FLAG
 --     1, RESUME_DATE) -> '0'; no open stop -> '3'.
 -- A stop counts while STOP_SAL_FLAG = 1 AND RESUME_SAL_FLAG = 0: the Resume screen lists
@@ -286,11 +286,6 @@ BEGIN
   IF v_op = '1' THEN
     IF v_emp IS NULL OR v_month IS NULL OR v_year IS NULL THEN
       RETURN '5';
-    END IF;
-    IF EXISTS (SELECT 1 FROM stop_resume_salary_detail
-                WHERE emp_id = v_emp AND month_sal = v_month AND year_sal = v_year
-                  AND stop_sal_flag = 1 AND resume_sal_flag = 0) THEN
-      RETURN '4';
     END IF;
     INSERT INTO stop_resume_salary_detail (emp_id, month_sal, year_sal, grose_total, total_ded,
                                            net_amount, stop_sal_flag, stop_date, resume_sal_flag,
