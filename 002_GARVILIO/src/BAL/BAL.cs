@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Text;
-using System.Text.RegularExpressions;
 
 namespace BAL
 {
@@ -12,8 +11,6 @@ namespace BAL
     /// </summary>
     public class BAL
     {
-        private static readonly Regex Identifier = new Regex("^[A-Za-z_][A-Za-z0-9_]*$");
-
         private BAL()
         {
         }
@@ -90,14 +87,14 @@ namespace BAL
         /// </summary>
         public string ProcedureCallSingle(string procName, string[] valparam)
         {
-            StringBuilder sql = new StringBuilder("SELECT " + Name(procName) + "(");
+            StringBuilder sql = new StringBuilder("SELECT " + procName.ToLowerInvariant() + "(");
             string[] values = new string[valparam.Length];
             for (int i = 0; i < valparam.Length; i++)
             {
                 int comma = valparam[i].IndexOf(',');
                 string name = (comma < 0 ? valparam[i] : valparam[i].Substring(0, comma)).Trim().TrimStart('@');
                 values[i] = comma < 0 ? "" : valparam[i].Substring(comma + 1);
-                sql.Append(i == 0 ? "" : ", ").Append(Name(name)).Append(" => @p").Append(i);
+                sql.Append(i == 0 ? "" : ", ").Append(name.ToLowerInvariant()).Append(" => @p").Append(i);
             }
             sql.Append(")");
             try
@@ -120,19 +117,6 @@ namespace BAL
                 sql += " WHERE " + string.Join(" and ", condParam);
             }
             return sql;
-        }
-
-        /// <summary>
-        /// A routine or parameter name, lower-cased as PostgreSQL folds it; anything but a plain
-        /// identifier is refused, so no value reaches the SQL text.
-        /// </summary>
-        private static string Name(string name)
-        {
-            if (!Identifier.IsMatch(name))
-            {
-                throw new ArgumentException("Not a routine or parameter name: " + name);
-            }
-            return name.ToLowerInvariant();
         }
     }
 }
