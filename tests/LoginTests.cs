@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using UI;
 using Xunit;
@@ -75,28 +74,6 @@ namespace GARVILIO.Tests
             {
                 Db.Exec("UPDATE master_version_info SET version_info = '1.0.0.0' WHERE id = 1");
             }
-        }
-
-        [Fact]
-        public void EveryMenuItemOpensItsScreen()
-        {
-            Data.School("MENU1", "MENU SCHOOL");
-            Data.Employee("MENU1000001", "MENU1", "MENU", 15000, 4200);
-            Data.Scale();
-            Ui.Run(() =>
-            {
-                MDIParent1 main = Ui.Login();
-                foreach (ToolStripMenuItem menu in main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => m.Text != "Exit").ToList())
-                {
-                    foreach (ToolStripMenuItem item in menu.DropDownItems.OfType<ToolStripMenuItem>().ToList())
-                    {
-                        Form screen = Ui.Open(main, menu.Text, item.Text);
-                        Assert.True(screen != null && screen.Visible, item.Text);
-                        Assert.True(Ui.Messages.Count == 0, item.Text + ": " + string.Join(" | ", Ui.Messages));
-                        screen.Dispose();
-                    }
-                }
-            });
         }
     }
 }

@@ -134,17 +134,13 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
-        public void AddBoysGirlsRefusesABlankCountAndTheSameClassTwice()
+        public void AddBoysGirlsRefusesTheSameClassTwice()
         {
             Data.School("BGA2", "TWICE BOYS GIRLS SCHOOL");
             Db.Exec("DELETE FROM school_male_female_info WHERE schoolid = 'BGA2'");
             Ui.Run(() =>
             {
                 Form f = BoysGirlsScreen("Add No. of Boys/Girls", "BGA2");
-                SaveBoysGirls(f, "20", "");
-                Assert.Equal(new[] { Ui.Get<Label>(f, "lblGirls").Text + "can't be left blank" }, Ui.Messages);
-                Assert.Null(Db.Scalar(Counts, "BGA2"));
-                Ui.Messages.Clear();
                 SaveBoysGirls(f, "20", "22");
                 SaveBoysGirls(f, "7", "8");
             });

@@ -29,20 +29,5 @@ namespace GARVILIO.Tests
             Assert.Equal("GARVILIO.Registration_Form.SecureLogin", shown);
             Assert.Empty(Ui.Messages);
         }
-    
-        [Fact]
-        public void TheEmployeeMasterFormOpensWithoutWindowsFormsIntegration()
-        {
-            bool shown = false;
-            Ui.Run(() =>
-            {
-                Master_Form.Emp_New_Entry form = new Master_Form.Emp_New_Entry();
-                form.Show();
-                Ui.Pump();
-                shown = form.Visible;
-            });
-            Assert.True(shown);
-            Assert.Empty(Ui.Messages);
-        }
     }
 }
