@@ -532,8 +532,8 @@ namespace UI
             }
         }
       /// <summary>
-      /// The placeholder has the value "0". SelectedValue is set to the integer 0, which may not
-      /// match the string column, so the first row is not sure to be selected.
+      /// The placeholder has the value "0", and SelectedValue is set to the text "0", so the
+      /// placeholder row is selected.
       /// </summary>
       public void ddlSearch(ComboBox ddl)
       {
