@@ -127,7 +127,7 @@ namespace GARVILIO
                 case "PF":
                     title = id + " Details";
                     money = new string[] { "GPF", "GPF_EXTRA", "GPF_TOTAL" };
-                    rows = Salary(new string[] { "CASE EPF_GPF_NO WHEN 1 THEN 'GPF' WHEN 2 THEN 'EPF' END AS PF", "GPF_ACCNO", "GPF", "GPF_EXTRA", "GPF_TOTAL" },
+                    rows = Salary(new string[] { "(SELECT NAME_CPF_GPF FROM EMP_EMP_GPF_MASTER WHERE ID=EPF_GPF_NO) AS PF", "GPF_ACCNO", "GPF", "GPF_EXTRA", "GPF_TOTAL" },
                         (id == "GPF" ? "EPF_GPF_NO=1 and " : id == "EPF" ? "EPF_GPF_NO=2 and " : "EPF_GPF_NO IN (1,2) and ") + "GPF_TOTAL>0", school, month, year);
                     break;
                 case "INCOME":
