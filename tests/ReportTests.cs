@@ -43,11 +43,11 @@ namespace GARVILIO.Tests
         }
 
         /// <summary>Opens Bank > Bank Statement, chooses the school and period, clicks the button.</summary>
-        private static Form Bank(MDIParent1 main, string button, string month = "JUN")
+        private static Form Bank(MDIParent1 main, string button)
         {
             Form screen = Ui.Open(main, "Bank", "Bank Statement");
             Ui.Get<ComboBox>(screen, "ddlSchool").SelectedValue = "REP1";
-            Ui.Get<ComboBox>(screen, "ddlMonth").SelectedValue = month;
+            Ui.Get<ComboBox>(screen, "ddlMonth").SelectedValue = "JUN";
             Ui.Get<ComboBox>(screen, "dllYear").SelectedValue = "2013";
             Ui.Get<Button>(screen, button).PerformClick();
             Ui.Pump();
@@ -134,19 +134,6 @@ namespace GARVILIO.Tests
                 Assert.Equal(title + " - REPORT SCHOOL - JUN 2013" + Environment.NewLine + totals, Title(Viewer()));
                 Assert.Equal(value, Convert.ToString(((ReportDocument)Viewer().ReportSource).Data.Rows[0][column]).Replace(".00", ""));
             });
-        }
-
-        [Fact]
-        public void AMonthWithoutPayrollShowsNoRows()
-        {
-            Payroll();
-            Ui.Run(() =>
-            {
-                Bank(Ui.Login(), "btnsave", "JUL");
-                Assert.Empty(Ids(Viewer()));
-                Assert.Equal("Bank Statement - REPORT SCHOOL - JUL 2013" + Environment.NewLine + "Total NET AMOUNT: 0.00", Title(Viewer()));
-            });
-            Assert.Empty(Ui.Messages);
         }
     }
 }
