@@ -66,7 +66,7 @@ BEGIN
   -- pay) or the old scale (other revisions: start of the scale), whichever the form chose.
   v_old := gv_text(p_old_pay_scale);
   v_new := gv_text(p_new_pay_scale);
-  v_band := v_new IS NOT NULL AND (coalesce(gv_int(p_pay_revesion), 6) = 6 OR v_old IS NULL);
+  v_band := pay_band_rule(v_new, v_old, gv_int(p_pay_revesion));
   IF v_band THEN
     SELECT s.scale_start, n.grade_pay INTO v_basic, v_grade
     FROM emp_newscale_master n JOIN emp_oldnewscale_master s ON s.payband_id = n.payband_id
@@ -130,8 +130,7 @@ BEGIN
   ELSIF v_op = 2 THEN
     v_emp_id := gv_text(p_emp_id);
     -- Before the pay revision is overwritten: rescale when the rule changes, or its scale.
-    SELECT t.id, v_band <> (t.new_pay_scale IS NOT NULL
-                            AND (coalesce(m.pay_revesion, 6) = 6 OR t.old_pay_scale IS NULL))
+    SELECT t.id, v_band <> pay_band_rule(t.new_pay_scale, t.old_pay_scale, m.pay_revesion)
                  OR CASE WHEN v_band THEN t.new_pay_scale IS DISTINCT FROM v_new
                          ELSE t.old_pay_scale IS DISTINCT FROM v_old END
       INTO v_tran_id, v_rescale

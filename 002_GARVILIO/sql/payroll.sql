@@ -229,8 +229,8 @@ $$;
 -- Operation 1: logs the yearly increment (zone, district and school taken from the
 -- employee) and raises BASIC of the standing pay (EMP_PAYROLL_EAR_DED_TRANS), so later
 -- payrolls use it. The increment:
---   pay band (NEW_PAY_SCALE set and PAY_REVESION 6 or none, or no OLD_PAY_SCALE: the
---     choice of PROC_EMP_DETAIL_MASTER): INCREMENT_PER % of BASIC + GRAD_BAND,
+--   pay band (pay_band_rule in schema.sql, as PROC_EMP_DETAIL_MASTER chooses):
+--     INCREMENT_PER % of BASIC + GRAD_BAND,
 --     rounded up to ROUND_TO, from the EMP_INCREMENT_RATE row in force on the 1st of the
 --     month (seed data);
 --   old scale (otherwise): the scale's step (CURRENTSCALE_MID below
@@ -281,8 +281,7 @@ BEGIN
     RETURN '3';
   END IF;
 
-  IF gv_text(e.new_pay_scale) IS NOT NULL
-     AND (coalesce(e.pay_revesion, 6) = 6 OR gv_text(e.old_pay_scale) IS NULL) THEN
+  IF pay_band_rule(e.new_pay_scale, e.old_pay_scale, e.pay_revesion) THEN
     SELECT increment_per, round_to INTO r
       FROM emp_increment_rate
      WHERE coalesce(status, 1) <> 0 AND (efect_from IS NULL OR efect_from <= v_date)

@@ -109,6 +109,13 @@ CREATE OR REPLACE FUNCTION gv_ts(p text)
 RETURNS timestamp LANGUAGE sql STABLE PARALLEL SAFE
 AS $$ SELECT gv_text(p)::timestamp $$;
 
+-- The pay rule of an employee: the pay band when there is a new scale and the pay revision is 6
+-- (or none), or there is no old scale; else the old scale. PROC_EMP_DETAIL_MASTER (standing
+-- pay) and PROC_EMP_SALARY_INCREMENT_LOG (yearly increment) both choose by it.
+CREATE OR REPLACE FUNCTION pay_band_rule(p_new_scale text, p_old_scale text, p_revision integer)
+RETURNS boolean LANGUAGE sql IMMUTABLE PARALLEL SAFE
+AS $$ SELECT gv_text(p_new_scale) IS NOT NULL AND (coalesce(p_revision, 6) = 6 OR gv_text(p_old_scale) IS NULL) $$;
+
 -- -------------------------------------------------------------------------------------
 -- 3. Lookup / master tables
 -- -------------------------------------------------------------------------------------
