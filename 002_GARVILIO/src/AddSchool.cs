@@ -95,7 +95,7 @@ namespace GARVILIO
 					// or TIN would split that value when the pair is read.
 					string res = BAL.BAL.CInst().ProcedureCallSingle("PRCO_SCHOOL_DETAIL_LOG_U", strq);
 					// The procedure's return text must parse as an integer; anything else throws
-					// here and the empty catch below hides it, so the user sees no message.
+					// here and the catch below shows the error text to the user.
 					MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(res)).ToString());
 					// Both refreshes run only after a message was shown; a failed save leaves the
 					// grid and the shared dataset as they were.
@@ -103,6 +103,7 @@ namespace GARVILIO
 					// Refills the shared school list so other screens see the newly saved school.
 					datasetfill();
 				} catch (System.Exception ex) {
+					MessageBox.Show(ex.Message);
 
 
 				}
