@@ -84,7 +84,7 @@ namespace GARVILIO
                                         "@P_REFUND_TYPE," + ddlRefand.SelectedValue,"@P_USER_ID,"+UI.GlobalVar.Globaluid.ToString(),"@P_OPERATION_TYPE,1"};
                     s = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", Parameters);
                     // The procedure's result must be an integer error code. Any other text makes
-                    // Convert.ToInt32 throw, and the catch below drops it silently, so the grid is
+                    // Convert.ToInt32 throw, and the catch below shows its message, so the grid is
                     // not refreshed and the fields are not cleared.
                     MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(s)).ToString());
 
@@ -119,6 +119,7 @@ namespace GARVILIO
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
            
@@ -363,9 +364,9 @@ namespace GARVILIO
              strcri = new string[3];
              strcri[0] = "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'";
              strcri[1] = "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'";
-            // SelectedValue is read with ToString, so leaving the school box with nothing selected
-            // throws here.
-            strcri[2] = "SCHOOL_ID='" + ddlschool.SelectedValue.ToString() + "'";
+            // SelectedValue is read with Convert.ToString, so leaving the school box with nothing
+            // selected gives an empty school id here.
+            strcri[2] = "SCHOOL_ID='" + Convert.ToString(ddlschool.SelectedValue) + "'";
             UI.GeneralFunctions.CInst().DropDownFill(ddlempcode, "VIEW_EMPLOYEE_MASTER_DETAIL", strColumn, strcri,"UNUQ_ID");
         }
 
