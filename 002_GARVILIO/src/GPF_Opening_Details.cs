@@ -295,6 +295,7 @@ namespace GARVILIO
                 UI.GeneralFunctions.CInst().DropDownFill(ddl_school_name, UI.GlobalVar.gdataset);
                 ddl_school_name.SelectedValue = UI.GlobalVar.Globalschoolid.ToString();
                 ddl_school_name.Enabled = false;
+                ddl_school_name_Leave(ddl_school_name, EventArgs.Empty);
             }
             else
             {
@@ -306,6 +307,13 @@ namespace GARVILIO
         /// </summary>
         public void Fill_details()
         {
+            txt_f_year.Text = "";
+            txt_date.Text = "";
+            lbl_op_bal.Text = "";
+            if (ddl_emp_name.SelectedValue == null)
+            {
+                return;
+            }
             // Derives the financial year, running April to March, from the employee's earliest
             // salary date. A first salary in February 2015 gives "2014-2015", one in June 2015
             // gives "2015-2016". SALARY_DATE1 is the day before that first salary date and becomes
@@ -317,8 +325,8 @@ namespace GARVILIO
             {
                 if (myDs.Tables.Count > 0)
                 {
-                    // When the employee has no payroll rows, nothing is shown and the fields keep
-                    // whatever they held before.
+                    // An employee with no payroll rows still gives one row, with an empty year: no
+                    // rate matches it, so the rate message shows and the fields stay empty.
                     if (myDs.Tables["VIEW_EMP_PAYROLL_DETAILS"].Rows.Count > 0)
                     {
                         string[] field1 = { "*" };
@@ -334,8 +342,7 @@ namespace GARVILIO
                                 if (myDs1.Tables["GPF_RATE_MASTER"].Rows.Count > 0)
                                 {
                                     // The year and dates are filled only when a rate row exists
-                                    // for that year, so a missing rate leaves them empty or
-                                    // holding the previous employee's values.
+                                    // for that year, so a missing rate leaves them empty.
                                     txt_f_year.Text = myDs.Tables["VIEW_EMP_PAYROLL_DETAILS"].Rows[0]["f_year"].ToString();
                                     txt_date.Text = Convert.ToDateTime(myDs.Tables["VIEW_EMP_PAYROLL_DETAILS"].Rows[0]["SALARY_DATE"].ToString()).ToString("dd-MMM-yyyy");
                                     lbl_op_bal.Text = Convert.ToDateTime(myDs.Tables["VIEW_EMP_PAYROLL_DETAILS"].Rows[0]["SALARY_DATE1"].ToString()).ToString("dd-MMM-yyyy");
@@ -435,6 +442,11 @@ namespace GARVILIO
             // Index 1 is the part after the first '/', so a name that itself contains '/' is cut
             // at that point.
             string[] result = ddl_emp_name.Text.Split('/');
+            if (result.Length < 2)
+            {
+                MessageBox.Show("Please Select Employee Name");
+                return;
+            }
             // Each entry is "parameter,value" with the value taken straight from the controls.
             // Operation type 1 is passed as a fixed value.
             string[] field = { "@P_F_YEAR," + txt_f_year.Text, "@P_EMP_ID," + ddl_emp_name.SelectedValue, "@P_EMP_NAME," + result[1].ToString(), "@P_EMP_SCHOOL_NAME," + ddl_school_name.Text, "@P_OPENING_AMT," + txt_Opening_bal.Text, "@P_OP_BAL_DATE," + lbl_op_bal.Text, "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE ,1" };
