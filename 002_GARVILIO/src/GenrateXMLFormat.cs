@@ -254,7 +254,7 @@ namespace GARVILIO
 
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 }
