@@ -279,9 +279,9 @@ namespace GARVILIO
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -291,7 +291,7 @@ namespace GARVILIO
             try
             {
                 string[] myitem = { "*" };
-                string[] mycond = { "EMP_ID IS NOT NULL" };
+                string[] mycond = { "EMP_ID IS NOT NULL", "MONTH_SAL='" + p_month + "'", "YEAR_SAL='" + p_year + "'", "SCHOOL_ID='" + s_id + "'" };
 
                 DataSet ds;
 
@@ -461,9 +461,9 @@ namespace GARVILIO
                 }
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
