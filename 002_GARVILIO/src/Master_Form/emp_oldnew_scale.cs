@@ -189,8 +189,8 @@ namespace GARVILIO.Master_Form
                     if (result == "0")
                     {
                         btnSave.Enabled = false;
-                        // Convert.ToInt32 throws on a non-numeric result; the empty catch below
-                        // then drops it, and no message is shown.
+                        // Convert.ToInt32 throws on a non-numeric result; the catch below
+                        // then shows the exception message.
                         MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                     }
                     else
@@ -198,8 +198,9 @@ namespace GARVILIO.Master_Form
                         MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
