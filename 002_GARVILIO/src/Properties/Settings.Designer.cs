@@ -35,8 +35,7 @@ namespace GARVILIO.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=GARVILIO_NEW;Persist Security Info=True;U" +
-            "ser ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=GARVILIO_NEW;Persist Security Info=True")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string GARVILIO_NEWConnectionString2 {
@@ -46,8 +45,7 @@ namespace GARVILIO.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.11;Initial Catalog=GARVILIO_NEW;User ID=<user>;Pass" +
-            "word=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.11;Initial Catalog=GARVILIO_NEW")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string GARVILIO_NEWConnectionString3 {
@@ -68,8 +66,7 @@ namespace GARVILIO.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=sqlserver.example;Initial Catalog=GarviLio;User ID=ms;Password=<pass" +
-            "word>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=sqlserver.example;Initial Catalog=GarviLio")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string GARVILIO_NEWConnectionString5 {
