@@ -53,7 +53,7 @@ namespace GARVILIO
             {
                 string[] i, x = { "EMP_ID", "emp_name", "EMP_FTNAME", "DEPT_NAME", "DESIGNATION", "GROSE_TOTAL", "TOTAL_DED", "NET_AMOUNT" };
 
-                if (UI.GlobalVar.Globalurole.ToString() == "D")
+                if (UI.GlobalVar.Globalurole.ToString() == "D" || UI.GlobalVar.Globalurole.ToString() == "S")
                 {
                     string[] setWhere = { "ZONE_ID=" + UI.GlobalVar.Globalzoneid.ToString(), "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString(), "SCHOOL_ID='" + ddlschool.SelectedValue + "'", "MONTH_SAL='" + ddlMonth.Text + "'", "YEAR_SAL='" + ddlYear.Text + "'", "emp_id in (select emp_id from STOP_RESUME_SALARY_DETAIL where  stop_sal_flag='1' AND RESUME_SAL_FLAG='0' and month_sal='" + ddlMonth.Text + "' AND YEAR_SAL='" + ddlYear.Text + "')" };
                     i = setWhere;
