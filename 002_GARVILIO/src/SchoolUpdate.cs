@@ -101,8 +101,9 @@ namespace GARVILIO
                 filldatagrid();
                 FILLDATASET();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             }
         }
