@@ -90,14 +90,14 @@ namespace GARVILIO
                 string[] q;
                 if (rdbUserType1.Checked == true)
                 {
-                    string[] strwhere = { "USER_ID='" + cbUserId.SelectedValue.ToString() + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
+                    string[] strwhere = { "USER_ID='" + Convert.ToString(cbUserId.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
                     q = strwhere;
 
                     a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
                 }
                 if (rdbUserType2.Checked == true)
                 {
-                    string[] strwhere = { "USER_ID='" + cbSchoolID.SelectedValue.ToString() + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
+                    string[] strwhere = { "USER_ID='" + Convert.ToString(cbSchoolID.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
                     q = strwhere;
                     a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
                 }
