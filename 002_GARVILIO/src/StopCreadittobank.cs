@@ -155,6 +155,7 @@ namespace GARVILIO
                 }
                 catch
                 {
+                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
                 }
             }
 
