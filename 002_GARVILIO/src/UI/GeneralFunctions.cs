@@ -384,6 +384,7 @@ namespace UI
         /// </summary>
         public void ddlYear(ComboBox ddl)
         {
+            ddl.DataSource = null;
             ddl.Items.Clear();
             DataTable dt = new DataTable();
             dt.Columns.Add("Year Value");           // 0
@@ -434,6 +435,7 @@ namespace UI
         /// </summary>
         public void ddlYear(ComboBox ddl, int P_START_YEAR)
         {
+            ddl.DataSource = null;
             ddl.Items.Clear();
             DataTable dt = new DataTable();
             dt.Columns.Add("Year Value");           // 0
@@ -461,6 +463,7 @@ namespace UI
         /// </summary>
         public void ddlFYear(ComboBox ddl, int P_START_YEAR)
         {
+            ddl.DataSource = null;
             ddl.Items.Clear();
             DataTable dt = new DataTable();
             dt.Columns.Add("Year Value");           // 0
