@@ -103,7 +103,7 @@ namespace GARVILIO
                             string result1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_BANK_MASTER", pn);
 
                             // A result that is not numeric makes Convert.ToInt32 throw; the outer
-                            // catch then ends the handler with no message and no reload.
+                            // catch then shows the error and reloads the grid.
                             MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1)).ToString());
 
 
@@ -140,8 +140,10 @@ namespace GARVILIO
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
+                    rebind();
                 }
 
         }
@@ -197,8 +199,10 @@ namespace GARVILIO
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
+                    rebind1();
                 }
             
         }
