@@ -89,8 +89,9 @@ namespace GARVILIO
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
