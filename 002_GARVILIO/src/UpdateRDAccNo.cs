@@ -43,6 +43,7 @@ namespace GARVILIO
             // The employee list is filtered by school, so it has to be rebuilt each time the
             // school changes.
             fillschooldropdown();
+            gb1.Enabled = false;
         }
         public void fillschooldropdown()
         {
@@ -56,6 +57,7 @@ namespace GARVILIO
         private void ddlEmpName_SelectedIndexChanged(object sender, EventArgs e)
         {
             filldatagrid();
+            gb1.Enabled = false;
         }
           public void filldatagrid()
           {
