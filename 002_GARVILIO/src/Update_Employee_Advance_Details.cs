@@ -77,6 +77,8 @@ namespace GARVILIO
                 }
                 else
                 {
+                    gvAdvanceDetail.DataSource = ds.Tables[0];
+                    dt = ds.Tables["advDs"].Copy();
                     MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
                 }
             }
@@ -152,7 +154,7 @@ namespace GARVILIO
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
         }
 
