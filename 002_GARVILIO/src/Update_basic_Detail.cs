@@ -298,8 +298,9 @@ namespace GARVILIO
                         MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1[0].ToString())).ToString());
                     }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
 
                         
                     }
