@@ -48,6 +48,7 @@ namespace GARVILIO
                 GeneralFunctions.CInst().DropDownFill(ddlschool, GlobalVar.gdataset);
                 ddlschool.SelectedValue = GlobalVar.Globalschoolid.ToString();
                 ddlschool.Enabled = false;
+                ddlschool_Leave(ddlschool, EventArgs.Empty);
             }
             else if (GlobalVar.Globalurole.ToString() == "D")
             {

@@ -24,6 +24,7 @@ namespace GARVILIO
                 UI.GeneralFunctions.CInst().DropDownFill(ddlschool, UI.GlobalVar.gdataset);
                 ddlschool.SelectedValue = UI.GlobalVar.Globalschoolid.ToString();
                 ddlschool.Enabled = false;
+                ddlschool_Leave(ddlschool, EventArgs.Empty);
             }
             else
                 if ((UI.GlobalVar.Globalurole.ToString() == "D"))
