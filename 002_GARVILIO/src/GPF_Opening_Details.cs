@@ -379,7 +379,7 @@ namespace GARVILIO
             // The display text is "EMP_ID/EMP_NAME", and the save handler splits on '/' to recover
             // the name.
             string[] field = { "emp_id", "(EMP_ID+'/'+EMP_NAME) AS EMP_NAME" };
-            string[] values = { "ZONE_ID='" + SqlText(UI.GlobalVar.Globalzoneid.ToString()) + "'", "DISTRICT_ID='" + SqlText(UI.GlobalVar.Globaldistrictid.ToString()) + "'", "SCHOOL_ID='" + SqlText(ddl_school_name.SelectedValue.ToString()) + "'" };
+            string[] values = { "ZONE_ID='" + SqlText(UI.GlobalVar.Globalzoneid.ToString()) + "'", "DISTRICT_ID='" + SqlText(UI.GlobalVar.Globaldistrictid.ToString()) + "'", "SCHOOL_ID='" + SqlText(Convert.ToString(ddl_school_name.SelectedValue)) + "'" };
             UI.GeneralFunctions.CInst().DropDownFill(ddl_emp_name, "VIEW_EMPLOYEE_MASTER_DETAIL", field, values, "UNUQ_ID");
         }
         /// <summary>

@@ -372,7 +372,7 @@ namespace GARVILIO
             // Leaving the school box reloads the employee list for that school within the
             // operator's zone and district. Each entry shows the id and name joined by "/".
             string[] c_name = { "emp_id", "(EMP_ID+'/'+EMP_NAME) AS EMP_NAME" };
-            string[] cond = { "ZONE_ID='" + GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + ddlschool.SelectedValue.ToString() + "'" };
+            string[] cond = { "ZONE_ID='" + GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + Convert.ToString(ddlschool.SelectedValue) + "'" };
             GeneralFunctions.CInst().DropDownFill(ddlempcode,"VIEW_EMPLOYEE_MASTER_DETAIL", c_name, cond, "UNUQ_ID");
         }
 

@@ -162,7 +162,7 @@ namespace GARVILIO
         private void ddlschool_Leave(object sender, EventArgs e)
         {
             string[] fieldName = {"emp_id", "(EMP_ID+'/'+EMP_NAME) AS EMP_NAME"};
-            string[] condition = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + ddlschool.SelectedValue.ToString() + "'" };
+            string[] condition = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + Convert.ToString(ddlschool.SelectedValue) + "'" };
             UI.GeneralFunctions.CInst().DropDownFill(ddlempcode, "VIEW_EMPLOYEE_MASTER_DETAIL", fieldName, condition, "UNUQ_ID");
         }
 
