@@ -167,8 +167,9 @@ namespace GARVILIO
                            
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
                 else

@@ -114,7 +114,10 @@ namespace GARVILIO
                         }
                     }
                 }
-                catch { }
+                catch
+                {
+                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                }
             }
         }
 

@@ -99,8 +99,8 @@ namespace GARVILIO
                               // the record, and 2 updates it.
                               string[] sField = new string[12] { "@P_RD_ID," + dgRDAccNO.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,3" };
                               string stra = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", sField);
-                              // A non-numeric result makes Convert.ToInt32 throw. Here the empty
-                              // catch hides it, but in Save it is not caught.
+                              // A non-numeric result makes Convert.ToInt32 throw. Here the catch
+                              // shows it, but in Save it is not caught.
                               MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(stra)).ToString());
                               this.filldatagrid();
                               // The panel is locked again so the user cannot save after a delete
@@ -109,7 +109,7 @@ namespace GARVILIO
                           }
                       }
                   }
-                  catch (Exception) { }
+                  catch (Exception ex) { MessageBox.Show(ex.Message); }
               }
           }
         private void btnExit_Click(object sender, EventArgs e)

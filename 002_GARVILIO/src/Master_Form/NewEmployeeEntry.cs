@@ -1474,8 +1474,9 @@ if(age())
                             btnSave.Enabled = false;
                                }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
 
                        
                     }
