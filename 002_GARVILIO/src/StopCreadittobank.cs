@@ -50,9 +50,9 @@ namespace GARVILIO
 
                 string[] coloumn = { "EMP_ID", "emp_name", "EMP_FTNAME", "DEPT_NAME", "DESIGNATION", "GROSE_TOTAL", "TOTAL_DED", "NET_AMOUNT" };
                 string[] keyvalue;
-                // Only role "D" fills the grid; for any other role the grid keeps whatever it
+                // Roles "D" and "S" fill the grid; for any other role the grid keeps whatever it
                 // already shows.
-                if (UI.GlobalVar.Globalurole.ToString() == "D")
+                if (UI.GlobalVar.Globalurole.ToString() == "D" || UI.GlobalVar.Globalurole.ToString() == "S")
                 {
                     // Rows already present in STOP_RESUME_SALARY_DETAIL for the chosen month and
                     // year are left out, so a stopped employee drops off the list after the
