@@ -241,6 +241,7 @@ namespace GARVILIO.Tests
                 }
                 Assert.Equal(new[] { "!!! Are You Sure Update ADVANCE HOUSE BUILDING ADVANCE", ErrorMessage.CInst().CheckError(1),
                                      "!!! Are You Sure Delete ADVANCE HOUSE BUILDING ADVANCE", ErrorMessage.CInst().CheckError(2), ErrorMessage.CInst().CheckError(3) }, Ui.Messages);
+                Assert.Equal(0, grid.Rows.Count);
             });
             Assert.Equal(0, Db.Scalar("SELECT status" + where));
         }
@@ -281,6 +282,13 @@ namespace GARVILIO.Tests
             Db.Exec("DELETE FROM gpf_opening_balance_master WHERE emp_id = 'PAYO1EM0001'; DELETE FROM gpf_rate_master WHERE f_year IN ('2013-2014', '2014-2015')");
             foreach (string month in new[] { "JUN", "JUL" })
                 Db.Exec("SELECT proc_emp_pay_mast_ded_enr_main(p_month1 => @p0, p_year1 => '2013', p_zone_id => '1', p_district_id => '1', p_school_id => 'PAYO1')", month);
+            Data.Employee("PAYO1EM0003", "PAYO1", "CHARU", 9000, 1900);
+            Ui.Run(() =>
+            {
+                Form screen = Ui.Open(Ui.Login(), "Payroll", "GPF Opening Balance");
+                Ui.Get<Button>(screen, "btnSave").PerformClick();
+                Assert.Equal(new[] { "Please Select Employee Name" }, Ui.Messages);
+            });
             Ui.Run(() =>
             {
                 OpeningScreen("PAYO1", "PAYO1EM0001");
@@ -296,6 +304,12 @@ namespace GARVILIO.Tests
                 Ui.Get<TextBox>(screen, "txt_Opening_bal").Text = "25000";
                 Ui.Get<Button>(screen, "btnSave").PerformClick();
                 Assert.Equal(new[] { Saved }, Ui.Messages);
+                // An employee with no salary yet leaves the year and dates empty, not the last one's.
+                ComboBox employees = Ui.Get<ComboBox>(screen, "ddl_emp_name");
+                employees.SelectedValue = "PAYO1EM0003";
+                Ui.Leave(employees);
+                Assert.Equal("", Ui.Get<TextBox>(screen, "txt_f_year").Text);
+                Assert.Equal("", Ui.Get<Label>(screen, "lbl_op_bal").Text);
             });
             Assert.Equal("2013-2014|MR ANIL KUMAR|PAYROLL SCHOOL PAYO1,MAIN ROAD|25000|2013-05-31",
                 Db.Scalar("SELECT concat_ws('|', f_year, emp_name, emp_school_name, opening_amt, op_bal_date::date) FROM gpf_opening_balance_master WHERE emp_id = 'PAYO1EM0001'"));
