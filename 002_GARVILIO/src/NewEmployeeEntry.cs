@@ -48,6 +48,7 @@ namespace GARVILIO
                 GeneralFunctions.CInst().DropDownFill(ddlschool, GlobalVar.gdataset);
                 ddlschool.SelectedValue = GlobalVar.Globalschoolid.ToString();
                 ddlschool.Enabled = false;
+                ddlschool_Leave(ddlschool, EventArgs.Empty);
             }
             else if (GlobalVar.Globalurole.ToString() == "D")
             {
@@ -166,8 +167,9 @@ namespace GARVILIO
                            
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
                 else
@@ -371,7 +373,7 @@ namespace GARVILIO
             // Leaving the school box reloads the employee list for that school within the
             // operator's zone and district. Each entry shows the id and name joined by "/".
             string[] c_name = { "emp_id", "(EMP_ID+'/'+EMP_NAME) AS EMP_NAME" };
-            string[] cond = { "ZONE_ID='" + GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + ddlschool.SelectedValue.ToString() + "'" };
+            string[] cond = { "ZONE_ID='" + GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + Convert.ToString(ddlschool.SelectedValue) + "'" };
             GeneralFunctions.CInst().DropDownFill(ddlempcode,"VIEW_EMPLOYEE_MASTER_DETAIL", c_name, cond, "UNUQ_ID");
         }
 

@@ -24,6 +24,7 @@ namespace GARVILIO
                 UI.GeneralFunctions.CInst().DropDownFill(ddlschool, UI.GlobalVar.gdataset);
                 ddlschool.SelectedValue = UI.GlobalVar.Globalschoolid.ToString();
                 ddlschool.Enabled = false;
+                ddlschool_Leave(ddlschool, EventArgs.Empty);
             }
             else
                 if ((UI.GlobalVar.Globalurole.ToString() == "D"))
@@ -77,6 +78,8 @@ namespace GARVILIO
                 }
                 else
                 {
+                    gvAdvanceDetail.DataSource = ds.Tables[0];
+                    dt = ds.Tables["advDs"].Copy();
                     MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
                 }
             }
@@ -152,14 +155,14 @@ namespace GARVILIO
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
         }
 
         private void ddlschool_Leave(object sender, EventArgs e)
         {
             string[] fieldName = {"emp_id", "(EMP_ID+'/'+EMP_NAME) AS EMP_NAME"};
-            string[] condition = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + ddlschool.SelectedValue.ToString() + "'" };
+            string[] condition = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOL_ID='" + Convert.ToString(ddlschool.SelectedValue) + "'" };
             UI.GeneralFunctions.CInst().DropDownFill(ddlempcode, "VIEW_EMPLOYEE_MASTER_DETAIL", fieldName, condition, "UNUQ_ID");
         }
 
