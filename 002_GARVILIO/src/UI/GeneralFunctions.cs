@@ -30,8 +30,7 @@ namespace UI
         public void DropDownFill(ComboBox ddList, string TableName, string TextFieldColumn, string ValueFieldColumn, string OrderByColumn)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, "ddlDS", OrderByColumn);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -50,9 +49,7 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0];
+            DataTable dt = dsValue.Tables[0];
             try 
             {
                 ddList.DisplayMember = dt.Columns[1].ToString();
@@ -72,10 +69,8 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue, int datavalue, int datamamber, string condition)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0].Clone();
-            var selectedRows = ds.Tables[0].Select(condition);
+            DataTable dt = dsValue.Tables[0].Clone();
+            var selectedRows = dsValue.Tables[0].Select(condition);
             foreach (DataRow rw in selectedRows)
             {
                 dt.ImportRow(rw);
@@ -99,7 +94,6 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue,string tablename)
         {
-            DataTable dt = new DataTable();
             DataSet ds = dsValue;
             if (ds != null)
             {
@@ -107,7 +101,7 @@ namespace UI
                 {
                     if (ds.Tables[tablename.ToString()].Rows.Count>0)
                     {
-                        dt = ds.Tables[tablename.ToString()];
+                        DataTable dt = ds.Tables[tablename.ToString()];
                         try
                         {
                             ddList.DataSource = dt;
@@ -125,9 +119,7 @@ namespace UI
         }
         public void DropDownFillSingleColumn(ComboBox ddList, DataSet dsValue)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0];
+            DataTable dt = dsValue.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -149,13 +141,12 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, string TableName, string[] colParam, string[] condParam, string OrderByColumn)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS", OrderByColumn);
             if (ds != null)
             {
                 if (ds.Tables.Count > 0)
                 {
-                    dt = ds.Tables["ddlDS"];
+                    DataTable dt = ds.Tables["ddlDS"];
                     try
                 {
                     if (ds.Tables[0].Rows.Count > 0)
@@ -190,9 +181,8 @@ namespace UI
         /// </summary>
         public void DropDownFillDistinct(ComboBox ddList, string TableName, string[] colParam, string[] condParam, string OrderByColumn)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS", OrderByColumn);
-            dt = ds.Tables["ddlDS"];
+            DataTable dt = ds.Tables["ddlDS"];
             try
             {
                 ddList.DataSource = dt;
@@ -208,9 +198,8 @@ namespace UI
         // overloaded method
         public void DropDownFill(ComboBox ddList, string TableName, string[] colParam, string[] condParam)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS");
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -274,8 +263,7 @@ namespace UI
         public void DatagridFill(DataGridView Dgrid, string TableName, string dsFillTableName)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, dsFillTableName);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 Dgrid.DataSource = dt;
@@ -292,8 +280,7 @@ namespace UI
         public void DatagridFill(DataGridView Dgrid, string[] colparam, string[] condparam, string TableName, string dsFillTableName, string orderby)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colparam, condparam, dsFillTableName, orderby);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
 
