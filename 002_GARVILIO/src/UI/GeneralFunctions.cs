@@ -759,11 +759,11 @@ namespace UI
             return conn;
         }
         /// <summary>
-        /// dt is parsed by Convert.ToDateTime under the current culture, so the day and month order
+        /// birthDate is parsed by Convert.ToDateTime under the current culture, so the day and month order
         /// of the input depends on the machine settings. An unreadable date throws FormatException
         /// to the caller.
         /// </summary>
-        public string RET_DATE(string dt,int stifftype)
+        public string RET_DATE(string birthDate,int stifftype)
         {
             
             int month;int day;int year;string ext_date;
@@ -771,10 +771,10 @@ namespace UI
             {
 
                 // Staff types 1, 2 and 3 retire at 62; the date is first moved 62 years on from
-                // dt, and only its month, day and year are used below.
-                month = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Month).ToString());
-                day = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Day).ToString());
-                year = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Year).ToString());
+                // birthDate, and only its month, day and year are used below.
+                month = Convert.ToDateTime(birthDate).AddYears(62).Month;
+                day = Convert.ToDateTime(birthDate).AddYears(62).Day;
+                year = Convert.ToDateTime(birthDate).AddYears(62).Year;
                 // Any birth date after the 1st of July or later in the year gives 30 June of the
                 // following year. Example: 15-08-1970 plus 62 is 15-08-2032, giving 30-JUN-2033. A
                 // date on the 1st, or any date from January to June, gives 30 June of the same
@@ -797,9 +797,9 @@ namespace UI
             {
                 // Every staff type other than 1, 2 and 3 retires at 60, on the last day of the
                 // month in which that birthday falls.
-                month = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Month).ToString());
-                day = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Day).ToString());
-                year = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Year).ToString());
+                month = Convert.ToDateTime(birthDate).AddYears(60).Month;
+                day = Convert.ToDateTime(birthDate).AddYears(60).Day;
+                year = Convert.ToDateTime(birthDate).AddYears(60).Year;
                 // Result is day-month-year with the month's short name, like the branch above.
                 // Example: 10-09-1965 plus 60 is 10-09-2025, giving "30-Sep-2025".
                 if (month == 4 || month == 6 || month == 9 || month == 11)
@@ -810,7 +810,7 @@ namespace UI
                 {
                     // Leap years are counted only by divisibility by 4, so a year like 2100 would
                     // get the 29th here.
-                    if (Convert.ToInt32(year.ToString()) % 4 == 0)
+                    if (year % 4 == 0)
                     {
                         ext_date = "29-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                     }
