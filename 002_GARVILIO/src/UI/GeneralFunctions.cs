@@ -639,12 +639,12 @@ namespace UI
           dt.Columns.Add("Value");
           dt.Columns.Add("Text");
           // A two-column array; Length / 2 gives the row count of 8.
-          string[,] ss = new string[8, 2] { { "MR.", "MR." }, { "MRS.", "MRS." }, { "MS.", "MS." }, { "KM.", "KM." }, { "SH.", "SH." }, { "SMT.", "SMT." }, { "DR.", "DR." }, { "PROF.", "PROF." } };
+          string[,] titles = new string[8, 2] { { "MR.", "MR." }, { "MRS.", "MRS." }, { "MS.", "MS." }, { "KM.", "KM." }, { "SH.", "SH." }, { "SMT.", "SMT." }, { "DR.", "DR." }, { "PROF.", "PROF." } };
           try
           {
-              for (int i = 0; i < (ss.Length / 2); i++)
+              for (int i = 0; i < (titles.Length / 2); i++)
               {
-                  string[] arr = { ss[i, 0], ss[i, 1] };
+                  string[] arr = { titles[i, 0], titles[i, 1] };
                   dt.Rows.Add(arr);
               }
               ddl.DataSource = dt;
@@ -664,12 +664,12 @@ namespace UI
           DataTable dt = new DataTable();
           dt.Columns.Add("Value");
           dt.Columns.Add("Text");
-          string[,] ss = new string[2, 2] { { "1", "CASH" }, { "2", "ACCOUNT PAYABLE"} };
+          string[,] modes = new string[2, 2] { { "1", "CASH" }, { "2", "ACCOUNT PAYABLE"} };
           try
           {
-              for (int i = 0; i < (ss.Length / 2); i++)
+              for (int i = 0; i < (modes.Length / 2); i++)
               {
-                  string[] arr = { ss[i, 0], ss[i, 1] };
+                  string[] arr = { modes[i, 0], modes[i, 1] };
                   dt.Rows.Add(arr);
               }
               ddl.DataSource = dt;
