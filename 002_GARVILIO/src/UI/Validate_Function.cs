@@ -37,9 +37,9 @@ namespace UI
             Type type1 = ctrl.GetType();
             // Text is read only for these control types, matched by exact class name; for any
             // other control the text stays empty.
-            if (type1.Name == "TextBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "ComboBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "MaskedTextBox") { text = ctrl.Text.ToString(); }
+            if (type1.Name == "TextBox") { text = ctrl.Text; }
+            if (type1.Name == "ComboBox") { text = ctrl.Text; }
+            if (type1.Name == "MaskedTextBox") { text = ctrl.Text; }
             if (ty.Equals(TestFor.TF_BLANK))
             {
                 // Text that is only spaces counts as blank here; the Test method below checks only
@@ -103,8 +103,8 @@ namespace UI
         {
             string text = "";
             Type type1 = ctrl.GetType();
-            if (type1.Name == "TextBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "ComboBox") { text = ctrl.Text.ToString(); }
+            if (type1.Name == "TextBox") { text = ctrl.Text; }
+            if (type1.Name == "ComboBox") { text = ctrl.Text; }
             if (ty.Equals(TestFor.TF_BLANK))
             {
                 if (text == "")
@@ -174,9 +174,9 @@ namespace UI
             // The caret position is taken before the text is rebuilt, so it reflects what the user
             // just typed.
             int start = txt.SelectionStart;
-            for (i = 0; i < txt.Text.ToString().Length; i++)
+            for (i = 0; i < txt.Text.Length; i++)
             {
-                str1 = txt.Text.ToString().Substring(i, 1);
+                str1 = txt.Text.Substring(i, 1);
                 // Only single characters are parsed, so each one is tested as one digit; signs and
                 // spaces do not parse alone and are dropped.
                 if (int.TryParse(str1, out num))
@@ -192,7 +192,7 @@ namespace UI
                     start--;
                 }
             }
-            txt.Text = str.ToString();
+            txt.Text = str;
             // The caret is set back after Text is replaced, because replacing the text moves the
             // caret.
             txt.SelectionStart = start;
@@ -324,9 +324,9 @@ namespace UI
             if (txt.Text != " ")
             {
                 int start = txt.SelectionStart;
-                for (i = 0; i < txt.Text.ToString().Length; i++)
+                for (i = 0; i < txt.Text.Length; i++)
                 {
-                    str1 = txt.Text.ToString().Substring(i, 1);
+                    str1 = txt.Text.Substring(i, 1);
                     if (int.TryParse(str1, out num))
                     {
                         str += str1;
@@ -342,7 +342,7 @@ namespace UI
                         start--;
                     }
                 }
-                txt.Text = str.ToString();
+                txt.Text = str;
                 txt.SelectionStart = start;
             }
         }
@@ -361,9 +361,9 @@ namespace UI
             int j = 0;
             bool flag = false;
             int start = txt.SelectionStart;
-            for (i = 0; i < txt.Text.ToString().Length; i++)
+            for (i = 0; i < txt.Text.Length; i++)
             {
-                str1 = txt.Text.ToString().Substring(i, 1);
+                str1 = txt.Text.Substring(i, 1);
                 // This is the reverse of GetInteger: digits are removed and every other character
                 // is kept.
                 if (!int.TryParse(str1, out num))
@@ -375,7 +375,7 @@ namespace UI
                     start--;
                 }
             }
-            txt.Text = str.ToString();
+            txt.Text = str;
             txt.SelectionStart = start;
         }
 
