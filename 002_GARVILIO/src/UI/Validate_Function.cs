@@ -216,23 +216,20 @@ namespace UI
                     if (type1.Name == "TextBox") { c.Text = ""; }
                     if (type1.Name == "ComboBox")
                     {
-                        ComboBox cb = new ComboBox();
-                        cb = (ComboBox)c;
+                        ComboBox cb = (ComboBox)c;
                         // Reset selects the first item, so the combo box must have at least one
                         // item, or setting the index throws.
                         cb.SelectedIndex = 0;
                     }
                     if (type1.Name == "CheckBox")
                     {
-                        CheckBox cb = new CheckBox();
-                        cb = (CheckBox)c;
+                        CheckBox cb = (CheckBox)c;
                         cb.Checked = false;
                     }
                     if (type1.Name == "RadioButton")
                     {
-                        RadioButton cb = new RadioButton();
-                        cb = (RadioButton)c;
-                        cb.Checked = false;
+                        RadioButton rb = (RadioButton)c;
+                        rb.Checked = false;
                     }
                 }
             }
@@ -271,21 +268,18 @@ namespace UI
                     if (type1.Name == "TextBox") { c.Text = ""; }
                     if (type1.Name == "ComboBox")
                     {
-                        ComboBox cb = new ComboBox();
-                        cb = (ComboBox)c;
+                        ComboBox cb = (ComboBox)c;
                         cb.SelectedIndex = 0;
                     }
                     if (type1.Name == "CheckBox")
                     {
-                        CheckBox cb = new CheckBox();
-                        cb = (CheckBox)c;
+                        CheckBox cb = (CheckBox)c;
                         cb.Checked = false;
                     }
                     if (type1.Name == "RadioButton")
                     {
-                        RadioButton cb = new RadioButton();
-                        cb = (RadioButton)c;
-                        cb.Checked = false;
+                        RadioButton rb = (RadioButton)c;
+                        rb.Checked = false;
                     }
                 }
             }
@@ -525,8 +519,7 @@ namespace UI
             }
             if (type1.Name == "DateTimePicker")
             {
-                DateTimePicker dtp = new DateTimePicker();
-                dtp = (DateTimePicker)ctrl;
+                DateTimePicker dtp = (DateTimePicker)ctrl;
                 dtp.Value = System.DateTime.Now.Date;
             }
         }
