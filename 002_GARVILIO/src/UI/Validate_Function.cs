@@ -528,12 +528,12 @@ namespace UI
         {
             // Both dates are read back from the pickers' displayed text, so the text must parse as
             // a date under the current culture, or Convert throws.
-            int dal = Convert.ToDateTime(dtdoj.Text).Subtract(Convert.ToDateTime(dtdob.Text)).Days;
+            int days = Convert.ToDateTime(dtdoj.Text).Subtract(Convert.ToDateTime(dtdob.Text)).Days;
             // Whole years are days divided by 365, with the remainder dropped. For example, 6574
             // days gives 18 and 6573 gives 18, while 6569 gives 17.
-            int age11 = dal / 365;
+            int age = days / 365;
             // An age equal to the limit passes; only a smaller one fails.
-            if (age11 < age1)
+            if (age < age1)
             {
                 return false;
             }
