@@ -86,20 +86,17 @@ namespace GARVILIO
             public bool user_login()
             {
                 DataSet a = new DataSet();
-                string[] p = { "*" };
-                string[] q;
+                string[] columns = { "*" };
                 if (rdbUserType1.Checked == true)
                 {
                     string[] strwhere = { "USER_ID='" + Convert.ToString(cbUserId.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
-                    q = strwhere;
 
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
                 }
                 if (rdbUserType2.Checked == true)
                 {
                     string[] strwhere = { "USER_ID='" + Convert.ToString(cbSchoolID.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
-                    q = strwhere;
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
                 }
 
                 if (a != null)
