@@ -72,14 +72,14 @@ namespace GARVILIO
                     return;
                 }
 
-                bool flag = user_login();
+                bool loggedIn = user_login();
 
-                if (flag == true)
+                if (loggedIn == true)
                 {
 
                     this.Hide();
-                    MDIParent1 b = new MDIParent1();
-                    b.Show();
+                    MDIParent1 mainWindow = new MDIParent1();
+                    mainWindow.Show();
                 }
             }
 
@@ -170,12 +170,12 @@ namespace GARVILIO
             public void formload()
             {
 
-                DataSet a = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", "SCHOOL_DETAIL");
-                if (a != null)
+                DataSet ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", "SCHOOL_DETAIL");
+                if (ds != null)
                 {
-                    if (a.Tables.Count > 0)
+                    if (ds.Tables.Count > 0)
                     {
-                        if (a.Tables["SCHOOL_DETAIL"].Rows.Count > 0)
+                        if (ds.Tables["SCHOOL_DETAIL"].Rows.Count > 0)
                         {
                             this.Hide();
                             MDIParent1 frm2 = new MDIParent1();
