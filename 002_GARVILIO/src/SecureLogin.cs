@@ -72,34 +72,31 @@ namespace GARVILIO
                     return;
                 }
 
-                bool flag = user_login();
+                bool loggedIn = user_login();
 
-                if (flag == true)
+                if (loggedIn == true)
                 {
 
                     this.Hide();
-                    MDIParent1 b = new MDIParent1();
-                    b.Show();
+                    MDIParent1 mainWindow = new MDIParent1();
+                    mainWindow.Show();
                 }
             }
 
             public bool user_login()
             {
                 DataSet a = new DataSet();
-                string[] p = { "*" };
-                string[] q;
+                string[] columns = { "*" };
                 if (rdbUserType1.Checked == true)
                 {
                     string[] strwhere = { "USER_ID='" + Convert.ToString(cbUserId.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
-                    q = strwhere;
 
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
                 }
                 if (rdbUserType2.Checked == true)
                 {
                     string[] strwhere = { "USER_ID='" + Convert.ToString(cbSchoolID.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
-                    q = strwhere;
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", p, q, "LoginInfo", "USER_ID");
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
                 }
 
                 if (a != null)
@@ -173,12 +170,12 @@ namespace GARVILIO
             public void formload()
             {
 
-                DataSet a = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", "SCHOOL_DETAIL");
-                if (a != null)
+                DataSet ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", "SCHOOL_DETAIL");
+                if (ds != null)
                 {
-                    if (a.Tables.Count > 0)
+                    if (ds.Tables.Count > 0)
                     {
-                        if (a.Tables["SCHOOL_DETAIL"].Rows.Count > 0)
+                        if (ds.Tables["SCHOOL_DETAIL"].Rows.Count > 0)
                         {
                             this.Hide();
                             MDIParent1 frm2 = new MDIParent1();

@@ -30,8 +30,7 @@ namespace UI
         public void DropDownFill(ComboBox ddList, string TableName, string TextFieldColumn, string ValueFieldColumn, string OrderByColumn)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, "ddlDS", OrderByColumn);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -50,9 +49,7 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0];
+            DataTable dt = dsValue.Tables[0];
             try 
             {
                 ddList.DisplayMember = dt.Columns[1].ToString();
@@ -72,10 +69,8 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue, int datavalue, int datamamber, string condition)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0].Clone();
-            var selectedRows = ds.Tables[0].Select(condition);
+            DataTable dt = dsValue.Tables[0].Clone();
+            var selectedRows = dsValue.Tables[0].Select(condition);
             foreach (DataRow rw in selectedRows)
             {
                 dt.ImportRow(rw);
@@ -99,7 +94,6 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, DataSet dsValue,string tablename)
         {
-            DataTable dt = new DataTable();
             DataSet ds = dsValue;
             if (ds != null)
             {
@@ -107,7 +101,7 @@ namespace UI
                 {
                     if (ds.Tables[tablename.ToString()].Rows.Count>0)
                     {
-                        dt = ds.Tables[tablename.ToString()];
+                        DataTable dt = ds.Tables[tablename.ToString()];
                         try
                         {
                             ddList.DataSource = dt;
@@ -125,9 +119,7 @@ namespace UI
         }
         public void DropDownFillSingleColumn(ComboBox ddList, DataSet dsValue)
         {
-            DataTable dt = new DataTable();
-            DataSet ds = dsValue;
-            dt = ds.Tables[0];
+            DataTable dt = dsValue.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -149,13 +141,12 @@ namespace UI
         /// </summary>
         public void DropDownFill(ComboBox ddList, string TableName, string[] colParam, string[] condParam, string OrderByColumn)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS", OrderByColumn);
             if (ds != null)
             {
                 if (ds.Tables.Count > 0)
                 {
-                    dt = ds.Tables["ddlDS"];
+                    DataTable dt = ds.Tables["ddlDS"];
                     try
                 {
                     if (ds.Tables[0].Rows.Count > 0)
@@ -190,9 +181,8 @@ namespace UI
         /// </summary>
         public void DropDownFillDistinct(ComboBox ddList, string TableName, string[] colParam, string[] condParam, string OrderByColumn)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS", OrderByColumn);
-            dt = ds.Tables["ddlDS"];
+            DataTable dt = ds.Tables["ddlDS"];
             try
             {
                 ddList.DataSource = dt;
@@ -208,9 +198,8 @@ namespace UI
         // overloaded method
         public void DropDownFill(ComboBox ddList, string TableName, string[] colParam, string[] condParam)
         {
-            DataTable dt = new DataTable();
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colParam, condParam, "ddlDS");
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 ddList.DataSource = dt;
@@ -274,8 +263,7 @@ namespace UI
         public void DatagridFill(DataGridView Dgrid, string TableName, string dsFillTableName)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, dsFillTableName);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
                 Dgrid.DataSource = dt;
@@ -292,8 +280,7 @@ namespace UI
         public void DatagridFill(DataGridView Dgrid, string[] colparam, string[] condparam, string TableName, string dsFillTableName, string orderby)
         {
             DataSet ds = BAL.BAL.CInst().SelectTable(TableName, colparam, condparam, dsFillTableName, orderby);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             try
             {
 
@@ -652,12 +639,12 @@ namespace UI
           dt.Columns.Add("Value");
           dt.Columns.Add("Text");
           // A two-column array; Length / 2 gives the row count of 8.
-          string[,] ss = new string[8, 2] { { "MR.", "MR." }, { "MRS.", "MRS." }, { "MS.", "MS." }, { "KM.", "KM." }, { "SH.", "SH." }, { "SMT.", "SMT." }, { "DR.", "DR." }, { "PROF.", "PROF." } };
+          string[,] titles = new string[8, 2] { { "MR.", "MR." }, { "MRS.", "MRS." }, { "MS.", "MS." }, { "KM.", "KM." }, { "SH.", "SH." }, { "SMT.", "SMT." }, { "DR.", "DR." }, { "PROF.", "PROF." } };
           try
           {
-              for (int i = 0; i < (ss.Length / 2); i++)
+              for (int i = 0; i < (titles.Length / 2); i++)
               {
-                  string[] arr = { ss[i, 0], ss[i, 1] };
+                  string[] arr = { titles[i, 0], titles[i, 1] };
                   dt.Rows.Add(arr);
               }
               ddl.DataSource = dt;
@@ -677,12 +664,12 @@ namespace UI
           DataTable dt = new DataTable();
           dt.Columns.Add("Value");
           dt.Columns.Add("Text");
-          string[,] ss = new string[2, 2] { { "1", "CASH" }, { "2", "ACCOUNT PAYABLE"} };
+          string[,] modes = new string[2, 2] { { "1", "CASH" }, { "2", "ACCOUNT PAYABLE"} };
           try
           {
-              for (int i = 0; i < (ss.Length / 2); i++)
+              for (int i = 0; i < (modes.Length / 2); i++)
               {
-                  string[] arr = { ss[i, 0], ss[i, 1] };
+                  string[] arr = { modes[i, 0], modes[i, 1] };
                   dt.Rows.Add(arr);
               }
               ddl.DataSource = dt;
@@ -772,11 +759,11 @@ namespace UI
             return conn;
         }
         /// <summary>
-        /// dt is parsed by Convert.ToDateTime under the current culture, so the day and month order
+        /// birthDate is parsed by Convert.ToDateTime under the current culture, so the day and month order
         /// of the input depends on the machine settings. An unreadable date throws FormatException
         /// to the caller.
         /// </summary>
-        public string RET_DATE(string dt,int stifftype)
+        public string RET_DATE(string birthDate,int stifftype)
         {
             
             int month;int day;int year;string ext_date;
@@ -784,10 +771,10 @@ namespace UI
             {
 
                 // Staff types 1, 2 and 3 retire at 62; the date is first moved 62 years on from
-                // dt, and only its month, day and year are used below.
-                month = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Month).ToString());
-                day = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Day).ToString());
-                year = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(62).Year).ToString());
+                // birthDate, and only its month, day and year are used below.
+                month = Convert.ToDateTime(birthDate).AddYears(62).Month;
+                day = Convert.ToDateTime(birthDate).AddYears(62).Day;
+                year = Convert.ToDateTime(birthDate).AddYears(62).Year;
                 // Any birth date after the 1st of July or later in the year gives 30 June of the
                 // following year. Example: 15-08-1970 plus 62 is 15-08-2032, giving 30-JUN-2033. A
                 // date on the 1st, or any date from January to June, gives 30 June of the same
@@ -810,9 +797,9 @@ namespace UI
             {
                 // Every staff type other than 1, 2 and 3 retires at 60, on the last day of the
                 // month in which that birthday falls.
-                month = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Month).ToString());
-                day = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Day).ToString());
-                year = Convert.ToInt32((Convert.ToDateTime(dt).AddYears(60).Year).ToString());
+                month = Convert.ToDateTime(birthDate).AddYears(60).Month;
+                day = Convert.ToDateTime(birthDate).AddYears(60).Day;
+                year = Convert.ToDateTime(birthDate).AddYears(60).Year;
                 // Result is day-month-year with the month's short name, like the branch above.
                 // Example: 10-09-1965 plus 60 is 10-09-2025, giving "30-Sep-2025".
                 if (month == 4 || month == 6 || month == 9 || month == 11)
@@ -823,7 +810,7 @@ namespace UI
                 {
                     // Leap years are counted only by divisibility by 4, so a year like 2100 would
                     // get the 29th here.
-                    if (Convert.ToInt32(year.ToString()) % 4 == 0)
+                    if (year % 4 == 0)
                     {
                         ext_date = "29-" + new DateTime(year, month, 1).ToString("MMM") + "-" + year.ToString();
                     }

@@ -37,9 +37,9 @@ namespace UI
             Type type1 = ctrl.GetType();
             // Text is read only for these control types, matched by exact class name; for any
             // other control the text stays empty.
-            if (type1.Name == "TextBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "ComboBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "MaskedTextBox") { text = ctrl.Text.ToString(); }
+            if (type1.Name == "TextBox") { text = ctrl.Text; }
+            if (type1.Name == "ComboBox") { text = ctrl.Text; }
+            if (type1.Name == "MaskedTextBox") { text = ctrl.Text; }
             if (ty.Equals(TestFor.TF_BLANK))
             {
                 // Text that is only spaces counts as blank here; the Test method below checks only
@@ -103,8 +103,8 @@ namespace UI
         {
             string text = "";
             Type type1 = ctrl.GetType();
-            if (type1.Name == "TextBox") { text = ctrl.Text.ToString(); }
-            if (type1.Name == "ComboBox") { text = ctrl.Text.ToString(); }
+            if (type1.Name == "TextBox") { text = ctrl.Text; }
+            if (type1.Name == "ComboBox") { text = ctrl.Text; }
             if (ty.Equals(TestFor.TF_BLANK))
             {
                 if (text == "")
@@ -174,9 +174,9 @@ namespace UI
             // The caret position is taken before the text is rebuilt, so it reflects what the user
             // just typed.
             int start = txt.SelectionStart;
-            for (i = 0; i < txt.Text.ToString().Length; i++)
+            for (i = 0; i < txt.Text.Length; i++)
             {
-                str1 = txt.Text.ToString().Substring(i, 1);
+                str1 = txt.Text.Substring(i, 1);
                 // Only single characters are parsed, so each one is tested as one digit; signs and
                 // spaces do not parse alone and are dropped.
                 if (int.TryParse(str1, out num))
@@ -192,7 +192,7 @@ namespace UI
                     start--;
                 }
             }
-            txt.Text = str.ToString();
+            txt.Text = str;
             // The caret is set back after Text is replaced, because replacing the text moves the
             // caret.
             txt.SelectionStart = start;
@@ -216,23 +216,20 @@ namespace UI
                     if (type1.Name == "TextBox") { c.Text = ""; }
                     if (type1.Name == "ComboBox")
                     {
-                        ComboBox cb = new ComboBox();
-                        cb = (ComboBox)c;
+                        ComboBox cb = (ComboBox)c;
                         // Reset selects the first item, so the combo box must have at least one
                         // item, or setting the index throws.
                         cb.SelectedIndex = 0;
                     }
                     if (type1.Name == "CheckBox")
                     {
-                        CheckBox cb = new CheckBox();
-                        cb = (CheckBox)c;
+                        CheckBox cb = (CheckBox)c;
                         cb.Checked = false;
                     }
                     if (type1.Name == "RadioButton")
                     {
-                        RadioButton cb = new RadioButton();
-                        cb = (RadioButton)c;
-                        cb.Checked = false;
+                        RadioButton rb = (RadioButton)c;
+                        rb.Checked = false;
                     }
                 }
             }
@@ -271,21 +268,18 @@ namespace UI
                     if (type1.Name == "TextBox") { c.Text = ""; }
                     if (type1.Name == "ComboBox")
                     {
-                        ComboBox cb = new ComboBox();
-                        cb = (ComboBox)c;
+                        ComboBox cb = (ComboBox)c;
                         cb.SelectedIndex = 0;
                     }
                     if (type1.Name == "CheckBox")
                     {
-                        CheckBox cb = new CheckBox();
-                        cb = (CheckBox)c;
+                        CheckBox cb = (CheckBox)c;
                         cb.Checked = false;
                     }
                     if (type1.Name == "RadioButton")
                     {
-                        RadioButton cb = new RadioButton();
-                        cb = (RadioButton)c;
-                        cb.Checked = false;
+                        RadioButton rb = (RadioButton)c;
+                        rb.Checked = false;
                     }
                 }
             }
@@ -324,9 +318,9 @@ namespace UI
             if (txt.Text != " ")
             {
                 int start = txt.SelectionStart;
-                for (i = 0; i < txt.Text.ToString().Length; i++)
+                for (i = 0; i < txt.Text.Length; i++)
                 {
-                    str1 = txt.Text.ToString().Substring(i, 1);
+                    str1 = txt.Text.Substring(i, 1);
                     if (int.TryParse(str1, out num))
                     {
                         str += str1;
@@ -342,7 +336,7 @@ namespace UI
                         start--;
                     }
                 }
-                txt.Text = str.ToString();
+                txt.Text = str;
                 txt.SelectionStart = start;
             }
         }
@@ -361,9 +355,9 @@ namespace UI
             int j = 0;
             bool flag = false;
             int start = txt.SelectionStart;
-            for (i = 0; i < txt.Text.ToString().Length; i++)
+            for (i = 0; i < txt.Text.Length; i++)
             {
-                str1 = txt.Text.ToString().Substring(i, 1);
+                str1 = txt.Text.Substring(i, 1);
                 // This is the reverse of GetInteger: digits are removed and every other character
                 // is kept.
                 if (!int.TryParse(str1, out num))
@@ -375,7 +369,7 @@ namespace UI
                     start--;
                 }
             }
-            txt.Text = str.ToString();
+            txt.Text = str;
             txt.SelectionStart = start;
         }
 
@@ -525,8 +519,7 @@ namespace UI
             }
             if (type1.Name == "DateTimePicker")
             {
-                DateTimePicker dtp = new DateTimePicker();
-                dtp = (DateTimePicker)ctrl;
+                DateTimePicker dtp = (DateTimePicker)ctrl;
                 dtp.Value = System.DateTime.Now.Date;
             }
         }
@@ -535,12 +528,12 @@ namespace UI
         {
             // Both dates are read back from the pickers' displayed text, so the text must parse as
             // a date under the current culture, or Convert throws.
-            int dal = Convert.ToDateTime(dtdoj.Text).Subtract(Convert.ToDateTime(dtdob.Text)).Days;
+            int days = Convert.ToDateTime(dtdoj.Text).Subtract(Convert.ToDateTime(dtdob.Text)).Days;
             // Whole years are days divided by 365, with the remainder dropped. For example, 6574
             // days gives 18 and 6573 gives 18, while 6569 gives 17.
-            int age11 = dal / 365;
+            int age = days / 365;
             // An age equal to the limit passes; only a smaller one fails.
-            if (age11 < age1)
+            if (age < age1)
             {
                 return false;
             }
