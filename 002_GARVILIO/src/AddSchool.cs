@@ -71,29 +71,29 @@ namespace GARVILIO
 
 			if (validate()) {
 				try {
-					string[] strq = {
+					string[] parameters = {
 						"@P_SID," + 1,
 						"@P_SCHOOLID," + UI.GlobalVar.Globalschoolid.ToString(),
 						"@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(),
 						"@P_ZONE_NAME," + txtZoneName.Text,
 						"@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(),
 						"@P_DISTRICT_NAME," + UI.GlobalVar.globalDisttName.ToString(),
-						"@P_SCHOOL_NAME," + txtSchoolName.Text.ToString(),
-						"@P_SCHOOL_ADRESS," + txtSchoolAdd.Text.ToString(),
+						"@P_SCHOOL_NAME," + txtSchoolName.Text,
+						"@P_SCHOOL_ADRESS," + txtSchoolAdd.Text,
 						"@P_BANK_ID," + ddlBankName.SelectedValue,
 						"@P_BANK_NAME," + ddlBankName.Text,
-						"@P_ACCOUNT_NO," + txtAccountNo.Text.ToString(),
+						"@P_ACCOUNT_NO," + txtAccountNo.Text,
 						"@P_BRANCH_ID," + ddlbranch.SelectedValue,
 						"@P_BANK_BRANCH," + ddlbranch.Text,
-						"@P_AIDED_YEAR," + txtAidedYear.Text.ToString(),
-						"@P_TIN_NO," + txtTin.Text.ToString(),
+						"@P_AIDED_YEAR," + txtAidedYear.Text,
+						"@P_TIN_NO," + txtTin.Text,
 						"@P_USERID," + UI.GlobalVar.Globaluid.ToString(),
 						"@P_OPERATION_TYPE,1"
 					};
 
 					// Each entry is a "name,value" pair, so a comma inside a typed name, address
 					// or TIN would split that value when the pair is read.
-					string res = BAL.BAL.CInst().ProcedureCallSingle("PRCO_SCHOOL_DETAIL_LOG_U", strq);
+					string res = BAL.BAL.CInst().ProcedureCallSingle("PRCO_SCHOOL_DETAIL_LOG_U", parameters);
 					// The procedure's return text must parse as an integer; anything else throws
 					// here and the catch below shows the error text to the user.
 					MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(res)).ToString());
@@ -117,26 +117,26 @@ namespace GARVILIO
 		{
 
 
-			string[] fldlist9 = {
+			string[] fields = {
 				"SCHOOLID",
 				"LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME"
 			};
 			if (UI.GlobalVar.Globalurole.ToString() == "S") {
 
-				string[] cnd9 = {
+				string[] conditions = {
 					"ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'",
 					"DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'",
 					"SCHOOLID='" + UI.GlobalVar.Globalschoolid.ToString() + "'"
 				};
-				UI.GlobalVar.gdataset = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", fldlist9, cnd9, "SCHOOL_NAME", "SCHOOL_NAME");
+				UI.GlobalVar.gdataset = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", fields, conditions, "SCHOOL_NAME", "SCHOOL_NAME");
 
 			} else if (UI.GlobalVar.Globalurole.ToString() == "D") {
 
-				string[] cnd9 = {
+				string[] conditions = {
 											"ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'",
 											"DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'"
 									};
-				UI.GlobalVar.gdataset = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", fldlist9, cnd9, "SCHOOL_NAME", "SCHOOL_NAME");
+				UI.GlobalVar.gdataset = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", fields, conditions, "SCHOOL_NAME", "SCHOOL_NAME");
 			}
 
 
@@ -150,12 +150,12 @@ namespace GARVILIO
 			// which loads branches for the first bank.
 			filldropdown();
 
-			string[] strfl = { "*" };
-			string[] strcd2 = {
+			string[] fields = { "*" };
+			string[] conditions = {
 			"ZONE_ID ='" + UI.GlobalVar.Globalzoneid.ToString() + "'"
 			};
 
-			DataSet ds = BAL.BAL.CInst().SelectTable("ZONE_MASTER", strfl, strcd2, "ZONE_MASTER", "ZONE_ID");
+			DataSet ds = BAL.BAL.CInst().SelectTable("ZONE_MASTER", fields, conditions, "ZONE_MASTER", "ZONE_ID");
 			// Column index 1 of the first row is taken as the zone name, so an unknown zone id
 			// gives no rows and this line throws during Load.
 			txtZoneName.Text = ds.Tables["ZONE_MASTER"].Rows[0][1].ToString();
