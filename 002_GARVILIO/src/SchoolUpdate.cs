@@ -47,14 +47,13 @@ namespace GARVILIO
 
         private void ddlSchoolName_Leave(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet();
             string[] field = { "SCHOOLID", "SCHOOL_NAME", "SCHOOL_ADRESS", "BANK_NAME", "BANK_BRANCH", "ACCOUNT_NO", "ADDED_YEAR", "TIN_NO" };
 
             string[] condition = { "ZONE_ID ='" + GlobalVar.Globalzoneid.ToString() + "'",
                                      "DISTRICT_ID='" + GlobalVar.Globaldistrictid.ToString() + "'",
                                      "SCHOOLID='" + ddlSchoolName.SelectedValue + "'"};
 
-            ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", field, condition, "SCHOOL_DETAIL", "SCHOOLID");
+            DataSet ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", field, condition, "SCHOOL_DETAIL", "SCHOOLID");
             if (ds.Tables["SCHOOL_DETAIL"].Rows.Count == 0)
                 return;
             txtschool_name.Text = ds.Tables["SCHOOL_DETAIL"].Rows[0]["SCHOOL_NAME"].ToString();
