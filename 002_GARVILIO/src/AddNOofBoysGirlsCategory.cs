@@ -79,10 +79,9 @@ namespace GARVILIO
 
             NoOfBoysGirlscategoryWise.Visible = false;
             txtDistrictName.Text = GlobalVar.globalDisttName.ToString();
-            DataSet ds = new System.Data.DataSet();
             string[] col = new string[] { "*" };
             string[] where = new string[] { "ZONE_ID ='" + GlobalVar.Globalzoneid.ToString() + "'" };
-            ds = BAL.BAL.CInst().SelectTable("ZONE_MASTER", col, where, "ZONE_MASTER", "ZONE_ID");
+            DataSet ds = BAL.BAL.CInst().SelectTable("ZONE_MASTER", col, where, "ZONE_MASTER", "ZONE_ID");
             txtZoneName.Text = ds.Tables[0].Rows[0][1].ToString();
 
             UI.GeneralFunctions.CInst().ddlYear(ddlClasswise, 1, 12);
@@ -102,14 +101,13 @@ namespace GARVILIO
         }
         private void ddlSchoolName_Leave(object sender, EventArgs e)
         {
-            DataSet ds = new System.Data.DataSet();
             string[] col = new string[] { "SCHOOLID", "SCHOOL_ADRESS" };
             string[] where = new string[] 
         {"ZONE_ID ='"+ GlobalVar.Globalzoneid.ToString() +"'",
         "DISTRICT_ID='"+GlobalVar.Globaldistrictid.ToString()+"'",
          "SCHOOLID='"+ddlSchoolName.SelectedValue+"'"};
 
-            ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", col, where, "SCHOOL_DETAIL", "SCHOOLID");
+            DataSet ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", col, where, "SCHOOL_DETAIL", "SCHOOLID");
             txtSchoolAddress.Text = ds.Tables["SCHOOL_DETAIL"].Rows[0][1].ToString();
 
 
@@ -145,9 +143,7 @@ namespace GARVILIO
 
         private bool validate()
         {
-            bool bIsTrue = true;
-
-            bIsTrue = UI.Validate_Function.CInst().Test1(txtBoys, UI.TestFor.TF_BLANK, lblBoy.Text);
+            bool bIsTrue = UI.Validate_Function.CInst().Test1(txtBoys, UI.TestFor.TF_BLANK, lblBoy.Text);
 
             if (!bIsTrue)
             {
@@ -197,7 +193,6 @@ namespace GARVILIO
         public void fillgrid()
         {
             NoOfBoysGirlscategoryWise.Visible = true;
-            DataSet ds = new System.Data.DataSet();
             string[] col = new string[] { "sessionyear", "category", "Class", "NO_OF_MALES", "NO_OF_FEMALES", "TOTAL_NO" };
             string[] where = new string[] 
         {"ZONE_ID ='"+ GlobalVar.Globalzoneid.ToString() +"'",
