@@ -30,8 +30,8 @@ namespace GARVILIO
             
             string[] selValues = { "*" };
             string[] selCondition = { "ZONE_ID ='" + UI.GlobalVar.Globalzoneid.ToString() + "'" };
-            DataSet dscznm = BAL.BAL.CInst().SelectTable("ZONE_MASTER", selValues, selCondition, "ZONE_MASTER", "ZONE_ID");
-            txtZoneName.Text = dscznm.Tables[0].Rows[0][1].ToString();
+            DataSet ds = BAL.BAL.CInst().SelectTable("ZONE_MASTER", selValues, selCondition, "ZONE_MASTER", "ZONE_ID");
+            txtZoneName.Text = ds.Tables[0].Rows[0][1].ToString();
             UI.GeneralFunctions.CInst().ddl_FincalYear(ddlSession, 2010);
             filldropdown();
 
@@ -49,19 +49,18 @@ namespace GARVILIO
 
         public void fillgrid()
         {
-            string[] selValues1 = { "sessionyear", "category", "Class", "NO_OF_MALES", "NO_OF_FEMALES" };
-            string[] selCondition1 = { "ZONE_ID ='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOLID='" + (ddlSchoolName.SelectedValue) + "'", "sessionyear='" + (ddlSession.Text) + "'" };
+            string[] selValues = { "sessionyear", "category", "Class", "NO_OF_MALES", "NO_OF_FEMALES" };
+            string[] selCondition = { "ZONE_ID ='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOLID='" + (ddlSchoolName.SelectedValue) + "'", "sessionyear='" + (ddlSession.Text) + "'" };
 
-            UI.GeneralFunctions.CInst().DatagridFill(dgStudentsUpdate, selValues1, selCondition1, "VIEW_SCHOOL_MALE_FEMALE_INFO", "dts", "SCHOOLID");
+            UI.GeneralFunctions.CInst().DatagridFill(dgStudentsUpdate, selValues, selCondition, "VIEW_SCHOOL_MALE_FEMALE_INFO", "dts", "SCHOOLID");
         }
         private void ddlSchoolName_Leave(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet();
             string[] selValues = { "SCHOOLID","SCHOOL_ADRESS" };
             string[] selCondition = { "ZONE_ID ='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'","SCHOOLID='" + (ddlSchoolName.SelectedValue) + "'" };
 
            
-            ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", selValues, selCondition, "SCHOOL_DETAIL", "SCHOOLID");
+            DataSet ds = BAL.BAL.CInst().SelectTable("SCHOOL_DETAIL", selValues, selCondition, "SCHOOL_DETAIL", "SCHOOLID");
             txtSchoolAddr.Text = ds.Tables["SCHOOL_DETAIL"].Rows[0][1].ToString();
         }
 
@@ -78,13 +77,13 @@ namespace GARVILIO
                 {
                     if (dgStudentsUpdate.CurrentRow.Cells[5].Selected == true)
                     {
-                        DialogResult result1 = DialogResult.No; result1 = MessageBox.Show("!!! Are You Sure Update Students Detail", "School Payroll", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (result1 == DialogResult.Yes)
+                        DialogResult dr = MessageBox.Show("!!! Are You Sure Update Students Detail", "School Payroll", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (dr == DialogResult.Yes)
                         {
 
                             string[] parameterValues = { "@P_SCHOOLID," + ddlSchoolName.SelectedValue, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(), "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(), "@P_NO_OF_MALES," + dgStudentsUpdate.CurrentRow.Cells[3].Value, "@P_NO_OF_FEMALES," + dgStudentsUpdate.CurrentRow.Cells[4].Value, "@P_class," + dgStudentsUpdate.CurrentRow.Cells[2].Value, "@P_SESSION," + dgStudentsUpdate.CurrentRow.Cells[0].Value, "@P_category," + dgStudentsUpdate.CurrentRow.Cells[1].Value, "@p_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" };
-                            string jk = BAL.BAL.CInst().ProcedureCallSingle("PROC_SCHOOL_MALE_FEMALE_INFO", parameterValues);
-                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(jk)).ToString());
+                            string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_SCHOOL_MALE_FEMALE_INFO", parameterValues);
+                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
 
                         }
                     }
