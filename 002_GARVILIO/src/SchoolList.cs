@@ -32,15 +32,15 @@ namespace GARVILIO
         {
             if (UI.GlobalVar.Globalurole.ToString() == "S")
             {
-                string[] i = { "SCHOOLID", "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME" }, x = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOLID='" + UI.GlobalVar.Globalschoolid.ToString() + "'" };
-                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", i, x, "SCHOOL_NAME");
+                string[] fields = { "SCHOOLID", "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME" }, conditions = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'", "SCHOOLID='" + UI.GlobalVar.Globalschoolid.ToString() + "'" };
+                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", fields, conditions, "SCHOOL_NAME");
                 ddlSchool1.SelectedValue = UI.GlobalVar.Globalschoolid.ToString();
                 ddlSchool1.Enabled = false;
             }
             else
             {
-                string[] i = { "SCHOOLID", "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME" }, x = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'" };
-                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", i, x, "SCHOOL_NAME");
+                string[] fields = { "SCHOOLID", "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME" }, conditions = { "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'", "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'" };
+                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", fields, conditions, "SCHOOL_NAME");
             }
 
         }
