@@ -99,8 +99,8 @@ namespace GARVILIO
                             // Each entry holds a parameter name and its value in one string,
                             // separated by a comma. Values come from the current row's cells, so
                             // any edit typed into the grid is what gets sent.
-                            string[] pn = { "@P_BANK_ID," + gvBankDetails.CurrentRow.Cells[2].Value, "@P_BANK_NAME," + gvBankDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" , "@p_PAYMENT_MODE_ID," + gvBankDetails.CurrentRow.Cells[4].Value };
-                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_BANK_MASTER", pn);
+                            string[] parameters = { "@P_BANK_ID," + gvBankDetails.CurrentRow.Cells[2].Value, "@P_BANK_NAME," + gvBankDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" , "@p_PAYMENT_MODE_ID," + gvBankDetails.CurrentRow.Cells[4].Value };
+                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_BANK_MASTER", parameters);
 
                             // A result that is not numeric makes Convert.ToInt32 throw; the outer
                             // catch then shows the error and reloads the grid.
@@ -124,8 +124,8 @@ namespace GARVILIO
                         DialogResult result = MessageBox.Show("!!! Are You Sure Delete Bank  " + gvBankDetails.CurrentRow.Cells[3].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                         if (result == DialogResult.Yes)
                         {
-                            string[] pn = { "@P_BANK_ID," + gvBankDetails.CurrentRow.Cells[2].Value, "@P_BANK_NAME," + gvBankDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,3", "@p_PAYMENT_MODE_ID," + gvBankDetails.CurrentRow.Cells[4].Value };
-                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_BANK_MASTER", pn);
+                            string[] parameters = { "@P_BANK_ID," + gvBankDetails.CurrentRow.Cells[2].Value, "@P_BANK_NAME," + gvBankDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,3", "@p_PAYMENT_MODE_ID," + gvBankDetails.CurrentRow.Cells[4].Value };
+                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_BANK_MASTER", parameters);
 
                             MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1)).ToString());
 
@@ -162,8 +162,8 @@ namespace GARVILIO
                         {
                             // The bank id comes from ddlBank, not the row; this holds only because
                             // changing the selection reloads the branch grid for that bank.
-                            string[] pn = { "@P_BRANCH_ID," + gvBrachDetails.CurrentRow.Cells[2].Value, "@P_BANK_ID," + ddlBank.SelectedValue, "@P_BRANCH_NAME," + gvBrachDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2"  };
-                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PRCO_BANK_BRANCH", pn);
+                            string[] parameters = { "@P_BRANCH_ID," + gvBrachDetails.CurrentRow.Cells[2].Value, "@P_BANK_ID," + ddlBank.SelectedValue, "@P_BRANCH_NAME," + gvBrachDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2"  };
+                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PRCO_BANK_BRANCH", parameters);
 
                             MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1)).ToString());
 
@@ -183,8 +183,8 @@ namespace GARVILIO
                         DialogResult result = MessageBox.Show("!!! Are You Sure Delete Bank Branch   " + gvBrachDetails.CurrentRow.Cells[3].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                         if (result == DialogResult.Yes)
                         {
-                            string[] pn = { "@P_BRANCH_ID," + gvBrachDetails.CurrentRow.Cells[2].Value, "@P_BANK_ID," + ddlBank.SelectedValue, "@P_BRANCH_NAME," + gvBrachDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,3" };
-                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PRCO_BANK_BRANCH", pn);
+                            string[] parameters = { "@P_BRANCH_ID," + gvBrachDetails.CurrentRow.Cells[2].Value, "@P_BANK_ID," + ddlBank.SelectedValue, "@P_BRANCH_NAME," + gvBrachDetails.CurrentRow.Cells[3].Value, "@P_USERID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,3" };
+                            string result1 = BAL.BAL.CInst().ProcedureCallSingle("PRCO_BANK_BRANCH", parameters);
 
                             MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1)).ToString());
 
