@@ -74,27 +74,25 @@ namespace GARVILIO
         {
             if (validate())
             {
-                DataSet PaymentModeds = new DataSet();
                 String[] pcolmname = { "COUNT(DISTINCT BANK_ID) AS TOTALBANK" };
                 String[] pwhere = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
-                PaymentModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
+                DataSet bankCountDs = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
                 // The distinct-bank count decides the path: zero means a first account, so the
                 // save goes ahead and bank and branch are then locked; one means the pair must
                 // match the stored one. Any other count falls through without saving or a message.
-                if (int.Parse(PaymentModeds.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 0)
+                if (int.Parse(bankCountDs.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 0)
                 {
                     SaveRDAcc();
                     ddlbank.Enabled = false;
                     ddlBranch.Enabled = false;
                 }
-                else if (int.Parse(PaymentModeds.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 1)
+                else if (int.Parse(bankCountDs.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 1)
                 {
-                    DataSet PaymentModeds1 = new DataSet();
                     String[] pcolmname1 = { "DISTINCT BANK_ID,BRANCH_ID" };
                     String[] pwhere1 = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
-                    PaymentModeds1 = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname1, pwhere1, "EMP_RD_BANK_ENTRY");
-                    string BANKID = PaymentModeds1.Tables[0].Rows[0][0].ToString();
-                    string BRANCHID = PaymentModeds1.Tables[0].Rows[0][1].ToString();
+                    DataSet ds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname1, pwhere1, "EMP_RD_BANK_ENTRY");
+                    string BANKID = ds.Tables[0].Rows[0][0].ToString();
+                    string BRANCHID = ds.Tables[0].Rows[0][1].ToString();
                     // An employee already tied to one bank may add accounts only at that same bank
                     // and branch; any other pair is refused and the typed account number is
                     // cleared.
@@ -143,12 +141,12 @@ namespace GARVILIO
                 // refreshed either way.
                 if (SAVEIRESULT == "0")
                 {
-                    MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(SAVEIRESULT.ToString())).ToString());
+                    MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(SAVEIRESULT)).ToString());
                     txtRdAcNo.Text = "";
                 }
                 else
                 {
-                    MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(SAVEIRESULT.ToString())).ToString());
+                    MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(SAVEIRESULT)).ToString());
                 }
                 filldatagrid();
             }
@@ -191,30 +189,28 @@ namespace GARVILIO
 
         private void ddlEmpName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DataSet PaymentModeds = new DataSet();
             String[] pcolmname = { "COUNT(DISTINCT BANK_ID) AS TOTALBANK" };
             // Only active (STATUS=1) entries count, here and in btnSave_Click.
             String[] pwhere = { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
-            PaymentModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
-            if (int.Parse(PaymentModeds.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 0)
+            DataSet bankCountDs = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcolmname, pwhere, "EMP_RD_BANK_ENTRY");
+            if (int.Parse(bankCountDs.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 0)
             {
                 ddlbank.Enabled = true;
                 ddlBranch.Enabled = true;
                 filldatagrid();
             }
-            else if (int.Parse(PaymentModeds.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 1)
+            else if (int.Parse(bankCountDs.Tables[0].Rows[0]["TOTALBANK"].ToString()) == 1)
             {
-                DataSet PayModeds = new DataSet();
                 String[] pcol = { "DISTINCT BANK_ID,BANK_NAME,BRANCH_ID,BRANCH_NAME" };
                 String[] pwh= { "EMP_ID='" + EscapeQuotes(ddlEmpName.SelectedValue.ToString()) + "'", "STATUS=1" };
-                PayModeds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcol, pwh, "EMP_RD_BANK_ENTRY");
-                if (PayModeds.Tables[0].Rows.Count>0)
+                DataSet ds = BAL.BAL.CInst().SelectTable("EMP_RD_BANK_ENTRY", pcol, pwh, "EMP_RD_BANK_ENTRY");
+                if (ds.Tables[0].Rows.Count>0)
                 {
                     // Selecting by display text rather than value relies on the stored names
                     // matching entries in the bound lists; disabling the lists then stops the user
                     // picking a different bank or branch.
-                    ddlbank.Text= PayModeds.Tables[0].Rows[0]["BANK_NAME"].ToString();
-                    ddlBranch.Text = PayModeds.Tables[0].Rows[0]["BRANCH_NAME"].ToString();
+                    ddlbank.Text= ds.Tables[0].Rows[0]["BANK_NAME"].ToString();
+                    ddlBranch.Text = ds.Tables[0].Rows[0]["BRANCH_NAME"].ToString();
                     ddlbank.Enabled = false;
                     ddlBranch.Enabled = false;
                 }
