@@ -42,10 +42,10 @@ namespace GARVILIO
         {
             // The employee list is filtered by school, so it has to be rebuilt each time the
             // school changes.
-            fillschooldropdown();
+            fillemployeedropdown();
             gb1.Enabled = false;
         }
-        public void fillschooldropdown()
+        public void fillemployeedropdown()
         {
             // Shows each employee as "ID/Name" while the value stays the plain emp_id.
             string[] sField = new string[2]{"emp_id","(EMP_ID+'/'+EMP_NAME) AS EMP_NAME"};
@@ -97,11 +97,11 @@ namespace GARVILIO
                           {
                               // Parameters go as "name,value" strings. Operation type 3 deletes
                               // the record, and 2 updates it.
-                              string[] sField = new string[12] { "@P_RD_ID," + dgRDAccNO.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,3" };
-                              string stra = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", sField);
+                              string[] parameters = new string[12] { "@P_RD_ID," + dgRDAccNO.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,3" };
+                              string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", parameters);
                               // A non-numeric result makes Convert.ToInt32 throw. Here the catch
                               // shows it, but in Save it is not caught.
-                              MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(stra)).ToString());
+                              MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                               this.filldatagrid();
                               // The panel is locked again so the user cannot save after a delete
                               // without picking a row anew.
@@ -126,9 +126,9 @@ namespace GARVILIO
             DialogResult dr = MessageBox.Show("!!! Are You Sure Update RD Account No ", "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
             {
-                string[] sField = new string[12] { "@P_RD_ID," + rdId, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,2" };
-                string stra = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", sField);
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(stra)).ToString());
+                string[] parameters = new string[12] { "@P_RD_ID," + rdId, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid, "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid, "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_BANK_ID," + ddlbank.SelectedValue, "@P_BANK_NAME," + ddlbank.Text, "@P_BRANCH_ID," + ddlBranch.SelectedValue, "@P_BRANCH_NAME," + ddlBranch.Text, "@P_EMP_ID," + ddlEmpName.SelectedValue , "@P_RD_ACC_NO," + txtRdAcNo.Text, "@P_USERID," + UI.GlobalVar.Globaluid, "@P_operation_type,2" };
+                string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_RD_BANK_ENTRY", parameters);
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                 // Reloading the grid shows the values now stored rather than the edited ones.
                 this.filldatagrid();
             }
