@@ -118,7 +118,7 @@ namespace GARVILIO
                             // position (1 = EMP_ID, 6 = GROSE_TOTAL, 7 = TOTAL_DED, 8 =
                             // NET_AMOUNT), so reordering the designer columns changes what gets
                             // recorded.
-                            string[] CNM ={
+                            string[] parameters ={
                             "@P_EMP_ID,"+gvSe.CurrentRow.Cells[1].Value,
                             "@P_MONTH_SAL,"+ddlMonth.Text,
                             "@P_YEAR_SAL,"+ddlYear.Text,
@@ -131,7 +131,7 @@ namespace GARVILIO
                             "@P_USER_ID,"+UI.GlobalVar.Globaluid.ToString(),
                             "@P_OPERATION_TYPE,"+1
                             };
-                            result = BAL.BAL.CInst().ProcedureCallSingle("PROC_STOP_RESUME_SALARY", CNM);
+                            result = BAL.BAL.CInst().ProcedureCallSingle("PROC_STOP_RESUME_SALARY", parameters);
                             // "0" is the success code; it is still passed to CheckError so its
                             // message shows before the confirmation.
                             if (result == "0")
