@@ -51,13 +51,12 @@ namespace GARVILIO
         {
             try
             {
-                string[] i, x = { "EMP_ID", "emp_name", "EMP_FTNAME", "DEPT_NAME", "DESIGNATION", "GROSE_TOTAL", "TOTAL_DED", "NET_AMOUNT" };
+                string[] columns = { "EMP_ID", "emp_name", "EMP_FTNAME", "DEPT_NAME", "DESIGNATION", "GROSE_TOTAL", "TOTAL_DED", "NET_AMOUNT" };
 
                 if (UI.GlobalVar.Globalurole.ToString() == "D" || UI.GlobalVar.Globalurole.ToString() == "S")
                 {
                     string[] setWhere = { "ZONE_ID=" + UI.GlobalVar.Globalzoneid.ToString(), "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString(), "SCHOOL_ID='" + ddlschool.SelectedValue + "'", "MONTH_SAL='" + ddlMonth.Text + "'", "YEAR_SAL='" + ddlYear.Text + "'", "emp_id in (select emp_id from STOP_RESUME_SALARY_DETAIL where  stop_sal_flag='1' AND RESUME_SAL_FLAG='0' and month_sal='" + ddlMonth.Text + "' AND YEAR_SAL='" + ddlYear.Text + "')" };
-                    i = setWhere;
-                    UI.GeneralFunctions.CInst().DatagridFill(gvSe, x, i, "VIEW_EMP_PAYROLL_DETAILS", "EmpDetail", "Emp_Id");
+                    UI.GeneralFunctions.CInst().DatagridFill(gvSe, columns, setWhere, "VIEW_EMP_PAYROLL_DETAILS", "EmpDetail", "Emp_Id");
 
 
                 }
@@ -92,17 +91,16 @@ namespace GARVILIO
                         DialogResult dr = MessageBox.Show("!!! Are You Sure RESUME SALARY OF  " + gvSe.CurrentRow.Cells[2].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                         if (dr == DialogResult.Yes)
                         {
-                            string[] i, x = { "@P_EMP_ID," + gvSe.CurrentRow.Cells[1].Value, "@P_MONTH_SAL," + ddlMonth.Text, "@P_YEAR_SAL," + ddlYear.Text, "@P_GROSE_TOTAL," + gvSe.CurrentRow.Cells[6].Value, "@P_TOTAL_DED," + gvSe.CurrentRow.Cells[7].Value, "@P_NET_AMOUNT," + gvSe.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(), "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(), "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" };
-                            i = x;
-                            string r = BAL.BAL.CInst().ProcedureCallSingle("PROC_STOP_RESUME_SALARY", i);
-                            if (r == "0")
+                            string[] parameters = { "@P_EMP_ID," + gvSe.CurrentRow.Cells[1].Value, "@P_MONTH_SAL," + ddlMonth.Text, "@P_YEAR_SAL," + ddlYear.Text, "@P_GROSE_TOTAL," + gvSe.CurrentRow.Cells[6].Value, "@P_TOTAL_DED," + gvSe.CurrentRow.Cells[7].Value, "@P_NET_AMOUNT," + gvSe.CurrentRow.Cells[8].Value, "@P_ZONE_ID," + UI.GlobalVar.Globalzoneid.ToString(), "@P_DISTRICT_ID," + UI.GlobalVar.Globaldistrictid.ToString(), "@P_SCHOOL_ID," + ddlschool.SelectedValue, "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE,2" };
+                            string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_STOP_RESUME_SALARY", parameters);
+                            if (result == "0")
                             {
-                                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(r)).ToString());
+                                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                                 MessageBox.Show("SALARY RESUMED");
                             }
                             else
                             {
-                                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(r)).ToString());
+                                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
                             }
 
                             rebind();
