@@ -27,32 +27,31 @@ namespace GARVILIO
         private void SchoolList_Load(object sender, EventArgs e)
         {
             UI.GeneralFunctions.CInst().ddlYear(ddlYear, 2011, 2099);
-            string[] x, y;
-            y = new string[2];
-            y[0] = "SCHOOLID";
+            string[] columns, conditions;
+            columns = new string[2];
+            columns[0] = "SCHOOLID";
             // Returned as SCHOOL_NAME so the fill can use it as the display column.
-            y[1] = "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME";
-            x = y;
+            columns[1] = "LTRIM(SCHOOL_NAME)+''+isnull(SCHOOL_ADRESS,' ') as SCHOOL_NAME";
             // Role "S" gets a list filtered to its own school, preselected and disabled; other
             // roles see every school in their zone and district.
             if (UI.GlobalVar.Globalurole.ToString() == "S")
             {
-                y = new string[3];
-                y[0] = "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'";
-                y[1] = "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'";
-                y[2] = "SCHOOLID='" + UI.GlobalVar.Globalschoolid.ToString() + "'";
+                conditions = new string[3];
+                conditions[0] = "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'";
+                conditions[1] = "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'";
+                conditions[2] = "SCHOOLID='" + UI.GlobalVar.Globalschoolid.ToString() + "'";
 
-                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", x, y, "SCHOOL_NAME");
+                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", columns, conditions, "SCHOOL_NAME");
                 ddlSchool1.SelectedValue = UI.GlobalVar.Globalschoolid.ToString();
                 ddlSchool1.Enabled = false;
             }
             else
             {
-                y = new string[2];
-                y[0] = "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'";
-                y[1] = "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'";
+                conditions = new string[2];
+                conditions[0] = "ZONE_ID='" + UI.GlobalVar.Globalzoneid.ToString() + "'";
+                conditions[1] = "DISTRICT_ID='" + UI.GlobalVar.Globaldistrictid.ToString() + "'";
 
-                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", x, y, "SCHOOL_NAME");
+                UI.GeneralFunctions.CInst().DropDownFill(ddlSchool1, "SCHOOL_DETAIL", columns, conditions, "SCHOOL_NAME");
             }
         }
 
@@ -77,10 +76,10 @@ namespace GARVILIO
             UI.GlobalVar.YEAR = this.ddlYear.Text ;
             // Close runs FormClosed first, so m_Childform is null before the report opens.
             this.Close();
-            report1 r = report1.GetChildInstance();
-            r.MdiParent  = Form.ActiveForm;
-            r.WindowState =FormWindowState.Maximized ;
-            r.Show();
+            report1 report = report1.GetChildInstance();
+            report.MdiParent  = Form.ActiveForm;
+            report.WindowState =FormWindowState.Maximized ;
+            report.Show();
         }
 
         private void SchoolList_Resize(object sender, EventArgs e)
