@@ -147,19 +147,17 @@ namespace GARVILIO
                                           "@p_SCHOOL_ID," + ddlschool.SelectedValue.ToString(),
                                           "@p_userid," + GlobalVar.Globaluid.ToString(),
                                           "@p_operation_type,2"};
-                        string i = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", param1);
-                         
-                        string a = i.ToString();
+                        string procResult = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", param1);
                          
                         // The procedure returns a comma-separated string whose first field is a
                         // status code. Only code 1 is treated as success; any other code leaves
                         // Save enabled and shows nothing.
-                        string[] result = a.Split(new Char[] { ',' });
+                        string[] result = procResult.Split(new Char[] { ',' });
                          
                         if (result[0] == "1")
                         {
                             
-                            MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0].ToString())).ToString());
+                            MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
 
                             // Save is disabled after a successful update so the same record is not
                             // submitted twice. Show or Reset turns it back on.
