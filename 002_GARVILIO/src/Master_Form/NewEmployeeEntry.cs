@@ -1357,12 +1357,10 @@ namespace GARVILIO.Master_Form
             string[] fldName = { "state_id", "state_name" };
             string[] fldSearch = { "state_iD IS NOT NULL" };
 
-            DataSet dsState = new DataSet();
-
             // One state dataset feeds both state boxes, so the permanent and correspondence lists
             // always offer the same states; the correspondence box gets its own copy of the table
             // so that choosing a state in one box does not move the other.
-            dsState = BAL.BAL.CInst().SelectTable("state_master", fldName, fldSearch, "state_master");
+            DataSet dsState = BAL.BAL.CInst().SelectTable("state_master", fldName, fldSearch, "state_master");
 
             UI.GeneralFunctions.CInst().DropDownFill(ddlPState, dsState);
             UI.GeneralFunctions.CInst().DropDownFill(ddlCState, dsState.Copy());
@@ -1403,7 +1401,7 @@ if(age())
                 {
                     try
                     {
-                        string procinputstr;
+                        string procResult;
                         // Each entry is "name,value" in one string, so a value that itself
                         // contains a comma (address, remark, name) is joined with the separator.
                         // The order of entries has to match what ProcedureCallSingle and
@@ -1459,16 +1457,16 @@ if(age())
                     ,"@p_userid," +GlobalVar.Globaluid.ToString()
                      ,"@p_operation_type,1"};
 
-                        procinputstr = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", allPara);
+                        procResult = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", allPara);
 
                         // The result is read as "code,employeeId"; code "0" means the insert
                         // succeeded and the second part is the new employee id. Any other code
                         // gives no message here and leaves Save enabled.
-                        string[] prostr = procinputstr.Split(',');
-                        if (prostr[0] == "0")
+                        string[] result = procResult.Split(',');
+                        if (result[0] == "0")
                         {
-                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(prostr[0].ToString())).ToString());
-                            txtEmpId.Text = prostr[1].ToString();
+                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
+                            txtEmpId.Text = result[1];
                             // Save is disabled after a successful insert so the same entry cannot
                             // be posted twice; Reset is the only place that enables it again.
                             btnSave.Enabled = false;
