@@ -290,12 +290,11 @@ namespace GARVILIO
                     // The result is first read whole as an error code, so a result holding a comma
                     // makes Convert.ToInt32 throw before the split below is reached.
                     MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString());
-                    string[] result1;
-                    result1 = result.Split(',');
+                    string[] resultFields = result.Split(',');
                     // A leading "0" shows the message for code 0 a second time.
-                    if (result1[0] == "0")
+                    if (resultFields[0] == "0")
                     {
-                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result1[0].ToString())).ToString());
+                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(resultFields[0])));
                     }
                     }
                     catch (Exception ex)
