@@ -83,7 +83,7 @@ namespace GARVILIO
                 }
                 else
                 {
-                    gvSe.DataSource = null; ;
+                    gvSe.DataSource = null;
 
                 }
             }
@@ -120,7 +120,7 @@ namespace GARVILIO
                 }
                 else
                 {
-                    gvSe.DataSource = null; ;
+                    gvSe.DataSource = null;
 
                 }
             }
