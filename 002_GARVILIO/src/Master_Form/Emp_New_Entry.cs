@@ -59,8 +59,7 @@ namespace GARVILIO.Master_Form
 
         private void Emp_New_Entry_Resize(object sender, EventArgs e)
         {
-            Validate_Function obj = Validate_Function.CInst();
-            obj.Resize(this, fmMain);
+            Validate_Function.CInst().Resize(this, fmMain);
         }
 
         private void button1_Click(object sender, EventArgs e)
