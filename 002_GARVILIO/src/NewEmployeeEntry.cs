@@ -90,7 +90,7 @@ namespace GARVILIO
         {
             if (validate())
             {
-                if (age())
+                if (validate_age())
                 {
                     try
                     {                        
@@ -237,7 +237,7 @@ namespace GARVILIO
             return true;
         }
 
-        public Boolean age()
+        public Boolean validate_age()
         {
             // The age check compares the birth and joining dates with a minimum of 15. On failure
             // the focus moves to the joining date so the operator can correct it.

@@ -235,7 +235,7 @@ namespace GARVILIO
             if (vaildate() == true)
             {
                 // The age check runs only after every required field has passed vaildate().
-                if (age() == true)
+                if (validate_age() == true)
                 {
                     try
                     {
@@ -423,7 +423,7 @@ namespace GARVILIO
         /// Compares DOB with DOJ using a limit of 15 and moves focus to the joining date when the
         /// check fails.
         /// </summary>
-        public bool age()
+        public bool validate_age()
         {
             if (UI.Validate_Function.CInst().validate_age(txtDOB, txtDOJ, 15) == false)
             {

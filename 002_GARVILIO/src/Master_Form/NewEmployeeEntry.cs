@@ -1397,7 +1397,7 @@ namespace GARVILIO.Master_Form
             
                 if (validate())
                 {
-if(age())
+if(validate_age())
                 {
                     try
                     {
@@ -1530,7 +1530,7 @@ if(age())
 
         }
 
-        public bool age()
+        public bool validate_age()
         {
             // The minimum age passed here is 15, while the message shown on failure says 18; a
             // change to either should keep the two in line.
