@@ -183,7 +183,7 @@ namespace GARVILIO
             UI.GeneralFunctions.CInst().ddlYear(ddlYear,2011);
             // Month names are shown and M_ID is the value. That value is what the lock check and
             // the procedure receive as the month.
-            UI.GeneralFunctions.CInst().DropDownFill(ddlMonth, Convert.ToString("MONTH_NAME"), Convert.ToString("M_ID"), Convert.ToString("M_ID"), "ID");
+            UI.GeneralFunctions.CInst().DropDownFill(ddlMonth, "MONTH_NAME", "M_ID", "M_ID", "ID");
 
             // A user with role "S" is tied to their own school. The list is filled, set to the
             // session's school and locked, so pay bills are only generated for that school.
@@ -222,16 +222,16 @@ namespace GARVILIO
         }
         private bool valdate()
         {
-            string t_id;
-            string[] mycond1 = { "count(*) as total" };
+            string lockedCount;
+            string[] columns = { "count(*) as total" };
             // Only rows with LOCK_PAYROLL='Y' are counted. A period that was generated but not
             // locked still passes the check and can be generated again.
             string[] mycond = { "MONTH_SAL='" + this.ddlMonth.SelectedValue + "'", "YEAR_SAL='" + this.ddlYear.SelectedValue + "'", "SCHOOL_ID='" + this.ddlSchool.SelectedValue.ToString() + "'", "LOCK_PAYROLL='Y'" };
 
-            t_id = BAL.BAL.CInst().ReadSingleStringFromDb("VIEW_EMP_PAYROLL_DETAILS", mycond1, mycond);
+            lockedCount = BAL.BAL.CInst().ReadSingleStringFromDb("VIEW_EMP_PAYROLL_DETAILS", columns, mycond);
             // The count comes back as a string. Only the exact text "0" allows generation. Any
             // other result, including null, is treated as "already locked".
-            if (t_id == "0")
+            if (lockedCount == "0")
             {
                 return true;
             }
@@ -262,10 +262,10 @@ namespace GARVILIO
 
                     // A message is shown only when the procedure returns "0". That code is turned
                     // into text by CheckError. Any other return value closes the action silently.
-                    if (doResult.ToString() == "0")
+                    if (doResult == "0")
                     {
 
-                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(doResult)).ToString());
+                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(doResult)));
 
                     }
 
@@ -301,7 +301,7 @@ namespace GARVILIO
                 string xmlfile;
                 // The name is built from the upper-cased arguments. The char '_' is joined as
                 // text, so for "jan", "2012", "12" the file is "JAN_2012_12.XML".
-                xmlfile = p_month.ToUpper().ToString() + '_' + p_year.ToUpper().ToString() + '_' + s_id.ToUpper().ToString()+ ".XML";
+                xmlfile = p_month.ToUpper() + '_' + p_year.ToUpper() + '_' + s_id.ToUpper()+ ".XML";
 
 
                 // With no rows, no file is created and nothing is reported.
@@ -310,7 +310,7 @@ namespace GARVILIO
                     // The path is resolved against the process's current directory, two levels up,
                     // into XML_File. If the current directory changes, the output lands elsewhere.
                     // The folder must already exist for the writer to open the file.
-                    string location = Path.Combine(Environment.CurrentDirectory, @"..\..\XML_File\" + xmlfile.ToString());
+                    string location = Path.Combine(Environment.CurrentDirectory, @"..\..\XML_File\" + xmlfile);
 
                     // A null encoding makes XmlTextWriter write UTF-8 and leave the encoding
                     // attribute out of the declaration.
