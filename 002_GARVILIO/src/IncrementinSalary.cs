@@ -419,11 +419,10 @@ namespace GARVILIO
                 string[] conditions; 
                 if (GlobalVar.Globalurole.ToString() == "S")
                 {
-                    string[] conditions1 = new string[]{"SCHOOL_ID='" + GlobalVar.Globalschoolid.ToString() + "'",
+                    conditions = new string[]{"SCHOOL_ID='" + GlobalVar.Globalschoolid.ToString() + "'",
                            "ZONE_ID=" + GlobalVar.Globalzoneid.ToString(),
                            "DISTRICT_ID=" + GlobalVar.Globaldistrictid.ToString()
                                   , "emp_id NOT IN (select emp_id from EMP_SALARY_INCREMENT_LOG where YEAR='" + ddlYear.Text + "'AND ZONE_ID=" + GlobalVar.Globalzoneid.ToString() + " AND DISTRICT_ID=" + GlobalVar.Globaldistrictid.ToString() + " AND SCHOOL_ID='" + GlobalVar.Globalschoolid.ToString() + "')"};
-                    conditions = conditions1;
                     
                     GeneralFunctions.CInst().DatagridFill(gvSe, colname, conditions, "VIEW_EMPLOYEE_MASTER_WITHSALARY_DETAIL", "EmpDetail", "CAST( SUBSTRING(EMP_ID,8,LEN(EMP_ID)) AS INT)");
                     
@@ -431,13 +430,12 @@ namespace GARVILIO
                 if (GlobalVar.Globalurole.ToString() == "D")
                 {
 
-                    string[] conditions2 = new string[]{
+                    conditions = new string[]{
                            "ZONE_ID=" + GlobalVar.Globalzoneid.ToString(),
                            "DISTRICT_ID=" + GlobalVar.Globaldistrictid.ToString()
                             , "SCHOOL_ID='" + ddlschool.SelectedValue + "'"
                                   , "emp_id NOT IN (select emp_id from EMP_SALARY_INCREMENT_LOG where YEAR='" + ddlYear.Text + "')"
                     };
-                    conditions = conditions2;                                       
                     GeneralFunctions.CInst().DatagridFill(gvSe, colname, conditions, "VIEW_EMPLOYEE_MASTER_WITHSALARY_DETAIL", "EmpDetail", "CAST( SUBSTRING(EMP_ID,8,LEN(EMP_ID)) AS INT)");
 
                 }
@@ -445,7 +443,7 @@ namespace GARVILIO
             catch (Exception)
             {
                
-                MessageBox.Show(ErrorMessage.CInst().CheckError(3).ToString());
+                MessageBox.Show(ErrorMessage.CInst().CheckError(3));
             }
         }
         private void IncrementinSalary_FormClosed(object sender, FormClosedEventArgs e)
@@ -474,18 +472,18 @@ namespace GARVILIO
         private void btnSave_Click(object sender, EventArgs e)
         {
           
-            int i = 0;
-            int j = 0;
+            int selected = 0;
+            int incremented = 0;
             string result;
-            string rowLock = "";
+            string rowChecked = "";
           
             
             for (int rowCount = 0; rowCount < gvSe.RowCount; rowCount++)
             {
-                rowLock = Convert.ToString(gvSe.Rows[rowCount].Cells[0].Value);
-                if (rowLock == "True")
+                rowChecked = Convert.ToString(gvSe.Rows[rowCount].Cells[0].Value);
+                if (rowChecked == "True")
                 {
-                    i++;
+                    selected++;
                     string[] parameter = new string[]{"@P_EMP_ID ,"+ gvSe[2, rowCount].Value,
                                                       "@P_MONTH,"+ ddlMonth.SelectedValue,
                                                          "@P_YEAR ,"+  ddlYear.SelectedValue,
@@ -495,20 +493,20 @@ namespace GARVILIO
                     };
                     result = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_SALARY_INCREMENT_LOG", parameter);
 
-                    if (result == "0") { j++; }
-                    else { MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result)).ToString()); }
+                    if (result == "0") { incremented++; }
+                    else { MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result))); }
                 }
             }
             rebind();
-            if (i == 0)
+            if (selected == 0)
             {
                 MessageBox.Show("SELECT EMPLOYEE FOR INCREMENT");
 
             }
-            else if (i == j)
+            else if (selected == incremented)
             {
 
-                MessageBox.Show(j.ToString()+ " EMPLOYEE INCREMENT SUSSFULLY");
+                MessageBox.Show(incremented.ToString()+ " EMPLOYEE INCREMENT SUSSFULLY");
             }
 
         }
