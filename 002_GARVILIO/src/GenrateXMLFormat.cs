@@ -45,10 +45,9 @@ namespace GARVILIO
 
         private void GenrateXMLFormat_Resize(object sender, EventArgs e)
         {
-            Validate_Function obj = Validate_Function.CInst();
             // Resizing is delegated so this form's group box follows the shared layout rule used
             // by other screens.
-            obj.Resize(this, fmMain);
+            Validate_Function.CInst().Resize(this, fmMain);
         }
 
         private void GenrateXMLFormat_FormClosed(object sender, FormClosedEventArgs e)
