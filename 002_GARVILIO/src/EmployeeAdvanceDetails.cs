@@ -71,7 +71,7 @@ namespace GARVILIO
                 try
                 {
                
-                    string s;
+                    string result;
                     string[] strColumn,strcri;
 
                     // Each parameter is passed as a single "name,value" string, split at the
@@ -79,15 +79,15 @@ namespace GARVILIO
                     // shift that split. The advance date is sent as the picker's displayed text in
                     // dd-MMM-yyyy form, not as a DateTime.
                     string[] Parameters = { "@P_ADVANC_TAKEN_ID,0", "@P_EMP_ID," + ddlempcode.SelectedValue, "@P_ADVANCE_ID," + ddlAdvanceHead.SelectedValue,
-                                        "@P_DATE_OF_ADVANCE," + dtadvanceDate.Text.ToString(),"@P_ADVANCE_AMOUNT," + txtTotalAmount.Text,
+                                        "@P_DATE_OF_ADVANCE," + dtadvanceDate.Text,"@P_ADVANCE_AMOUNT," + txtTotalAmount.Text,
                                         "@P_PAYBACK_ADVANCE_AMOUNT," + txtPayAmount.Text,"@P_NO_OF_INSTALLMENTS," + txtNoOfInstallment.Text,
                                         "@P_FIRST_INSTALLMENTS_AMOUNT," + txt1stInstallAmt.Text,
                                         "@P_REFUND_TYPE," + ddlRefand.SelectedValue,"@P_USER_ID,"+UI.GlobalVar.Globaluid.ToString(),"@P_OPERATION_TYPE,1"};
-                    s = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", Parameters);
+                    result = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", Parameters);
                     // The procedure's result must be an integer error code. Any other text makes
                     // Convert.ToInt32 throw, and the catch below shows its message, so the grid is
                     // not refreshed and the fields are not cleared.
-                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(s)).ToString());
+                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
 
                     strColumn = new string[8];
                     strColumn[0] = "ADVANCE_NAME";
@@ -267,15 +267,15 @@ namespace GARVILIO
         private void ddlAdvanceHead_Leave(object sender, EventArgs e)
         {
 
-            string[] x, y;
+            string[] columns, conditions;
             DataSet adv;
             
-            x = new string[1];
-            x[0] = "*";
-            y = new string[1];
-            y[0] = "advance_id='" + ddlAdvanceHead.SelectedValue + "'";
+            columns = new string[1];
+            columns[0] = "*";
+            conditions = new string[1];
+            conditions[0] = "advance_id='" + ddlAdvanceHead.SelectedValue + "'";
 
-            adv = BAL.BAL.CInst().SelectTable("EMP_ADVANCE_MASTER", x, y, "EMP_ADVANCE_MASTER", "advance_id");
+            adv = BAL.BAL.CInst().SelectTable("EMP_ADVANCE_MASTER", columns, conditions, "EMP_ADVANCE_MASTER", "advance_id");
             // If the advance head lookup returns no rows, the account field is left exactly as the
             // previous head set it.
             if (adv != null)
@@ -291,21 +291,21 @@ namespace GARVILIO
                         if (adv.Tables["EMP_ADVANCE_MASTER"].Rows[0]["link_gpfcpf"].ToString() == "Y")
                         {
 
-                            x = new string[1];
-                            x[0] = "*";
-                            y = new string[1];
-                            y[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
-                            DataSet dt = BAL.BAL.CInst().SelectTable("VIEW_EMPLOYEE_MASTER_DETAIL", x, y, "EmpDetail", "Emp_Id");
-                            if (dt != null)
+                            columns = new string[1];
+                            columns[0] = "*";
+                            conditions = new string[1];
+                            conditions[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
+                            DataSet ds = BAL.BAL.CInst().SelectTable("VIEW_EMPLOYEE_MASTER_DETAIL", columns, conditions, "EmpDetail", "Emp_Id");
+                            if (ds != null)
                             {
-                                if (dt.Tables.Count > 0)
+                                if (ds.Tables.Count > 0)
                                 {
-                                    if (dt.Tables["EmpDetail"].Rows.Count > 0)
+                                    if (ds.Tables["EmpDetail"].Rows.Count > 0)
                                     {
 
-                                        if (dt.Tables["EmpDetail"].Rows[0]["EPF_GPF_NO"].ToString() == "1")
+                                        if (ds.Tables["EmpDetail"].Rows[0]["EPF_GPF_NO"].ToString() == "1")
                                         {
-                                            txtcpfgpf.Text = dt.Tables["EmpDetail"].Rows[0]["GPF_ACCNO"].ToString();
+                                            txtcpfgpf.Text = ds.Tables["EmpDetail"].Rows[0]["GPF_ACCNO"].ToString();
                                             lblcpfgpf.Visible = true;
                                             txtcpfgpf.Visible = true;
                                         }
@@ -387,50 +387,50 @@ namespace GARVILIO
 
         private void button4_Click(object sender, EventArgs e)
         {
-            DataSet dt=new DataSet();
-            string[] x, y,d;
-            x = new string[1];
-            x[0] = "*";
+            DataSet ds=new DataSet();
+            string[] columns, conditions,gridConditions;
+            columns = new string[1];
+            columns[0] = "*";
             
             // For role "S" the lookup is also pinned to the user's own school. Role "D" searches
             // the whole zone and district. Both require SERVICE_STATUS 'D'.
             if (UI.GlobalVar.Globalurole.ToString() == "S")
             {
 
-                y = new string[5];
-                y[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
-                y[1] = "SERVICE_STATUS ='D'";
-                y[2] = "SCHOOL_ID='" + UI.GlobalVar.Globalschoolid.ToString() + "'";
-                y[3] = "ZONE_ID=" + UI.GlobalVar.Globalzoneid.ToString();
-                y[4] = "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString();
-                dt = BAL.BAL.CInst().SelectTable("view_employee_master_detail", x, y, "EmpDetail", "EMP_ID");
+                conditions = new string[5];
+                conditions[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
+                conditions[1] = "SERVICE_STATUS ='D'";
+                conditions[2] = "SCHOOL_ID='" + UI.GlobalVar.Globalschoolid.ToString() + "'";
+                conditions[3] = "ZONE_ID=" + UI.GlobalVar.Globalzoneid.ToString();
+                conditions[4] = "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString();
+                ds = BAL.BAL.CInst().SelectTable("view_employee_master_detail", columns, conditions, "EmpDetail", "EMP_ID");
             }
             else if (UI.GlobalVar.Globalurole.ToString() == "D")
             {
                 
-                y = new string[4];
-                y[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
-                y[1] = "SERVICE_STATUS ='D'";
-                y[2]="ZONE_ID="+UI.GlobalVar.Globalzoneid.ToString();
-                y[3] = "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString();
+                conditions = new string[4];
+                conditions[0] = "EMP_ID='" + ddlempcode.SelectedValue + "'";
+                conditions[1] = "SERVICE_STATUS ='D'";
+                conditions[2]="ZONE_ID="+UI.GlobalVar.Globalzoneid.ToString();
+                conditions[3] = "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString();
 
-                dt = BAL.BAL.CInst().SelectTable("view_employee_master_detail", x, y, "EmpDetail", "EMP_ID");
+                ds = BAL.BAL.CInst().SelectTable("view_employee_master_detail", columns, conditions, "EmpDetail", "EMP_ID");
             }
             
-            // For a role other than "S" or "D", dt stays an empty DataSet with no tables, so the
+            // For a role other than "S" or "D", ds stays an empty DataSet with no tables, so the
             // user gets error message 3.
             try
             {
 
-                if (dt != null)
+                if (ds != null)
                 {
-                    if (dt.Tables.Count > 0)
+                    if (ds.Tables.Count > 0)
                     {
-                        if (dt.Tables["EmpDetail"].Rows.Count > 0)
+                        if (ds.Tables["EmpDetail"].Rows.Count > 0)
                         {
-                            txtEmpName.Text = dt.Tables["EmpDetail"].Rows[0]["Emp_Name"].ToString();
-                            txtDept.Text = dt.Tables["EmpDetail"].Rows[0]["DEPT_NAME"].ToString();
-                            txtDesig.Text = dt.Tables["EmpDetail"].Rows[0]["DESIGNATION"].ToString();
+                            txtEmpName.Text = ds.Tables["EmpDetail"].Rows[0]["Emp_Name"].ToString();
+                            txtDept.Text = ds.Tables["EmpDetail"].Rows[0]["DEPT_NAME"].ToString();
+                            txtDesig.Text = ds.Tables["EmpDetail"].Rows[0]["DESIGNATION"].ToString();
                             dtadvanceDate.Enabled = true;
                             txtNoOfInstallment.Enabled = true;
                             ddlAdvanceHead.Enabled = true;
@@ -438,26 +438,21 @@ namespace GARVILIO
                             txtPayAmount.Enabled = true;
                             txt1stInstallAmt.Enabled = true;
 
-                            x = new string[1];
-                            x[0] = "*";
-                            y = new string[1];
-                            y[0] = "Emp_id='" + ddlempcode.SelectedValue + "'";
-
                             // The advance heads are reloaded each time Show is pressed, which
                             // discards any head chosen earlier.
                             UI.GeneralFunctions.CInst().DropDownFill(ddlAdvanceHead, "emp_advance_master", "advance_name", "advance_id", "advance_name");
-                            x = new string[8];
-                            x[0] = "ADVANCE_NAME";
-                            x[1] = "DATE_OF_ADVANCE";
-                            x[2] = "ADVANCE_AMOUNT";
-                            x[3] = "NO_OF_INSTALLMENTS";
-                            x[4] = "RATE_INTEREST";
-                            x[5] = "PAYBACK_ADVANCE_AMOUNT";
-                            x[6] = "INSTALLMENT_AMOUNT";
-                            x[7] = "FIRST_INSTALLMENTS";
-                            d = new string[1];
-                            d[0] = "EMP_ID='"+ddlempcode.SelectedValue+"'";
-                            UI.GeneralFunctions.CInst().DatagridFill(gvAdvanceDetail, x, d, "VIEW_EMP_ADV_WITH_BALANCE", "dts", "ADVANCE_NAME");
+                            columns = new string[8];
+                            columns[0] = "ADVANCE_NAME";
+                            columns[1] = "DATE_OF_ADVANCE";
+                            columns[2] = "ADVANCE_AMOUNT";
+                            columns[3] = "NO_OF_INSTALLMENTS";
+                            columns[4] = "RATE_INTEREST";
+                            columns[5] = "PAYBACK_ADVANCE_AMOUNT";
+                            columns[6] = "INSTALLMENT_AMOUNT";
+                            columns[7] = "FIRST_INSTALLMENTS";
+                            gridConditions = new string[1];
+                            gridConditions[0] = "EMP_ID='"+ddlempcode.SelectedValue+"'";
+                            UI.GeneralFunctions.CInst().DatagridFill(gvAdvanceDetail, columns, gridConditions, "VIEW_EMP_ADV_WITH_BALANCE", "dts", "ADVANCE_NAME");
                             UI.GeneralFunctions.CInst().ddlYesNo(ddlRefand);
                             // The entry group, the grid and Save are enabled only after the
                             // employee has been found.
@@ -468,17 +463,17 @@ namespace GARVILIO
                         }
                         else
                         {
-                            System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                            System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                         }
                     }
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                        System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                     }
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                    System.Windows.Forms.MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                 }
             }
             catch (Exception ex)
