@@ -80,12 +80,12 @@ namespace GARVILIO
                 {
                     gvAdvanceDetail.DataSource = ds.Tables[0];
                     dt = ds.Tables["advDs"].Copy();
-                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                 }
             }
             else
             {
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
             }
             return dt;
         }
@@ -94,10 +94,9 @@ namespace GARVILIO
         private void btnReset_Click(object sender, EventArgs e)
         {
             UI.Validate_Function.CInst().clear_entry(fmMain);
-            DataSet ds = new DataSet();
             string[] fieldName = { "AD_TK_ID", "ADVANCE_ID", "ADVANCE_NAME", "ADVANCE_AMOUNT", "NO_OF_INSTALLMENTS", "FIRST_INSTALLMENTS", "PAYBACK_ADVANCE_AMOUNT", "DATE_OF_ADVANCE", "emp_name" };
                   string[] condition = { "emp_id='" + 0 + "'", "SCHOOL_ID='" + UI.GlobalVar.Globalschoolid.ToString() + "'", "ZONE_ID=" + UI.GlobalVar.Globalzoneid.ToString(), "DISTRICT_ID=" + UI.GlobalVar.Globaldistrictid.ToString() };
-            ds = BAL.BAL.CInst().SelectTable("View_Emp_advance_taken_detail", fieldName, condition, "advDs", "Advance_id");
+            DataSet ds = BAL.BAL.CInst().SelectTable("View_Emp_advance_taken_detail", fieldName, condition, "advDs", "Advance_id");
             gvAdvanceDetail.DataSource = ds.Tables[0];
         }
 
@@ -124,12 +123,12 @@ namespace GARVILIO
                 {
                     if (gvAdvanceDetail.CurrentRow.Cells[0].Selected == true)
                     {
-                        DialogResult dig = MessageBox.Show("!!! Are You Sure Update ADVANCE " + gvAdvanceDetail.CurrentRow.Cells[4].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (dig == DialogResult.Yes)
+                        DialogResult answer = MessageBox.Show("!!! Are You Sure Update ADVANCE " + gvAdvanceDetail.CurrentRow.Cells[4].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (answer == DialogResult.Yes)
                         {
                             string[] parameter = { "@P_ADVANC_TAKEN_ID," + gvAdvanceDetail.CurrentRow.Cells[2].Value, "@P_EMP_ID," + ddlempcode.SelectedValue, "@P_ADVANCE_ID," + gvAdvanceDetail.CurrentRow.Cells[3].Value, "@P_DATE_OF_ADVANCE," + gvAdvanceDetail.CurrentRow.Cells[9].Value, "@P_ADVANCE_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[5].Value, "@P_NO_OF_INSTALLMENTS," + gvAdvanceDetail.CurrentRow.Cells[6].Value, "@P_FIRST_INSTALLMENTS_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[7].Value, "@P_PAYBACK_ADVANCE_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[8].Value, "@P_REFUND_TYPE,5", "@P_USER_ID," + UI.GlobalVar.Globaluid, "@P_OPERATION_TYPE,2" };
-                            string errormsg = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", parameter);
-                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(errormsg)).ToString());
+                            string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", parameter);
+                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
                             getRecord();
                         }
                         else
@@ -140,12 +139,12 @@ namespace GARVILIO
 
                     if (gvAdvanceDetail.CurrentRow.Cells[1].Selected == true)
                     {
-                        DialogResult dig = MessageBox.Show("!!! Are You Sure Delete ADVANCE " + gvAdvanceDetail.CurrentRow.Cells[4].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (dig == DialogResult.Yes)
+                        DialogResult answer = MessageBox.Show("!!! Are You Sure Delete ADVANCE " + gvAdvanceDetail.CurrentRow.Cells[4].Value, "LANROVIO Salary", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                        if (answer == DialogResult.Yes)
                         {
                             string[] parameter = { "@P_ADVANC_TAKEN_ID," + gvAdvanceDetail.CurrentRow.Cells[2].Value, "@P_EMP_ID," + ddlempcode.SelectedValue, "@P_ADVANCE_ID," + gvAdvanceDetail.CurrentRow.Cells[3].Value, "@P_DATE_OF_ADVANCE," + gvAdvanceDetail.CurrentRow.Cells[9].Value, "@P_ADVANCE_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[5].Value, "@P_NO_OF_INSTALLMENTS," + gvAdvanceDetail.CurrentRow.Cells[6].Value, "@P_FIRST_INSTALLMENTS_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[7].Value, "@P_PAYBACK_ADVANCE_AMOUNT," + gvAdvanceDetail.CurrentRow.Cells[8].Value, "@P_REFUND_TYPE,5", "@P_USER_ID," + UI.GlobalVar.Globaluid, "@P_OPERATION_TYPE,3" };
-                            string errormsg = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", parameter);
-                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(errormsg)).ToString());
+                            string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_ADVANCE_TAKEN_DETAIL", parameter);
+                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
                             getRecord();
                         }
                         else
@@ -209,14 +208,14 @@ namespace GARVILIO
                     }
                     else
                     {
-                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                         groupBox2.Enabled = false;
                         groupBox3.Enabled = false;
                     }
                 }
                 else
                 {
-                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3).ToString());
+                    MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                     groupBox2.Enabled = false;
                     groupBox3.Enabled = false;
                 }
