@@ -55,7 +55,7 @@ namespace GARVILIO
             // Each entry is a "name,value" string, so a comma inside a value would split it. The
             // dates go in as the pickers' display text (dd-MMM-yyyy) and the rate as the raw text,
             // with nothing checked here.
-            string[] VTRAN = {
+            string[] parameters = {
                                      "@P_F_YEAR," + ddl_year.SelectedValue,
                                       "@P_RATE_OF_INTT," + txt_intrest_amt.Text,
                                       "@P_STARTING_DATE," + txt_S_date.Text,
@@ -63,19 +63,19 @@ namespace GARVILIO
                                     "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(),
                                     "@P_OPERATION_TYPE ,1"                                 
                          };
-             string err1;
+             string result;
              // A result of "0" and any other code both go through CheckError, so Convert.ToInt32
              // throws if the result is not numeric.
-             err1 = BAL.BAL.CInst().ProcedureCallSingle("PROC_GPF_RATE_MASTER", VTRAN);
+             result = BAL.BAL.CInst().ProcedureCallSingle("PROC_GPF_RATE_MASTER", parameters);
 
-            if (err1 == "0")
+            if (result == "0")
             {
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(err1.ToString())).ToString());
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
             }
             else
             {
 
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(err1.ToString())).ToString());
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
             }
         }
      
