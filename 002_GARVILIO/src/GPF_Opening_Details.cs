@@ -441,24 +441,24 @@ namespace GARVILIO
         {
             // Index 1 is the part after the first '/', so a name that itself contains '/' is cut
             // at that point.
-            string[] result = ddl_emp_name.Text.Split('/');
-            if (result.Length < 2)
+            string[] nameParts = ddl_emp_name.Text.Split('/');
+            if (nameParts.Length < 2)
             {
                 MessageBox.Show("Please Select Employee Name");
                 return;
             }
             // Each entry is "parameter,value" with the value taken straight from the controls.
             // Operation type 1 is passed as a fixed value.
-            string[] field = { "@P_F_YEAR," + txt_f_year.Text, "@P_EMP_ID," + ddl_emp_name.SelectedValue, "@P_EMP_NAME," + result[1].ToString(), "@P_EMP_SCHOOL_NAME," + ddl_school_name.Text, "@P_OPENING_AMT," + txt_Opening_bal.Text, "@P_OP_BAL_DATE," + lbl_op_bal.Text, "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE ,1" };
-            string val = BAL.BAL.CInst().ProcedureCallSingle("PROC_GPF_OPENING_BALANCE_MASTER", field);
-            if (val == "0")
+            string[] parameters = { "@P_F_YEAR," + txt_f_year.Text, "@P_EMP_ID," + ddl_emp_name.SelectedValue, "@P_EMP_NAME," + nameParts[1], "@P_EMP_SCHOOL_NAME," + ddl_school_name.Text, "@P_OPENING_AMT," + txt_Opening_bal.Text, "@P_OP_BAL_DATE," + lbl_op_bal.Text, "@P_USER_ID," + UI.GlobalVar.Globaluid.ToString(), "@P_OPERATION_TYPE ,1" };
+            string result = BAL.BAL.CInst().ProcedureCallSingle("PROC_GPF_OPENING_BALANCE_MASTER", parameters);
+            if (result == "0")
             {
                 // Both branches show the message that CheckError maps from the returned code.
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(val.ToString())).ToString());
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
             }
             else
             {
-                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(val.ToString())).ToString());
+                MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result)));
             }
         }
         #endregion
