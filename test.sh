@@ -2,5 +2,5 @@
 # Builds GARVILIO and runs its tests on a fresh test database (tests/App.config).
 set -euo pipefail
 cd "$(dirname "$0")"
-bash 002_GARVILIO/sql/setup.sh --fresh tests/App.config
+bash GARVILIO/sql/setup.sh --fresh tests/App.config
 MONO_IOMAP=all xvfb-run -a dotnet test tests/GARVILIO.Tests.csproj "$@"

@@ -3,7 +3,7 @@
 # given App.config (default: the program's) created and loaded with schema, procedures and seed
 # data; the Mono registry key the login writes to; www.google.com resolvable for the login's
 # internet check. Safe to run again and again: data stays. --fresh drops the database first.
-#   002_GARVILIO/sql/setup.sh [--fresh] [path/to/App.config]
+#   GARVILIO/sql/setup.sh [--fresh] [path/to/App.config]
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 fresh=no
