@@ -71,15 +71,10 @@ namespace GARVILIO
             }
             if (ds != null && ds.Tables.Count > 0)
             {
-                if ((ds.Tables["advDs"].Rows.Count > 0))
+                gvAdvanceDetail.DataSource = ds.Tables[0];
+                dt = ds.Tables["advDs"].Copy();
+                if ((ds.Tables["advDs"].Rows.Count == 0))
                 {
-                    gvAdvanceDetail.DataSource = ds.Tables[0];
-                    dt = ds.Tables["advDs"].Copy();
-                }
-                else
-                {
-                    gvAdvanceDetail.DataSource = ds.Tables[0];
-                    dt = ds.Tables["advDs"].Copy();
                     MessageBox.Show(UI.ErrorMessage.CInst().CheckError(3));
                 }
             }
