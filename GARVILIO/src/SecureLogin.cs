@@ -89,14 +89,16 @@ namespace GARVILIO
                 string[] columns = { "*" };
                 if (rdbUserType1.Checked == true)
                 {
-                    string[] strwhere = { "USER_ID='" + Convert.ToString(cbUserId.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
+                    string[] strwhere = { "USER_ID=@p0 and PASSWORD=@p1" };
+                    string[] values = { Convert.ToString(cbUserId.SelectedValue), this.txtPwd.Text };
 
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, values, "LoginInfo", "USER_ID");
                 }
                 if (rdbUserType2.Checked == true)
                 {
-                    string[] strwhere = { "USER_ID='" + Convert.ToString(cbSchoolID.SelectedValue) + "' and PASSWORD='" + this.txtPwd.Text.Replace("'", "''") + "'" };
-                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, "LoginInfo", "USER_ID");
+                    string[] strwhere = { "USER_ID=@p0 and PASSWORD=@p1" };
+                    string[] values = { Convert.ToString(cbSchoolID.SelectedValue), this.txtPwd.Text };
+                    a = BAL.BAL.CInst().SelectTable("tb_LOGIN_INFO", columns, strwhere, values, "LoginInfo", "USER_ID");
                 }
 
                 if (a != null)
