@@ -239,9 +239,9 @@ namespace GARVILIO
 
         public Boolean validate_age()
         {
-            // The age check compares the birth and joining dates with a minimum of 15. On failure
+            // The age check compares the birth and joining dates with a minimum of 18. On failure
             // the focus moves to the joining date so the operator can correct it.
-            if (Validate_Function.CInst().validate_age(txtDOB, txtDOJ,15) == false)
+            if (Validate_Function.CInst().validate_age(txtDOB, txtDOJ,18) == false)
             {
                 txtDOJ.Focus();
                 return false;

@@ -420,12 +420,12 @@ namespace GARVILIO
             
         }
         /// <summary>
-        /// Compares DOB with DOJ using a limit of 15 and moves focus to the joining date when the
+        /// Compares DOB with DOJ using a limit of 18 and moves focus to the joining date when the
         /// check fails.
         /// </summary>
         public bool validate_age()
         {
-            if (UI.Validate_Function.CInst().validate_age(txtDOB, txtDOJ, 15) == false)
+            if (UI.Validate_Function.CInst().validate_age(txtDOB, txtDOJ, 18) == false)
             {
                 txtDOJ.Focus();
                 return false;

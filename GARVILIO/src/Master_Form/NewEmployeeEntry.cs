@@ -1532,9 +1532,9 @@ if(validate_age())
 
         public bool validate_age()
         {
-            // The minimum age passed here is 15, while the message shown on failure says 18; a
-            // change to either should keep the two in line.
-            if (UI.Validate_Function.CInst().validate_age(txtDOB, txtDOJ, 15) == false)
+            // The minimum age passed here is 18, as the message shown on failure says; a change to
+            // either should keep the two in line.
+            if (UI.Validate_Function.CInst().validate_age(txtDOB, txtDOJ, 18) == false)
             {
 
                 txtDOJ.Focus();
