@@ -601,7 +601,7 @@ namespace GARVILIO
             // txtEmail
             // 
             this.txtEmail.Location = new System.Drawing.Point(692, 115);
-            this.txtEmail.MaxLength = 15;
+            this.txtEmail.MaxLength = 50;
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(140, 21);
             this.txtEmail.TabIndex = 12;
