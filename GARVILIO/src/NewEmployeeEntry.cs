@@ -150,15 +150,13 @@ namespace GARVILIO
                         string procResult = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", param1);
                          
                         // The procedure returns a comma-separated string whose first field is a
-                        // status code. Only code 1 is treated as success; any other code leaves
-                        // Save enabled and shows nothing.
+                        // status code, shown as its message. Only code 1 is treated as success;
+                        // any other code leaves Save enabled.
                         string[] result = procResult.Split(new Char[] { ',' });
                          
+                        MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
                         if (result[0] == "1")
                         {
-                            
-                            MessageBox.Show(ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
-
                             // Save is disabled after a successful update so the same record is not
                             // submitted twice. Show or Reset turns it back on.
                             btnSave.Enabled = false;

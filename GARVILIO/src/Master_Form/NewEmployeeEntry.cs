@@ -1459,13 +1459,13 @@ if(validate_age())
 
                         procResult = BAL.BAL.CInst().ProcedureCallSingle("PROC_EMP_DETAIL_MASTER", allPara);
 
-                        // The result is read as "code,employeeId"; code "0" means the insert
-                        // succeeded and the second part is the new employee id. Any other code
-                        // gives no message here and leaves Save enabled.
+                        // The result is read as "code,employeeId" and the code's message is shown;
+                        // code "0" means the insert succeeded and the second part is the new
+                        // employee id. Any other code leaves Save enabled.
                         string[] result = procResult.Split(',');
+                        MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
                         if (result[0] == "0")
                         {
-                            MessageBox.Show(UI.ErrorMessage.CInst().CheckError(Convert.ToInt32(result[0])));
                             txtEmpId.Text = result[1];
                             // Save is disabled after a successful insert so the same entry cannot
                             // be posted twice; Reset is the only place that enables it again.
