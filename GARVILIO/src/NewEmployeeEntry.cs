@@ -357,10 +357,13 @@ namespace GARVILIO
 
         private void txtDOB_ValueChanged(object sender, EventArgs e)
         {
-            // The retirement date is derived from the birth date and the staff type, so a staff
-            // type must be selected before the birth date changes. Otherwise SelectedValue is null
-            // and the ToString call throws. The result is reformatted to the pickers' own
-            // dd-MMM-yyyy format.
+            // The retirement date is derived from the birth date and the staff type, so with no
+            // staff type selected it is left as it is. The result is reformatted to the pickers'
+            // own dd-MMM-yyyy format.
+            if (ddlClass.SelectedValue == null)
+            {
+                return;
+            }
             txtDOR.Text = Convert.ToDateTime(GeneralFunctions.CInst().RET_DATE(txtDOB.Text, Convert.ToInt32(ddlClass.SelectedValue.ToString()))).ToString("dd-MMM-yyyy");
         }
 

@@ -1703,10 +1703,12 @@ if(validate_age())
 
         private void txtDOB_ValueChanged(object sender, EventArgs e)
         {
-            // Retirement date is recomputed from the birth date and the staff type id, so the
-            // staff type must be chosen before the birth date is changed. If no staff type is
-            // selected, SelectedValue is null and the ToString call throws, leaving the retirement
-            // date unchanged.
+            // Retirement date is recomputed from the birth date and the staff type id; if no staff
+            // type is selected, the retirement date is left unchanged.
+            if (ddlClass.SelectedValue == null)
+            {
+                return;
+            }
             txtDOR.Text = Convert.ToDateTime(UI.GeneralFunctions.CInst().RET_DATE(txtDOB.Text, Convert.ToInt16(ddlClass.SelectedValue.ToString()))).ToString("dd-MMM-yyyy");
         }
 
