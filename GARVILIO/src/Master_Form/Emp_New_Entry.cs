@@ -69,8 +69,9 @@ namespace GARVILIO.Master_Form
 
         private void txtEmpName_KeyUp(object sender, KeyEventArgs e)
         {
-            // Runs on every key release in the name box.
-            Validate_Function.CInst().GetDecimel(txtEmpName);
+            // Runs on every key release in the name box; digits are dropped, as in the other name
+            // boxes.
+            Validate_Function.CInst().GetString(txtEmpName);
 
         }
 
