@@ -68,10 +68,9 @@ namespace UI
             }
             else if (ty.Equals(TestFor.TF_INTEGER_LESS_THAN))
             {
-                // Convert.ToInt32 throws on text that is not a whole number and returns 0 for
-                // null, so the field should already hold digits, for example by filtering it with
-                // GetInteger.
-                if (Convert.ToInt32(text) < 18)
+                // Text that is empty or not a whole number fails the check with the same message.
+                int age;
+                if (!int.TryParse(text, out age) || age < 18)
                 {
                     MessageBox.Show("Age not less then 18");
                     flag = false;
@@ -121,7 +120,8 @@ namespace UI
             }
             else if (ty.Equals(TestFor.TF_INTEGER_LESS_THAN))
             {
-                if (Convert.ToInt32(text) < 18)
+                int age;
+                if (!int.TryParse(text, out age) || age < 18)
                 {
                     MessageBox.Show("Age not less then 18");
                 }
