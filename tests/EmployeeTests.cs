@@ -111,8 +111,12 @@ namespace GARVILIO.Tests
                 Ui.Get<Button>(f, "btnSave").PerformClick();
                 Ui.Pump();
                 Assert.Equal("", Ui.Get<TextBox>(f, "txtEmpId").Text);
+                Ui.Get<DateTimePicker>(f, "txtDOJ").Value = new DateTime(2016, 6, 1);
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Pump();
+                Assert.Equal("", Ui.Get<TextBox>(f, "txtEmpId").Text);
             });
-            Assert.Equal(new[] { "At the time of Joining age must be 18 years" }, Ui.Messages);
+            Assert.Equal(new[] { "At the time of Joining age must be 18 years", "At the time of Joining age must be 18 years" }, Ui.Messages);
             Assert.Equal(before, Count("emp_detail_master"));
         }
 
@@ -160,6 +164,25 @@ namespace GARVILIO.Tests
         }
 
         [Fact]
+        public void UpdateEmployeeRefusesAnUnderAgeJoiningAndSaysWhenTheRecordIsGone()
+        {
+            Employee("EMPU003", "NARESH");
+            Ui.Run(() =>
+            {
+                Form f = ShowForUpdate("EMPU003");
+                DateTimePicker doj = Ui.Get<DateTimePicker>(f, "txtDOJ");
+                doj.Value = new DateTime(1986, 8, 15);
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Pump();
+                doj.Value = new DateTime(2000, 7, 1);
+                Db.Exec("DELETE FROM emp_detail_master WHERE emp_id = 'EMPU003'");
+                Ui.Get<Button>(f, "btnSave").PerformClick();
+                Ui.Pump();
+            });
+            Assert.Equal(new[] { "At the time of Joining age must be 18 years", "Error !!! Record not Found" }, Ui.Messages);
+        }
+
+        [Fact]
         public void UpdateEmployeeRescalesThePayWhenThePayRevisionChanges()
         {
             Employee("EMPU002", "RAMESH");
@@ -188,12 +211,18 @@ namespace GARVILIO.Tests
                 Ui.Pump();
                 Assert.Equal("AGRA", Ui.Get<TextBox>(f, "txtPCity").Text);
                 Ui.Get<TextBox>(f, "txtPCity").Text = "KANPUR";
+                DateTimePicker doj = Ui.Get<DateTimePicker>(f, "txtDOJ");
+                doj.Value = new DateTime(1986, 8, 15);
+                Ui.Get<Button>(f, "btnUpdate").PerformClick();
+                Ui.Pump();
+                doj.Value = new DateTime(2000, 7, 1);
+                Ui.Type(Ui.Get<TextBox>(f, "txtEmail"), "suresh.kumar@example.com");
                 Ui.Get<Button>(f, "btnUpdate").PerformClick();
                 Ui.Pump();
             });
-            Assert.Equal(new[] { "Record Updated Successfully" }, Ui.Messages);
-            Assert.Equal("KANPUR|2|ACC-T12345-1|Y|2|EMPS1|15000",
-                Db.Scalar("SELECT concat_ws('|', e.p_city, e.bank_code, e.bank_acc_no, e.hra_y_n, e.pay_revesion, e.school_id, p.basic) FROM view_employee_master_detail e JOIN emp_payroll_ear_ded_trans p USING (emp_id) WHERE emp_id = 'T12345-1'"));
+            Assert.Equal(new[] { "At the time of Joining age must be 18 years", "Record Updated Successfully" }, Ui.Messages);
+            Assert.Equal("KANPUR|suresh.kumar@example.com|2|ACC-T12345-1|Y|2|EMPS1|15000",
+                Db.Scalar("SELECT concat_ws('|', e.p_city, e.emailid, e.bank_code, e.bank_acc_no, e.hra_y_n, e.pay_revesion, e.school_id, p.basic) FROM view_employee_master_detail e JOIN emp_payroll_ear_ded_trans p USING (emp_id) WHERE emp_id = 'T12345-1'"));
         }
 
         [Fact]

@@ -86,6 +86,17 @@ namespace GARVILIO.Tests
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
+        /// <summary>Types the text into the box key by key, as a person does, so the box's own limits apply.</summary>
+        public static void Type(Control box, string text)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+            }
+            Pump();
+        }
+
         /// <summary>Raises the control's Leave event, as leaving it with the keyboard does.</summary>
         public static void Leave(Control control)
         {
